@@ -1,0 +1,25 @@
+using System;
+using Bolt;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+public partial class ChopperActorState : NetworkState
+{
+    public virtual unsafe float TargetSteerAngle
+    {
+        [CallerCount(0)]
+        get
+        {
+            var __this = this;
+            IntPtr __exception = default;
+            // The result is a boxed single.
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetSteerAngle_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)null, ref __exception);
+            Il2CppException.RaiseExceptionIfNecessary(__exception);
+            // Reads the float out of the boxed native result.
+            return *(float*)IL2CPP.il2cpp_object_unbox(__result0);
+        }
+    }
+}

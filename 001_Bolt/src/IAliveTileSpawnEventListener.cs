@@ -1,0 +1,4 @@
+public interface IAliveTileSpawnEventListener
+{
+	void OnEvent(AliveTileSpawnEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IAllReadyEventListener
+{
+	void OnEvent(AllReadyEvent ev);
+}

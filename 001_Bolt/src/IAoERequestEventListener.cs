@@ -1,0 +1,4 @@
+public interface IAoERequestEventListener
+{
+	void OnEvent(AoERequestEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IBHGDestroyEventListener
+{
+	void OnEvent(BHGDestroyEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IBHGSpawnedEventListener
+{
+	void OnEvent(BHGSpawnedEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IBackupChosenEventListener
+{
+	void OnEvent(BackupChosenEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IBackupHostUpdatedEventListener
+{
+	void OnEvent(BackupHostUpdatedEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IBioShotDestroyedEventListener
+{
+	void OnEvent(BioShotDestroyedEvent ev);
+}

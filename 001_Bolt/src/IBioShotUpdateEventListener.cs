@@ -1,0 +1,4 @@
+public interface IBioShotUpdateEventListener
+{
+	void OnEvent(BioShotUpdateEvent ev);
+}

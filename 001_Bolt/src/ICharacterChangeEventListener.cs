@@ -1,0 +1,7 @@
+/// <summary>
+/// Implemented by types that handle CharacterChangeEvent.
+/// </summary>
+public interface ICharacterChangeEventListener
+{
+    void OnEvent(CharacterChangeEvent ev);
+}

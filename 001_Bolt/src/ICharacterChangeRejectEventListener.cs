@@ -1,0 +1,7 @@
+/// <summary>
+/// Implemented by types that handle CharacterChangeRejectEvent.
+/// </summary>
+public interface ICharacterChangeRejectEventListener
+{
+    void OnEvent(CharacterChangeRejectEvent ev);
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Implemented by types that handle CharacterUpdateEvent.
+/// </summary>
+public interface ICharacterUpdateEventListener
+{
+	void OnEvent(CharacterUpdateEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IClientConnectedButWaitingListener
+{
+	void OnEvent(ClientConnectedButWaiting ev);
+}

@@ -1,0 +1,4 @@
+public interface IClientConnectedEventListener
+{
+	void OnEvent(ClientConnectedEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IClientConnectionInitializedEventListener
+{
+	void OnEvent(ClientConnectionInitializedEvent ev);
+}

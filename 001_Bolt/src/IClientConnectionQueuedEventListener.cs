@@ -1,0 +1,4 @@
+public interface IClientConnectionQueuedEventListener
+{
+	void OnEvent(ClientConnectionQueuedEvent ev);
+}

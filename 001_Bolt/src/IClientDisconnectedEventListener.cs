@@ -1,0 +1,4 @@
+public interface IClientDisconnectedEventListener
+{
+	void OnEvent(ClientDisconnectedEvent ev);
+}

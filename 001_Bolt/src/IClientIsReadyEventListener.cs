@@ -1,0 +1,4 @@
+public interface IClientIsReadyEventListener
+{
+	void OnEvent(ClientIsReadyEvent ev);
+}

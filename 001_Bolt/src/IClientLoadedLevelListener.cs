@@ -1,0 +1,4 @@
+public interface IClientLoadedLevelListener
+{
+	void OnEvent(ClientLoadedLevel ev);
+}

@@ -1,0 +1,4 @@
+public interface IClientLoadedThemeListener
+{
+	void OnEvent(ClientLoadedTheme ev);
+}

@@ -1,0 +1,4 @@
+public interface IClientRecievedAndTankInitializedListener
+{
+	void OnEvent(ClientRecievedAndTankInitialized ev);
+}

@@ -1,0 +1,4 @@
+public interface IClientShotCollisionEventListener
+{
+	void OnEvent(ClientShotCollisionEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IClientStopWaitingToJoinListener
+{
+	void OnEvent(ClientStopWaitingToJoin ev);
+}

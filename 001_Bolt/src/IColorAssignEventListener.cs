@@ -1,0 +1,4 @@
+public interface IColorAssignEventListener
+{
+	void OnEvent(ColorAssignEvent ev);
+}

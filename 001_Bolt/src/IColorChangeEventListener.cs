@@ -1,0 +1,4 @@
+public interface IColorChangeEventListener
+{
+	void OnEvent(ColorChangeEvent ev);
+}

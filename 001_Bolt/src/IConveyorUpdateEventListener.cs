@@ -1,0 +1,4 @@
+public interface IConveyorUpdateEventListener
+{
+	void OnEvent(ConveyorUpdateEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface ICountdownEventListener
+{
+	void OnEvent(CountdownEvent ev);
+}

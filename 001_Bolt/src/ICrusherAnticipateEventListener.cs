@@ -1,0 +1,4 @@
+public interface ICrusherAnticipateEventListener
+{
+	void OnEvent(CrusherAnticipateEvent ev);
+}

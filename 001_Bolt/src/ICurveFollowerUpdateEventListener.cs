@@ -1,0 +1,4 @@
+public interface ICurveFollowerUpdateEventListener
+{
+	void OnEvent(CurveFollowerUpdateEvent ev);
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Implemented by types that handle CustomParamsEvent.
+/// </summary>
+public interface ICustomParamsEventListener
+{
+    void OnEvent(CustomParamsEvent ev);
+}

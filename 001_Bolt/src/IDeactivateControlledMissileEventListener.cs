@@ -1,0 +1,4 @@
+public interface IDeactivateControlledMissileEventListener
+{
+	void OnEvent(DeactivateControlledMissileEvent ev);
+}

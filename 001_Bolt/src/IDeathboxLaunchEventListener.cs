@@ -1,0 +1,4 @@
+public interface IDeathboxLaunchEventListener
+{
+	void OnEvent(DeathboxLaunchEvent ev);
+}

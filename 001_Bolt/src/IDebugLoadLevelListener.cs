@@ -1,0 +1,4 @@
+public interface IDebugLoadLevelListener
+{
+	void OnEvent(DebugLoadLevel ev);
+}

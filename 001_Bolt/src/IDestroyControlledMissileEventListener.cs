@@ -1,0 +1,4 @@
+public interface IDestroyControlledMissileEventListener
+{
+	void OnEvent(DestroyControlledMissileEvent ev);
+}

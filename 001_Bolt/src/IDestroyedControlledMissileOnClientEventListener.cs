@@ -1,0 +1,4 @@
+public interface IDestroyedControlledMissileOnClientEventListener
+{
+	void OnEvent(DestroyedControlledMissileOnClientEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IDestructibleEventListener
+{
+	void OnEvent(DestructibleEvent ev);
+}

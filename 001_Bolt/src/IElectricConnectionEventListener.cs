@@ -1,0 +1,4 @@
+public interface IElectricConnectionEventListener
+{
+	void OnEvent(ElectricConnectionEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IElectricConnectionStartEventListener
+{
+	void OnEvent(ElectricConnectionStartEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IElectricConnectionStopEventListener
+{
+	void OnEvent(ElectricConnectionStopEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IElectricRingConnectionDestroyedEventListener
+{
+	void OnEvent(ElectricRingConnectionDestroyedEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IElectricRingStartEventListener
+{
+	void OnEvent(ElectricRingStartEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IElectricRingStopEventListener
+{
+	void OnEvent(ElectricRingStopEvent ev);
+}

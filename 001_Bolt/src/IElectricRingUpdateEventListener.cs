@@ -1,0 +1,4 @@
+public interface IElectricRingUpdateEventListener
+{
+	void OnEvent(ElectricRingUpdateEvent ev);
+}

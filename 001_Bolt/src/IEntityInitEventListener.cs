@@ -1,0 +1,4 @@
+public interface IEntityInitEventListener
+{
+	void OnEvent(EntityInitEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IEntityReadyEventListener
+{
+	void OnEvent(EntityReadyEvent ev);
+}

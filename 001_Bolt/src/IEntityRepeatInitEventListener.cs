@@ -1,0 +1,4 @@
+public interface IEntityRepeatInitEventListener
+{
+	void OnEvent(EntityRepeatInitEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IExistingHostMigrationInfoEventListener
+{
+	void OnEvent(ExistingHostMigrationInfoEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IFallingHazardSpawnEventListener
+{
+	void OnEvent(FallingHazardSpawnEvent ev);
+}

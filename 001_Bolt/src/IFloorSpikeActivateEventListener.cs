@@ -1,0 +1,4 @@
+public interface IFloorSpikeActivateEventListener
+{
+	void OnEvent(FloorSpikeActivateEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IFloorSpikeUpdateEventListener
+{
+	void OnEvent(FloorSpikeUpdateEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IGameModeUpdateEventListener
+{
+	void OnEvent(GameModeUpdateEvent ev);
+}

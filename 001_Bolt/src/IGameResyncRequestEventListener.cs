@@ -1,0 +1,7 @@
+/// <summary>
+/// Implemented by types that handle GameResyncRequestEvent.
+/// </summary>
+public interface IGameResyncRequestEventListener
+{
+	void OnEvent(GameResyncRequestEvent ev);
+}

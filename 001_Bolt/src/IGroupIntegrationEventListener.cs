@@ -1,0 +1,7 @@
+/// <summary>
+/// Implemented by types that handle GroupIntegrationEvent.
+/// </summary>
+public interface IGroupIntegrationEventListener
+{
+	void OnEvent(GroupIntegrationEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IHazardSpawnerInstantiateEventListener
+{
+	void OnEvent(HazardSpawnerInstantiateEvent ev);
+}

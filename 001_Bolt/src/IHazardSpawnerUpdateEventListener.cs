@@ -1,0 +1,4 @@
+public interface IHazardSpawnerUpdateEventListener
+{
+	void OnEvent(HazardSpawnerUpdateEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IHyperBeamActivationEventListener
+{
+	void OnEvent(HyperBeamActivationEvent ev);
+}

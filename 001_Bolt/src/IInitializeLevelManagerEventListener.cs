@@ -1,0 +1,4 @@
+public interface IInitializeLevelManagerEventListener
+{
+	void OnEvent(InitializeLevelManagerEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IInitializeScoreEventListener
+{
+	void OnEvent(InitializeScoreEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IInstallNewWeaponEventListener
+{
+	void OnEvent(InstallNewWeaponEvent ev);
+}

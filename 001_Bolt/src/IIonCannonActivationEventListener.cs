@@ -1,0 +1,4 @@
+public interface IIonCannonActivationEventListener
+{
+	void OnEvent(IonCannonActivationEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IKillStatsEventListener
+{
+	void OnEvent(KillStatsEvent ev);
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+using Bolt;
+
+/// <summary>
+/// Receives the last man standing end of game notification.
+/// </summary>
+public interface ILastManStandingEndGameNotificationListener {
+	void OnEvent(LastManStandingEndGameNotification ev);
+}

@@ -1,0 +1,4 @@
+public interface ILoadLevelEventListener
+{
+	void OnEvent(LoadLevelEvent ev);
+}

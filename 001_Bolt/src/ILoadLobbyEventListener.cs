@@ -1,0 +1,4 @@
+public interface ILoadLobbyEventListener
+{
+	void OnEvent(LoadLobbyEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface ILoadThemeEventListener
+{
+	void OnEvent(LoadThemeEvent ev);
+}

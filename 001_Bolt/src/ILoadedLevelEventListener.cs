@@ -1,0 +1,4 @@
+public interface ILoadedLevelEventListener
+{
+	void OnEvent(LoadedLevelEvent ev);
+}

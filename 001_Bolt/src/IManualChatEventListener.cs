@@ -1,0 +1,4 @@
+public interface IManualChatEventListener
+{
+	void OnEvent(ManualChatEvent ev);
+}

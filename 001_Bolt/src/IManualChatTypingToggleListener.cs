@@ -1,0 +1,4 @@
+public interface IManualChatTypingToggleListener
+{
+	void OnEvent(ManualChatTypingToggle ev);
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Implemented by types that handle MatchClientMessageEvent.
+/// </summary>
+public interface IMatchClientMessageEventListener
+{
+    void OnEvent(MatchClientMessageEvent ev);
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Implemented by types that handle MatchSelectMapEvent.
+/// </summary>
+public interface IMatchSelectMapEventListener
+{
+	void OnEvent(MatchSelectMapEvent ev);
+}

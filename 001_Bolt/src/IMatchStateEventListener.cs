@@ -1,0 +1,7 @@
+/// <summary>
+/// Implemented by types that handle MatchStateEvent.
+/// </summary>
+public interface IMatchStateEventListener
+{
+    void OnEvent(MatchStateEvent ev);
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Implemented by types that handle MatchStateReadyEvent.
+/// </summary>
+public interface IMatchStateReadyEventListener
+{
+    void OnEvent(MatchStateReadyEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IMenuUpdateEventListener
+{
+	void OnEvent(MenuUpdateEvent ev);
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Implemented by any target that should receive MessageEvent through Dispatch.
+/// </summary>
+public interface IMessageEventListener {
+    void OnEvent(MessageEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IMeteorControllerAnticipateEventListener
+{
+	void OnEvent(MeteorControllerAnticipateEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IMeteorControllerSpawnEventListener
+{
+	void OnEvent(MeteorControllerSpawnEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IMovingSawbladeUpdateEventListener
+{
+	void OnEvent(MovingSawbladeUpdateEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IOrbitalStrikeInitEventListener
+{
+	void OnEvent(OrbitalStrikeInitEvent ev);
+}

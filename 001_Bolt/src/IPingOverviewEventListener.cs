@@ -1,0 +1,4 @@
+public interface IPingOverviewEventListener
+{
+	void OnEvent(PingOverviewEvent ev);
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Implemented by types that handle PlayFxEvent.
+/// </summary>
+public interface IPlayFxEventListener
+{
+    void OnEvent(PlayFxEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IPlayerConnectEventListener
+{
+	void OnEvent(PlayerConnectEvent ev);
+}

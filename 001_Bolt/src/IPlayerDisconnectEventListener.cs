@@ -1,0 +1,4 @@
+public interface IPlayerDisconnectEventListener
+{
+	void OnEvent(PlayerDisconnectEvent ev);
+}

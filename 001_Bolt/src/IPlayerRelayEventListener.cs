@@ -1,0 +1,7 @@
+/// <summary>
+/// Implemented by types that handle PlayerRelayEvent.
+/// </summary>
+public interface IPlayerRelayEventListener
+{
+    void OnEvent(PlayerRelayEvent ev);
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Implemented by types that handle PlayerRelaySenderEvent.
+/// </summary>
+public interface IPlayerRelaySenderEventListener
+{
+    void OnEvent(PlayerRelaySenderEvent ev);
+}

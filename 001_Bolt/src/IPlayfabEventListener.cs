@@ -1,0 +1,7 @@
+/// <summary>
+/// Implemented by types that handle PlayfabEvent.
+/// </summary>
+public interface IPlayfabEventListener
+{
+	void OnEvent(PlayfabEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IPositionEventListener
+{
+	void OnEvent(PositionEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IPowerupInfoEventListener
+{
+	void OnEvent(PowerupInfoEvent ev);
+}

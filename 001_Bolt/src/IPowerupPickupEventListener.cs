@@ -1,0 +1,4 @@
+public interface IPowerupPickupEventListener
+{
+	void OnEvent(PowerupPickupEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IPreloadThemeEventListener
+{
+	void OnEvent(PreloadThemeEvent ev);
+}

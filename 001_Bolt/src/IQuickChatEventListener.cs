@@ -1,0 +1,4 @@
+public interface IQuickChatEventListener
+{
+	void OnEvent(QuickChatEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IReadyUpAddIndicatorEventListener
+{
+	void OnEvent(ReadyUpAddIndicatorEvent ev);
+}

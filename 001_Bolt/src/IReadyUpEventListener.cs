@@ -1,0 +1,4 @@
+public interface IReadyUpEventListener
+{
+	void OnEvent(ReadyUpEvent ev);
+}

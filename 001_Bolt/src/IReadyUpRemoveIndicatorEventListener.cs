@@ -1,0 +1,4 @@
+public interface IReadyUpRemoveIndicatorEventListener
+{
+	void OnEvent(ReadyUpRemoveIndicatorEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IRequestControlledMissileEventListener
+{
+	void OnEvent(RequestControlledMissileEvent ev);
+}

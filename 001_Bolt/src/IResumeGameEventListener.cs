@@ -1,0 +1,4 @@
+public interface IResumeGameEventListener
+{
+	void OnEvent(ResumeGameEvent ev);
+}

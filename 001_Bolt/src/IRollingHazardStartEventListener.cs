@@ -1,0 +1,4 @@
+public interface IRollingHazardStartEventListener
+{
+	void OnEvent(RollingHazardStartEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface IRollingHazardStopEventListener
+{
+	void OnEvent(RollingHazardStopEvent ev);
+}

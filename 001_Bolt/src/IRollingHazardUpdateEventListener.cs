@@ -1,0 +1,4 @@
+public interface IRollingHazardUpdateEventListener
+{
+	void OnEvent(RollingHazardUpdateEvent ev);
+}

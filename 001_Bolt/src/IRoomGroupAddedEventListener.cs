@@ -1,0 +1,7 @@
+/// <summary>
+/// Implemented by types that handle RoomGroupAddedEvent.
+/// </summary>
+public interface IRoomGroupAddedEventListener
+{
+    void OnEvent(RoomGroupAddedEvent ev);
+}

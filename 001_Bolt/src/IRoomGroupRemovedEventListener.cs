@@ -1,0 +1,7 @@
+/// <summary>
+/// Implemented by types that handle RoomGroupRemovedEvent.
+/// </summary>
+public interface IRoomGroupRemovedEventListener
+{
+	void OnEvent(RoomGroupRemovedEvent ev);
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Implemented by types that handle RoomPlayerAddedEvent.
+/// </summary>
+public interface IRoomPlayerAddedEventListener
+{
+    void OnEvent(RoomPlayerAddedEvent ev);
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Implemented by types that handle RoomPlayerAwardEvent.
+/// </summary>
+public interface IRoomPlayerAwardEventListener
+{
+    void OnEvent(RoomPlayerAwardEvent ev);
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Implemented by types that handle RoomPlayerEmoteEvent.
+/// </summary>
+public interface IRoomPlayerEmoteEventListener
+{
+    void OnEvent(RoomPlayerEmoteEvent ev);
+}

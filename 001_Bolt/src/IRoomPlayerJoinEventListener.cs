@@ -1,0 +1,7 @@
+/// <summary>
+/// Implemented by types that handle RoomPlayerJoinEvent.
+/// </summary>
+public interface IRoomPlayerJoinEventListener
+{
+    void OnEvent(RoomPlayerJoinEvent ev);
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Implemented by types that handle RoomPlayerJoinRejectEvent.
+/// </summary>
+public interface IRoomPlayerJoinRejectEventListener
+{
+	void OnEvent(RoomPlayerJoinRejectEvent ev);
+}

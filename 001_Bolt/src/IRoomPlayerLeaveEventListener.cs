@@ -1,0 +1,7 @@
+/// <summary>
+/// Implemented by types that handle RoomPlayerLeaveEvent.
+/// </summary>
+public interface IRoomPlayerLeaveEventListener
+{
+    void OnEvent(RoomPlayerLeaveEvent ev);
+}

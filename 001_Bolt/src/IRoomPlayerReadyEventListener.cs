@@ -1,0 +1,7 @@
+/// <summary>
+/// Implemented by types that handle RoomPlayerReadyEvent.
+/// </summary>
+public interface IRoomPlayerReadyEventListener
+{
+    void OnEvent(RoomPlayerReadyEvent ev);
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Implemented by types that handle RoomPlayerRemovedEvent.
+/// </summary>
+public interface IRoomPlayerRemovedEventListener
+{
+    void OnEvent(RoomPlayerRemovedEvent ev);
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Implemented by types that handle RoomPlayerVoteEvent.
+/// </summary>
+public interface IRoomPlayerVoteEventListener
+{
+    void OnEvent(RoomPlayerVoteEvent ev);
+}

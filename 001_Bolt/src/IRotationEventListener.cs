@@ -1,0 +1,4 @@
+public interface IRotationEventListener
+{
+	void OnEvent(RotationEvent ev);
+}

@@ -1,0 +1,4 @@
+public interface ISpawnedControlledMissileEventListener
+{
+	void OnEvent(SpawnedControlledMissileEvent ev);
+}

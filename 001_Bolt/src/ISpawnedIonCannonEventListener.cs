@@ -1,0 +1,4 @@
+public interface ISpawnedIonCannonEventListener
+{
+	void OnEvent(SpawnedIonCannonEvent ev);
+}

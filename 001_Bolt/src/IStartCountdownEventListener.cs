@@ -1,0 +1,4 @@
+public interface IStartCountdownEventListener
+{
+	void OnEvent(StartCountdownEvent ev);
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+using Bolt;
+
+/// <summary>
+/// Receives the response event sent when weapon use starts.
+/// </summary>
+public interface IStartWeaponUseResponseListener {
+	void OnEvent(StartWeaponUseResponse ev);
+}

@@ -1,0 +1,8 @@
+using Bolt;
+using UdpKit;
+using UnityEngine;
+
+public interface ISyncronizeTimerCommandLocalResult : INetworkCommandData
+{
+	float Time { get; set; }
+}

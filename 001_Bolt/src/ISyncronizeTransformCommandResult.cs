@@ -1,0 +1,12 @@
+using Bolt;
+using UdpKit;
+using UnityEngine;
+
+public interface ISyncronizeTransformCommandResult : INetworkCommandData
+{
+	Vector3 Position { get; set; }
+
+	Quaternion Rotation { get; set; }
+
+	Vector3 Direction { get; set; }
+}

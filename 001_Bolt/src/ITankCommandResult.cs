@@ -1,0 +1,26 @@
+using Bolt;
+using BoltInternal;
+using UdpKit;
+using UnityEngine;
+
+/// <summary>
+/// Carries the per-tick tank movement result; holds the same members as ITankCommandLocalResult.
+/// </summary>
+public interface ITankCommandResult : INetworkCommandData
+{
+	Vector3 Position { get; set; }
+	Vector3 Velocity { get; set; }
+	float MovementDirection { get; set; }
+	float MoveSpeed { get; set; }
+	float MovementMagnitude { get; set; }
+	int DriveDirectionEnum { get; set; }
+	Quaternion HullRotation { get; set; }
+	Quaternion TurretRotation { get; set; }
+	Vector3 LastLeftJoy { get; set; }
+	bool Slippery { get; set; }
+	float SlipperyLerper { get; set; }
+	Vector3 AddedForce { get; set; }
+	float StunMultiplier { get; set; }
+	Vector3 BotRotationTarget { get; set; }
+	float TurnSpeedMultiplier { get; set; }
+}

@@ -1,0 +1,13 @@
+#pragma warning disable CS1591
+
+/// <summary>
+/// Implement on a listener to receive ThrowGrenadeEvent when it is raised here.
+/// </summary>
+public interface IThrowGrenadeEventListener
+{
+	/// <summary>
+	/// Called when any event on this interface
+	/// is invoked on the current machine.
+	/// </summary>
+	void OnEvent(ThrowGrenadeEvent ev);
+}

@@ -1,0 +1,21 @@
+using Google.Protobuf;
+using System;
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace Bolt.Api {
+    [GDGGHADBCCBEFCF("AnalyticsRemoteService")]
+    public class AnalyticsRemoteService : BHAAADCCFEGHAEH, DBBCEADEHCCGBEB, FFGHEHEGDDDBABG {
+        /// <summary>
+        /// Obsolete array form tagged "event"; when omitted, cancellationToken is default, which
+        /// never cancels.
+        /// </summary>
+        [DECBFCHHAAGCHBE("event")]
+        [Obsolete]
+        public Task SendEvent(GAECGGABCDAAHAC[] events, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+        [DECBFCHHAAGCHBE("event2")]
+        public Task<CDHDHHCDFAHBBBC> SendEvent(EBEEHECGCEFCFBC request, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+    }
+}

@@ -1,0 +1,385 @@
+using Google.Protobuf;
+using Google.Protobuf.Collections;
+using Google.Protobuf.Reflection;
+using Bolt.Api;
+using System;
+using RpcSupport;
+using System.Threading.Tasks;
+using System.Threading;
+
+namespace Bolt.Api {
+  #region Services
+  /// <summary>Client-side stub for the matchmaking service.</summary>
+  [GrpcServiceAttribute("MatchmakingRemoteService")]
+  public class MatchmakingServiceClient : RpcClientBase, IMatchmakingService, IRpcClient {
+    /// <summary>
+    /// Вызов changeLobbyOtherPlayerType
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("changeLobbyOtherPlayerType")]
+    public Task changeLobbyOtherPlayerType(string sessionId, global::Bolt.LobbyPlayerType playerType, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task); }
+    /// <summary>
+    /// Вызов sendLobbyChatMsg2
+    /// </summary>
+    [GrpcMethodAttribute("sendLobbyChatMsg2")]
+    public Task<global::Bolt.LobbyChatMsgResult> sendLobbyChatMsg2(global::Bolt.LobbyChatMsgInput input, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.LobbyChatMsgResult>); }
+    /// <summary>
+    /// Вызов setLobbyJoinable
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("setLobbyJoinable")]
+    public Task setLobbyJoinable(bool flag, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task); }
+    /// <summary>
+    /// Вызов getLobbyPhotonGame
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("getLobbyPhotonGame")]
+    public Task<global::Bolt.PhotonGame> getLobbyPhotonGame(string lobbyId, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.PhotonGame>); }
+    /// <summary>
+    /// Вызов setLobbyOwner
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("setLobbyOwner")]
+    public Task setLobbyOwner(string sessionId, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task); }
+    /// <summary>
+    /// Вызов requestLobbyList2
+    /// </summary>
+    [GrpcMethodAttribute("requestLobbyList2")]
+    public Task<global::Bolt.RequestLobbyListResult> requestLobbyList2(global::Bolt.RequestLobbyListData data, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.RequestLobbyListResult>); }
+    /// <summary>
+    /// Вызов changeLobbyPlayerType
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("changeLobbyPlayerType")]
+    public Task changeLobbyPlayerType(global::Bolt.LobbyPlayerType playerType, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task); }
+    /// <summary>
+    /// Вызов getGameServerPlayers2
+    /// </summary>
+    [GrpcMethodAttribute("getGameServerPlayers2")]
+    public Task<global::Bolt.GetGameServerPlayersResult> getGameServerPlayers2(global::Bolt.GetGameServerPlayersInput input, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.GetGameServerPlayersResult>); }
+    /// <summary>
+    /// Вызов setLobbyMaxMembers2
+    /// </summary>
+    [GrpcMethodAttribute("setLobbyMaxMembers2")]
+    public Task<global::Bolt.SetLobbyMaxMembersResult> setLobbyMaxMembers2(global::Bolt.SetLobbyMaxMembersData data, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.SetLobbyMaxMembersResult>); }
+    /// <summary>
+    /// Вызов setLobbyJoinable2
+    /// </summary>
+    [GrpcMethodAttribute("setLobbyJoinable2")]
+    public Task<global::Bolt.SetLobbyJoinableResult> setLobbyJoinable2(global::Bolt.SetLobbyJoinableData data, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.SetLobbyJoinableResult>); }
+    /// <summary>
+    /// Вызов getLobby2
+    /// </summary>
+    [GrpcMethodAttribute("getLobby2")]
+    public Task<global::Bolt.GetLobbyResult> getLobby2(global::Bolt.GetLobbyData data, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.GetLobbyResult>); }
+    /// <summary>
+    /// Вызов getGameServerDetails
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("getGameServerDetails")]
+    public Task<global::Bolt.GameServer> getGameServerDetails(string sessionId, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.GameServer>); }
+    /// <summary>
+    /// Вызов requestInternetServerList2
+    /// </summary>
+    [GrpcMethodAttribute("requestInternetServerList2")]
+    public Task<global::Bolt.RequestInternetServerListResult> requestInternetServerList2(global::Bolt.RequestInternetServerListData data, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.RequestInternetServerListResult>); }
+    /// <summary>
+    /// Вызов getLobbyMembers
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("getLobbyMembers")]
+    public Task<global::Bolt.LobbyPlayer[]> getLobbyMembers(string lobbyId, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.LobbyPlayer[]>); }
+    /// <summary>
+    /// Вызов joinLobbyAs
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("joinLobbyAs")]
+    public Task<global::Bolt.Lobby> joinLobbyAs(string sessionId, global::Bolt.LobbyPlayerType playerType, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.Lobby>); }
+    /// <summary>
+    /// Вызов createLobby
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("createLobby")]
+    public Task<global::Bolt.Lobby> createLobby(string lobbyName, global::Bolt.LobbyType lobbyType, int maxMembers, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.Lobby>); }
+    /// <summary>
+    /// Вызов setLobbyType
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("setLobbyType")]
+    public Task setLobbyType(global::Bolt.LobbyType lobbyType, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task); }
+    /// <summary>
+    /// Вызов setLobbyData2
+    /// </summary>
+    [GrpcMethodAttribute("setLobbyData2")]
+    public Task<global::Bolt.SetLobbyDataResult> setLobbyData2(global::Bolt.SetLobbyDataData input, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.SetLobbyDataResult>); }
+    /// <summary>
+    /// Вызов setLobbyPhotonGame
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("setLobbyPhotonGame")]
+    public Task setLobbyPhotonGame(global::Bolt.PhotonGame game, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task); }
+    /// <summary>
+    /// Вызов getLobbyPhotonGame2
+    /// </summary>
+    [GrpcMethodAttribute("getLobbyPhotonGame2")]
+    public Task<global::Bolt.GetLobbyPhotonGameResult> getLobbyPhotonGame2(global::Bolt.GetLobbyPhotonGameData input, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.GetLobbyPhotonGameResult>); }
+    /// <summary>
+    /// Вызов joinLobbyAs2
+    /// </summary>
+    [GrpcMethodAttribute("joinLobbyAs2")]
+    public Task<global::Bolt.JoinLobbyAsResult> joinLobbyAs2(global::Bolt.JoinLobbyAsData input, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.JoinLobbyAsResult>); }
+    /// <summary>
+    /// Вызов getLobbyGameServer2
+    /// </summary>
+    [GrpcMethodAttribute("getLobbyGameServer2")]
+    public Task<global::Bolt.GetLobbyGameServerResult> getLobbyGameServer2(global::Bolt.GetLobbyGameServerData input, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.GetLobbyGameServerResult>); }
+    /// <summary>
+    /// Вызов setLobbyData
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("setLobbyData")]
+    public Task setLobbyData(global::Bolt.Api.SetLobbyDataRequest req, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task); }
+    /// <summary>
+    /// Вызов getLobbyOwner
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("getLobbyOwner")]
+    public Task<global::Bolt.LobbyPlayer> getLobbyOwner(string lobbyId, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.LobbyPlayer>); }
+    /// <summary>
+    /// Вызов requestLobbyList
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("requestLobbyList")]
+    public Task<global::Bolt.Lobby[]> requestLobbyList(global::Bolt.LobbyListQuery data, global::Bolt.LobbyFilter[] filters, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.Lobby[]>); }
+    /// <summary>
+    /// Вызов revokePlayerInvitationToLobby2
+    /// </summary>
+    [GrpcMethodAttribute("revokePlayerInvitationToLobby2")]
+    public Task<global::Bolt.RevokePlayerInvitationToLobbyResult> revokePlayerInvitationToLobby2(global::Bolt.RevokePlayerInvitationToLobbyData data, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.RevokePlayerInvitationToLobbyResult>); }
+    /// <summary>
+    /// Вызов invitePlayerToLobbyAs2
+    /// </summary>
+    [GrpcMethodAttribute("invitePlayerToLobbyAs2")]
+    public Task<global::Bolt.InvitePlayerToLobbyAsResult> invitePlayerToLobbyAs2(global::Bolt.InvitePlayerToLobbyAsData input, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.InvitePlayerToLobbyAsResult>); }
+    /// <summary>
+    /// Вызов refuseInvitationToLobby2
+    /// </summary>
+    [GrpcMethodAttribute("refuseInvitationToLobby2")]
+    public Task<global::Bolt.RefuseInvitationToLobbyResult> refuseInvitationToLobby2(global::Bolt.RefuseInvitationToLobbyData data, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.RefuseInvitationToLobbyResult>); }
+    /// <summary>
+    /// Вызов setLobbyMaxSpectators
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("setLobbyMaxSpectators")]
+    public Task setLobbyMaxSpectators(int maxSpectators, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task); }
+    /// <summary>
+    /// Вызов getLobby
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("getLobby")]
+    public Task<global::Bolt.Lobby> getLobby(string lobbyId, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.Lobby>); }
+    /// <summary>
+    /// Вызов setLobbyName2
+    /// </summary>
+    [GrpcMethodAttribute("setLobbyName2")]
+    public Task<global::Bolt.SetLobbyNameResult> setLobbyName2(global::Bolt.SetLobbyNameData data, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.SetLobbyNameResult>); }
+    /// <summary>
+    /// Вызов getGameServerDetails2
+    /// </summary>
+    [GrpcMethodAttribute("getGameServerDetails2")]
+    public Task<global::Bolt.GetGameServerDetailsResult> getGameServerDetails2(global::Bolt.GetGameServerDetailsData input, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.GetGameServerDetailsResult>); }
+    /// <summary>
+    /// Вызов changeLobbyOtherPlayerType2
+    /// </summary>
+    [GrpcMethodAttribute("changeLobbyOtherPlayerType2")]
+    public Task<global::Bolt.ChangeLobbyOtherPlayerTypeResult> changeLobbyOtherPlayerType2(global::Bolt.ChangeLobbyOtherPlayerTypeInput input, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.ChangeLobbyOtherPlayerTypeResult>); }
+    /// <summary>
+    /// Вызов invitePlayerToLobby2
+    /// </summary>
+    [GrpcMethodAttribute("invitePlayerToLobby2")]
+    public Task<global::Bolt.InvitePlayerToLobbyResult> invitePlayerToLobby2(global::Bolt.InvitePlayerToLobbyData input, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.InvitePlayerToLobbyResult>); }
+    /// <summary>
+    /// Вызов setLobbyMaxSpectators2
+    /// </summary>
+    [GrpcMethodAttribute("setLobbyMaxSpectators2")]
+    public Task<global::Bolt.SetLobbyMaxSpectatorsResult> setLobbyMaxSpectators2(global::Bolt.SetLobbyMaxSpectatorsData data, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.SetLobbyMaxSpectatorsResult>); }
+    /// <summary>
+    /// Вызов getLobbyGameServer
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("getLobbyGameServer")]
+    public Task<global::Bolt.GameServer> getLobbyGameServer(string lobbyId, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.GameServer>); }
+    /// <summary>
+    /// Вызов leaveLobby
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("leaveLobby")]
+    public Task leaveLobby(CancellationToken cancellationToken = default(CancellationToken)) { return default(Task); }
+    /// <summary>
+    /// Вызов sendLobbyChatMsg
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("sendLobbyChatMsg")]
+    public Task sendLobbyChatMsg(string msg, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task); }
+    /// <summary>
+    /// Вызов setLobbyType2
+    /// </summary>
+    [GrpcMethodAttribute("setLobbyType2")]
+    public Task<global::Bolt.SetLobbyTypeResult> setLobbyType2(global::Bolt.SetLobbyTypeData data, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.SetLobbyTypeResult>); }
+    /// <summary>
+    /// Вызов getLobbyOwner2
+    /// </summary>
+    [GrpcMethodAttribute("getLobbyOwner2")]
+    public Task<global::Bolt.GetLobbyOwnerResult> getLobbyOwner2(global::Bolt.GetLobbyOwnerData data, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.GetLobbyOwnerResult>); }
+    /// <summary>
+    /// Вызов getInvitesToLobby2
+    /// </summary>
+    [GrpcMethodAttribute("getInvitesToLobby2")]
+    public Task<global::Bolt.GetInvitesToLobbyResult> getInvitesToLobby2(global::Bolt.GetInvitesToLobbyData data, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.GetInvitesToLobbyResult>); }
+    /// <summary>
+    /// Вызов kickPlayerFromLobby
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("kickPlayerFromLobby")]
+    public Task kickPlayerFromLobby(string sessionId, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task); }
+    /// <summary>
+    /// Вызов setLobbyName
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("setLobbyName")]
+    public Task setLobbyName(string name, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task); }
+    /// <summary>
+    /// Вызов setLobbyPhotonGame2
+    /// </summary>
+    [GrpcMethodAttribute("setLobbyPhotonGame2")]
+    public Task<global::Bolt.SetLobbyPhotonGameResult> setLobbyPhotonGame2(global::Bolt.SetLobbyPhotonGameInput input, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.SetLobbyPhotonGameResult>); }
+    /// <summary>
+    /// Вызов setLobbyGameServer2
+    /// </summary>
+    [GrpcMethodAttribute("setLobbyGameServer2")]
+    public Task<global::Bolt.SetLobbyGameServerResult> setLobbyGameServer2(global::Bolt.SetLobbyGameServerData input, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.SetLobbyGameServerResult>); }
+    /// <summary>
+    /// Вызов joinLobby2
+    /// </summary>
+    [GrpcMethodAttribute("joinLobby2")]
+    public Task<global::Bolt.JoinLobbyResult> joinLobby2(global::Bolt.JoinLobbyData input, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.JoinLobbyResult>); }
+    /// <summary>
+    /// Вызов getGameServerPlayers
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("getGameServerPlayers")]
+    public Task<global::Bolt.LobbyPlayer[]> getGameServerPlayers(string sessionId, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.LobbyPlayer[]>); }
+    /// <summary>
+    /// Вызов getLobbyMembers2
+    /// </summary>
+    [GrpcMethodAttribute("getLobbyMembers2")]
+    public Task<global::Bolt.GetLobbyMembersResult> getLobbyMembers2(global::Bolt.GetLobbyMembersData data, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.GetLobbyMembersResult>); }
+    /// <summary>
+    /// Вызов leaveLobby2
+    /// </summary>
+    [GrpcMethodAttribute("leaveLobby2")]
+    public Task<global::Bolt.LeaveLobbyResult> leaveLobby2(global::Bolt.LeaveLobbyData input, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.LeaveLobbyResult>); }
+    /// <summary>
+    /// Вызов deleteLobbyData2
+    /// </summary>
+    [GrpcMethodAttribute("deleteLobbyData2")]
+    public Task<global::Bolt.DeleteLobbyDataResult> deleteLobbyData2(global::Bolt.DeleteLobbyDataData data, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.DeleteLobbyDataResult>); }
+    /// <summary>
+    /// Вызов invitePlayerToLobbyAs
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("invitePlayerToLobbyAs")]
+    public Task invitePlayerToLobbyAs(string sessionId, global::Bolt.LobbyPlayerType playerType, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task); }
+    /// <summary>
+    /// Вызов deleteLobbyData
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("deleteLobbyData")]
+    public Task deleteLobbyData(string[] keys, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task); }
+    /// <summary>
+    /// Вызов createLobbyWithSpectators2
+    /// </summary>
+    [GrpcMethodAttribute("createLobbyWithSpectators2")]
+    public Task<global::Bolt.CreateLobbyWithSpectatorsResult> createLobbyWithSpectators2(global::Bolt.CreateLobbyWithSpectatorsData data, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.CreateLobbyWithSpectatorsResult>); }
+    /// <summary>
+    /// Вызов createLobbyWithSpectators
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("createLobbyWithSpectators")]
+    public Task<global::Bolt.Lobby> createLobbyWithSpectators(string lobbyName, global::Bolt.LobbyType lobbyType, int maxMembers, int maxSpectators, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.Lobby>); }
+    /// <summary>
+    /// Вызов setLobbyGameServer
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("setLobbyGameServer")]
+    public Task setLobbyGameServer(string sessionId, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task); }
+    /// <summary>
+    /// Вызов refuseInvitationToLobby
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("refuseInvitationToLobby")]
+    public Task refuseInvitationToLobby(string sessionId, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task); }
+    /// <summary>
+    /// Вызов setLobbyMaxMembers
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("setLobbyMaxMembers")]
+    public Task setLobbyMaxMembers(int maxMembers, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task); }
+    /// <summary>
+    /// Вызов changeLobbyPlayerType2
+    /// </summary>
+    [GrpcMethodAttribute("changeLobbyPlayerType2")]
+    public Task<global::Bolt.ChangeLobbyPlayerTypeResult> changeLobbyPlayerType2(global::Bolt.ChangeLobbyPlayerTypeInput input, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.ChangeLobbyPlayerTypeResult>); }
+    /// <summary>
+    /// Вызов createLobby2
+    /// </summary>
+    [GrpcMethodAttribute("createLobby2")]
+    public Task<global::Bolt.CreateLobbyResult> createLobby2(global::Bolt.CreateLobbyData data, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.CreateLobbyResult>); }
+    /// <summary>
+    /// Вызов invitePlayerToLobby
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("invitePlayerToLobby")]
+    public Task invitePlayerToLobby(string sessionId, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task); }
+    /// <summary>
+    /// Вызов joinLobby
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("joinLobby")]
+    public Task<global::Bolt.Lobby> joinLobby(string lobbyId, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.Lobby>); }
+    /// <summary>
+    /// Вызов searchLobby
+    /// </summary>
+    [GrpcMethodAttribute("searchLobby")]
+    public Task<global::Bolt.SearchLobbyResult> searchLobby(global::Bolt.SearchLobbyInput input, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.SearchLobbyResult>); }
+    /// <summary>
+    /// Вызов getInvitesToLobby
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("getInvitesToLobby")]
+    public Task<global::Bolt.InviteToLobby[]> getInvitesToLobby(CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.InviteToLobby[]>); }
+    /// <summary>
+    /// Вызов revokePlayerInvitationToLobby
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("revokePlayerInvitationToLobby")]
+    public Task revokePlayerInvitationToLobby(string sessionId, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task); }
+    /// <summary>
+    /// Вызов kickPlayerFromLobby2
+    /// </summary>
+    [GrpcMethodAttribute("kickPlayerFromLobby2")]
+    public Task<global::Bolt.KickPlayerFromLobbyResult> kickPlayerFromLobby2(global::Bolt.KickPlayerFromLobbyData data, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.KickPlayerFromLobbyResult>); }
+    /// <summary>
+    /// Вызов setLobbyOwner2
+    /// </summary>
+    [GrpcMethodAttribute("setLobbyOwner2")]
+    public Task<global::Bolt.SetLobbyOwnerResult> setLobbyOwner2(global::Bolt.SetLobbyOwnerData data, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.SetLobbyOwnerResult>); }
+    /// <summary>
+    /// Вызов requestInternetServerList
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [GrpcMethodAttribute("requestInternetServerList")]
+    public Task<global::Bolt.InternetGameServer[]> requestInternetServerList(string game, byte? maxPlayers, byte? slots, bool useTestServers, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.InternetGameServer[]>); }
+  }
+  #endregion
+}

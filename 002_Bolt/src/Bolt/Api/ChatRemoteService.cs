@@ -1,0 +1,154 @@
+using Google.Protobuf;
+using System;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace Bolt.Api {
+    /// <summary>
+    /// Each method's tag names its remote call; obsolete overloads keep older tags and take bare
+    /// ids or paging values instead of a request message.
+    /// </summary>
+    [GDGGHADBCCBEFCF("ChatRemoteService")]
+    public class ChatRemoteService : BHAAADCCFEGHAEH, DEDGDEEHDAADFFF, FFGHEHEGDDDBABG {
+        /// <summary>
+        /// Tagged "deleteFriendMsgs2"; the obsolete string overload reaches "deleteFriendMsgs", a
+        /// separate remote call.
+        /// </summary>
+        [DECBFCHHAAGCHBE("deleteFriendMsgs2")]
+        public Task<HGDGCBHCGCFACEB> DeleteFriendMsgs(DCFDFAEFEGEFBHH request, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+        /// <summary>
+        /// Obsolete form: groupId and message go as two strings, and the task carries no reply
+        /// value.
+        /// </summary>
+        [DECBFCHHAAGCHBE("sendGroupMsg")]
+        [Obsolete]
+        public Task SendGroupMsg(String groupId, String message, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+        [DECBFCHHAAGCHBE("deleteFriendMsgs")]
+        [Obsolete]
+        public Task DeleteFriendMsgs(String friendId, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+        /// <summary>
+        /// getChatUser and getChatUsersLite have no obsolete counterpart and accept only request
+        /// messages.
+        /// </summary>
+        [DECBFCHHAAGCHBE("getChatUser")]
+        public Task<HCFCGFCDGHBHEAF> GetChatUser(AGBFHABFDAEGDBD request, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+        [DECBFCHHAAGCHBE("deleteGroupMsgs2")]
+        public Task<ABHFECDBDGDAHEC> DeleteGroupMsgs(HGACGCBBGBEEFGA request, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+        [DECBFCHHAAGCHBE("getChatUsersLite")]
+        public Task<HFAEDGCACFDAFDF> GetChatUsersLite(AHGGEDBFEAFCGFG request, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+        [DECBFCHHAAGCHBE("readGroupMsgs2")]
+        public Task<HCEBGFBHDAACDEG> ReadGroupMsgs(BAAFBCFGHDFAAGG request, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+        /// <summary>
+        /// Five GetFriendMsgs overloads reach five remote calls; argument types pick one, so
+        /// changing a parameter type can switch which call runs.
+        /// </summary>
+        [DECBFCHHAAGCHBE("getFriendMsgsByPage2")]
+        public Task<BDBHHBAADGAAHFB> GetFriendMsgs(GECGGHFBEBBFHCE request, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+        [DECBFCHHAAGCHBE("getFriendMsgsByPage")]
+        [Obsolete]
+        public Task<HDGEBADDCEFFCBC[]> GetFriendMsgs(String friendId, HDAEFEDBBCDGDEG page, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+        [DECBFCHHAAGCHBE("getGroupMsgs2")]
+        public Task<AAFCEEEHECHEFDG> GetGroupMsgs(DHCFEEBEBBDGBGG request, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+        [DECBFCHHAAGCHBE("sendFriendMsg")]
+        [Obsolete]
+        public Task SendFriendMsg(String friendId, String message, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+        /// <summary>
+        /// Six GetChatUsers overloads: parameterless, by page and by offset, each with an obsolete
+        /// and a request-message form.
+        /// </summary>
+        [DECBFCHHAAGCHBE("getChatUsersByPage")]
+        [Obsolete]
+        public Task<EAGBEFBGBEGFHCA[]> GetChatUsers(HDAEFEDBBCDGDEG page, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+        [DECBFCHHAAGCHBE("readFriendMsgs2")]
+        public Task<HBHCEBFBHBDEDCC> ReadFriendMsgs(HGDBBEGBAEFDGGB request, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+        [DECBFCHHAAGCHBE("getChatUsers2")]
+        public Task<HEECFAEAFCDDBCC> GetChatUsers(DGEACFEEDBEHCHD request, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+        /// <summary>
+        /// page and pageSize are plain Int32 here, unlike the paging type the ByPage overloads
+        /// take.
+        /// </summary>
+        [DECBFCHHAAGCHBE("getGroupMsgs")]
+        [Obsolete]
+        public Task<HDGEBADDCEFFCBC[]> GetGroupMsgs(String groupId, Int32 page, Int32 pageSize, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+        /// <summary>
+        /// A call with no arguments, or only a token, binds here and reaches the obsolete
+        /// "getChatUsers".
+        /// </summary>
+        [DECBFCHHAAGCHBE("getChatUsers")]
+        [Obsolete]
+        public Task<EAGBEFBGBEGFHCA[]> GetChatUsers([System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+        /// <summary>
+        /// Returns a reply message, whereas the obsolete two-string form returns only completion.
+        /// </summary>
+        [DECBFCHHAAGCHBE("sendGroupMsg2")]
+        public Task<DFDCGDBCCCBFHDH> SendGroupMsg(CGHDEBEHFCDGEEE request, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+        /// <summary>
+        /// Offset-based paging takes its own type, separate from the one used by page-based calls.
+        /// </summary>
+        [DECBFCHHAAGCHBE("getFriendMsgsByOffset")]
+        [Obsolete]
+        public Task<HDGEBADDCEFFCBC[]> GetFriendMsgs(String friendId, AAHDDBABFFACCHH offset, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+        [DECBFCHHAAGCHBE("getUnreadChatUsersCount2")]
+        public Task<BCDGCDBHEDDHGFB> GetUnreadChatUsersCount(HHBHEAAGGFABCDG request, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+        [DECBFCHHAAGCHBE("readGroupMsgs")]
+        [Obsolete]
+        public Task ReadGroupMsgs(String groupId, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+        [DECBFCHHAAGCHBE("getChatUsersByPage2")]
+        public Task<GHCGGEEAFEFCAHG> GetChatUsers(FCAGFBADEBHGEHF request, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+        [DECBFCHHAAGCHBE("deleteGroupMsgs")]
+        [Obsolete]
+        public Task DeleteGroupMsgs(String groupId, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+        [DECBFCHHAAGCHBE("readFriendMsgs")]
+        [Obsolete]
+        public Task ReadFriendMsgs(String friendId, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+        /// <summary>
+        /// A call with no arguments binds here; the count comes back as a bare Int32, not a reply
+        /// message.
+        /// </summary>
+        [DECBFCHHAAGCHBE("getUnreadChatUsersCount")]
+        [Obsolete]
+        public Task<Int32> GetUnreadChatUsersCount([System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+        [DECBFCHHAAGCHBE("getChatUsersByOffset")]
+        [Obsolete]
+        public Task<EAGBEFBGBEGFHCA[]> GetChatUsers(AAHDDBABFFACCHH offset, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+        [DECBFCHHAAGCHBE("getChatUsersByOffset2")]
+        public Task<GAFAGHBBGBEAHFF> GetChatUsers(CDFGFFFDCEDGDDD request, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+        [DECBFCHHAAGCHBE("getFriendMsgs")]
+        [Obsolete]
+        public Task<HDGEBADDCEFFCBC[]> GetFriendMsgs(String friendId, Int32 page, Int32 pageSize, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+        [DECBFCHHAAGCHBE("getFriendMsgsByOffset2")]
+        public Task<FGHCEFHHFFCDCFA> GetFriendMsgs(BHCBEGBBFHBFGGB request, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+        [DECBFCHHAAGCHBE("sendFriendMsg2")]
+        public Task<AGEBDEGFDADEGHF> SendFriendMsg(GHHGBCEFGCAHACD request, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+
+    }
+}

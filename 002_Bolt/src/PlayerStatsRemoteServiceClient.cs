@@ -1,0 +1,82 @@
+using Google.Protobuf;
+using RpcSupport;
+using System;
+using System.Collections.Concurrent;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Threading.Tasks;
+#pragma warning disable 1591
+
+/// <summary>
+/// This follows the same pairing as the other clients. Remote names ending in 2 take request
+/// objects, while the obsolete forms take plain arguments under the unnumbered names.
+/// </summary>
+[ServiceDescriptor("PlayerStatsRemoteService")]
+public class PlayerStatsRemoteServiceClient : AbstractRpcClient, PlayerStatsRemoteService, RpcSupport.IRpcClient
+{
+    [RpcMethod("getGlobalStats2")]
+    public Task<GetPlayerStatisticsResponceGameObject> getGlobalStats(GetPlayerStatisticsGameObject request, [Optional] CancellationToken cancellationToken)
+    {
+        return null;
+    }
+    /// <summary>
+    /// getCurrentStats has neither a numbered remote name nor an obsolete counterpart.
+    /// </summary>
+    [RpcMethod("getCurrentStats")]
+    public Task<GetCurrentStatsResponceGameObject> getCurrentStats(GetCurrentStatsGameObject request, [Optional] CancellationToken cancellationToken)
+    {
+        return null;
+    }
+    [RpcMethod("storeStats2")]
+    public Task<StorePlayerStatisticsResponceGameObject> storeStats(StorePlayerStatisticsGameObject request, [Optional] CancellationToken cancellationToken)
+    {
+        return null;
+    }
+    [Obsolete]
+    [RpcMethod("getStats")]
+    public Task<GetPlayerStatisticsResponceGameModel> getStats([Optional] CancellationToken cancellationToken)
+    {
+        return null;
+    }
+    [RpcMethod("resetStats2")]
+    public Task<ResetStatsResponceGameObject> resetStats(ResetStatsGameObject request, [Optional] CancellationToken cancellationToken)
+    {
+        return null;
+    }
+    /// <summary>
+    /// The player is chosen by the uuid in AnyUuidGameObject. The obsolete overload takes a string
+    /// id instead.
+    /// </summary>
+    [RpcMethod("getPlayerStats2")]
+    public Task<GetPlayerStatsResponceGameObject> getPlayerStats(AnyUuidGameObject request, [Optional] CancellationToken cancellationToken)
+    {
+        return null;
+    }
+    [RpcMethod("storeStats")]
+    [Obsolete]
+    public Task storeStats(PlayerStatisticGameModel[] profileStats, GlobalPlayerStatisticGameModel[] globalStats, [Optional] CancellationToken cancellationToken)
+    {
+        return null;
+    }
+    [Obsolete]
+    [RpcMethod("resetStats")]
+    public Task resetStats([Optional] CancellationToken cancellationToken)
+    {
+        return null;
+    }
+    /// <summary>
+    /// numberOfPlayers is nullable, so callers may pass null as well as a count.
+    /// </summary>
+    [RpcMethod("getGlobalStats")]
+    [Obsolete]
+    public Task<GlobalStatisticGameModel[]> getGlobalStats(int? numberOfPlayers, [Optional] CancellationToken cancellationToken)
+    {
+        return null;
+    }
+    [Obsolete]
+    [RpcMethod("getPlayerStats")]
+    public Task<GetPlayerStatisticsResponceGameModel> getPlayerStats(string id, [Optional] CancellationToken cancellationToken)
+    {
+        return null;
+    }
+}
