@@ -18,6 +18,7 @@ namespace Bolt
         {
             guid = new Guid(new[] { byte0, byte1, byte2, byte3, byte4, byte5, byte6, byte7, byte8, byte9, byte10, byte11, byte12, byte13, byte14, byte15 });
         }
+        public UniqueId(byte[] bytes) { guid = new Guid(bytes); }
         public UniqueId(string guid) { this.guid = new Guid(guid); }
 
         public bool IsNone { get { return guid == Guid.Empty; } }
@@ -77,11 +78,22 @@ namespace Bolt
         OnlyControllerAndOwner, EveryoneExceptOwnerAndController, EveryoneNotSimulating
     }
 
-    public enum MecanimMode { Disabled, Parameter, LayerWeight, None, Property, Off, Trigger, Ignore }
+    public enum MecanimMode { Disabled, Parameter, LayerWeight, None, Property, Off, Trigger, Ignore, False = Disabled }
     public enum MecanimDirection { UsingAnimatorMethods, UsingBoltProperties, ToMecanim, MecanimToProperty, Both, Set, Unset, WriteOnly }
     public enum TransformSpaces { Local, World }
     public enum StringEncodings { ASCII, UTF8 }
     [Flags] public enum NetworkPropertyFlags { None = 0, Readable = 1, Writable = 2 }
     public enum ExtrapolationVelocityModes { CalculateFromPosition, CopyFromRigidbody, CopyFromRigidbodyKinematic, Up, Read }
     public enum PropertyStringCharacterSet { ASCII, UTF8 }
+
+    // Names some generated files of other versions use for the same target codes: 2 (the default send) and 10 (one connection).
+    [Flags] public enum RaiseTargets : byte { Other = 2, Me = 8 }
+    [Flags] public enum EventTargets : byte { OnlyServer = 2, OnlyClient = 8 }
+
+    // Names some generated files of other versions give the priority and filter arguments of Settings_Property.
+    [Flags] public enum PropertyFlags { None = 0, Transferable = 1, ToClient = 2, ToServer = 4, Master = 8, VISIBLE = 16 }
+    public enum StorageFlags { None = 0 }
+    public enum NetSendTypes { None = 0 }
+    [Flags] public enum NetSendFlags { None = 0 }
+    [Flags] public enum PropertyVersions { None = 0 }
 }

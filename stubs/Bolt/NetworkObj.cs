@@ -43,8 +43,12 @@ namespace Bolt
     public interface INetworkCommandData { }
     public interface IEntityEventListener { }
 
+    /// <summary>What a property's PropertyMeta points at: the meta that holds the property.</summary>
+    public interface IProperty_Meta { }
+    public abstract class NetworkProperty_Meta : IProperty_Meta { }
+
     /// <summary>The description of a networked type: its counts and the property table its InitMeta builds.</summary>
-    public abstract class NetworkObj_Meta
+    public abstract class NetworkObj_Meta : NetworkProperty_Meta
     {
         public struct Offsets
         {
@@ -116,8 +120,6 @@ namespace Bolt
         internal bool IsInstant, LimitOnePerFrame, CompressZeroValues, EnableInputDeltaCompression, EnableResultDeltaCompression;
         internal int SmoothFrames;
     }
-
-    public abstract class NetworkProperty_Meta : NetworkObj_Meta { }
 
     /// <summary>
     /// A networked object. The root of a tree owns the storage and the object table; a child placed by its parent's

@@ -10,7 +10,7 @@ namespace Bolt
     {
         public enum PropertyFlags { None = 0 }
 
-        public NetworkObj_Meta PropertyMeta;
+        public IProperty_Meta PropertyMeta;
         public string PropertyName;
         public int PropertyPriority;
         public int PropertyFilters;
@@ -28,6 +28,13 @@ namespace Bolt
         public void Settings_Property(string name, int storageIndices, NetworkPropertyFlags propertyFlags) { Settings_Property(name, storageIndices, (int)propertyFlags); }
         public void Settings_Property(string name, int storageIndices, PropertyFlags propertyFlags) { Settings_Property(name, storageIndices, (int)propertyFlags); }
         public void Settings_Property(string name, int storageIndices, UdpKit.UdpChannel propertyFlags) { Settings_Property(name, storageIndices, (int)propertyFlags); }
+#if !PHOTON
+        public void Settings_Property(string name, int storageIndices, Bolt.PropertyFlags propertyFlags) { Settings_Property(name, storageIndices, (int)propertyFlags); }
+        public void Settings_Property(string name, Bolt.PropertyFlags storageIndices, Bolt.PropertyFlags propertyFlags) { Settings_Property(name, (int)storageIndices, (int)propertyFlags); }
+        public void Settings_Property(string name, StorageFlags storageIndices, Bolt.PropertyFlags propertyFlags) { Settings_Property(name, (int)storageIndices, (int)propertyFlags); }
+        public void Settings_Property(string name, NetSendTypes storageIndices, NetSendFlags propertyFlags) { Settings_Property(name, (int)storageIndices, (int)propertyFlags); }
+        public void Settings_Property(string name, int storageIndices, PropertyVersions propertyFlags) { Settings_Property(name, storageIndices, (int)propertyFlags); }
+#endif
 
         public void Settings_Offsets(int dataOffset, int bitOffset)
         {
@@ -35,10 +42,14 @@ namespace Bolt
             OffsetStorage = bitOffset;
         }
 
-        public void Settings_Interpolation(float interpolateLerpT, bool interpolateShortestPath = true)
+        public void Settings_Interpolation(float snapMagnitude, bool shortestPath = true)
         {
-            InterpolationSnapMagnitude = interpolateLerpT;
-            InterpolationShortestPath = interpolateShortestPath;
+            InterpolationSnapMagnitude = snapMagnitude;
+            InterpolationShortestPath = shortestPath;
+        }
+        public void Settings_Interpolation(float interpolateLerpT, bool? interpolateShortestPath)
+        {
+            Settings_Interpolation(interpolateLerpT, interpolateShortestPath ?? true);
         }
 
         /// <summary>True for a property whose storage holds an Action fired when it is set (a trigger).</summary>
@@ -58,6 +69,10 @@ namespace Bolt
             MecanimDirection = mecanimDirection;
             MecanimDamping = mecanimMultiplier;
             MecanimLayer = mecanimLayer;
+        }
+        public void Settings_Mecanim(MecanimMode mecanimMode, MecanimDirection mecanimDirection, float mecanimMultiplier, string mecanimLayer)
+        {
+            Settings_Mecanim(mecanimMode, mecanimDirection, mecanimMultiplier, mecanimLayer == null ? 0 : int.Parse(mecanimLayer));
         }
     }
 
@@ -101,11 +116,11 @@ namespace Bolt
     public class NetworkProperty_Quaternion : NetworkProperty
     {
         public PropertyQuaternionCompression Compression;
-        public void Settings_Quaternion(PropertyFloatCompressionSettings compression, bool strict)
+        public void Settings_Quaternion(PropertyFloatCompressionSettings compression, bool strict = false)
         {
             Compression = PropertyQuaternionCompression.Create(compression, strict);
         }
-        public void Settings_QuaternionEuler(PropertyFloatCompressionSettings x, PropertyFloatCompressionSettings y, PropertyFloatCompressionSettings z, bool strict)
+        public void Settings_QuaternionEuler(PropertyFloatCompressionSettings x, PropertyFloatCompressionSettings y, PropertyFloatCompressionSettings z, bool strict = false)
         {
             Compression = PropertyQuaternionCompression.Create(PropertyVectorCompressionSettings.Create(x, y, z, strict));
         }
@@ -119,15 +134,15 @@ namespace Bolt
         public PropertyExtrapolationSettings Extrapolation;
 
         public void Settings_Space(TransformSpaces space) { Space = space; }
-        public void Settings_Vector(PropertyFloatCompressionSettings x, PropertyFloatCompressionSettings y, PropertyFloatCompressionSettings z, bool strict)
+        public void Settings_Vector(PropertyFloatCompressionSettings x, PropertyFloatCompressionSettings y, PropertyFloatCompressionSettings z, bool strict = false)
         {
             PositionCompression = PropertyVectorCompressionSettings.Create(x, y, z, strict);
         }
-        public void Settings_Quaternion(PropertyFloatCompressionSettings compression, bool strict)
+        public void Settings_Quaternion(PropertyFloatCompressionSettings compression, bool strict = false)
         {
             RotationCompression = PropertyQuaternionCompression.Create(compression, strict);
         }
-        public void Settings_QuaternionEuler(PropertyFloatCompressionSettings x, PropertyFloatCompressionSettings y, PropertyFloatCompressionSettings z, bool strict)
+        public void Settings_QuaternionEuler(PropertyFloatCompressionSettings x, PropertyFloatCompressionSettings y, PropertyFloatCompressionSettings z, bool strict = false)
         {
             RotationCompression = PropertyQuaternionCompression.Create(PropertyVectorCompressionSettings.Create(x, y, z, strict));
         }

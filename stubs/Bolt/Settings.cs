@@ -26,6 +26,7 @@ namespace Bolt
         {
             return new PropertyIntCompressionSettings { BitsRequired = bits, Shift = offset, Enabled = true };
         }
+        public static PropertyIntCompressionSettings Create(uint bits, int offset) { return Create((int)bits, offset); }
     }
 
     public struct PropertyVectorCompressionSettings

@@ -5,6 +5,9 @@ namespace UdpKit
 {
     public enum UdpChannel { }
 
+    /// <summary>Named only by an alias in the user code.</summary>
+    public class UdpString { }
+
     /// <summary>A bit stream over a byte buffer: values are written and read least significant bit first.</summary>
     public class UdpStream
     {
@@ -73,6 +76,11 @@ namespace UdpKit
 namespace UdpKit.Platform
 {
     public abstract class UdpPlatform { }
+}
+
+namespace UdpKit.Platform.Photon
+{
+    internal static class NamespaceMarker { }
 }
 
 namespace UdpKit.Unsafe
