@@ -1,9 +1,5 @@
 #pragma warning disable 1591, 0612
 
-public interface IHopperSpawnerState {
-  void Spawn();
-  System.Action OnSpawn {get; set;}
-}
 
 /// <summary>
 /// Network state for the spawner. Its single member is the Spawn trigger, which has no stored
@@ -36,12 +32,6 @@ internal class HopperSpawnerState : Bolt.NetworkState, IHopperSpawnerState {
   }
 }
 
-public interface IHopperState {
-  Bolt.NetworkTransform Transform { get; }
-
-  UnityEngine.Vector3 Velocity {get; set;}
-  bool IsGrounded { get; }
-}
 
 /// <summary>
 /// Hopper state. Transform uses storage slots 0 to 2, Velocity uses slot 3 and IsGrounded uses slot
@@ -82,9 +72,6 @@ internal class HopperState : Bolt.NetworkState, IHopperState {
   }
 }
 
-public interface IBatState {
-  Bolt.NetworkTransform Transform { get; }
-}
 
 internal class BatState : Bolt.NetworkState, IBatState {
   public BatState() : base(BatState_Meta.Instance) {
@@ -95,13 +82,6 @@ internal class BatState : Bolt.NetworkState, IBatState {
   }
 }
 
-public interface IShovelState {
-  Bolt.NetworkTransform Transform { get; }
-
-  int Rotation {get; set;}
-
-  bool Collided {get; set;}
-}
 
 /// <summary>
 /// Shovel state. Both the owner and the controller may write to it.
@@ -160,19 +140,6 @@ internal class ShovelState : Bolt.NetworkState, IShovelState {
   }
 }
 
-public interface IDiggerState {
-  Bolt.NetworkTransform Transform { get; }
-
-  UnityEngine.Vector3 Velocity {get; set;}
-  bool HasShovel {get; set;}
-  bool IsGrounded { get; }
-
-  bool IsWalking { get; }
-
-  bool IsFlipped {get; set;}
-  float Speed {get; set;}
-  bool PlayDust {get; set;}
-}
 
 /// <summary>
 /// Digger state uses 11 storage slots for 8 properties. Each setter raises the property index, not

@@ -59,16 +59,3 @@ internal class ClickToMoveCommand_Meta : Bolt.Command_Meta, Bolt.ICommandFactory
 		get { return typeof(ClickToMoveCommand); }
 	}
 }
-public class ClickToMoveCommand : Bolt.Command {
-	public ClickToMoveCommand () : base (ClickToMoveCommand_Meta.Instance) {
-	}
-	public IClickToMoveCommandInput Input {
-		get { return (ClickToMoveCommandInput) Objects[OffsetObjects + 1]; }
-	}
-	public IClickToMoveCommandResult Result {
-		get { return (ClickToMoveCommandResult) Objects[OffsetObjects + 2]; }
-	}
-	public IClickToMoveCommandLocalResult LocalResult {
-		get { return (ClickToMoveCommandLocalResult) Objects[OffsetObjects + 3]; }
-	}
-}

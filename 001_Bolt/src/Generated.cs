@@ -376,7 +376,7 @@ internal class CreateProjectileEvent_Meta : Bolt.Event_Meta, IEventFactory, Bolt
 /// projectileUniqueID. It has the same layout rules as CreateProjectileEvent, but the offsets start
 /// with the ID at slot 0.
 /// </summary>
-public class CreateProjectileTargetPositionEvent : Bolt.Event
+public partial class CreateProjectileTargetPositionEvent : Bolt.Event
 {
   public CreateProjectileTargetPositionEvent()
     : base(CreateProjectileTargetPositionEvent_Meta.Instance)

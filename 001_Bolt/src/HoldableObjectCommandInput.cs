@@ -1,12 +1,6 @@
 using UnityEngine;
 using Bolt;
 
-/// <summary>
-/// Velocity of a held object, sent as command input.
-/// </summary>
-public interface IHoldableObjectCommandInput {
-  Vector3 Velocity { get; set; }
-}
 
 internal class HoldableObjectCommandInput : NetworkCommand_Data, IHoldableObjectCommandInput, INetworkCommandData {
   public HoldableObjectCommandInput() : base(HoldableObjectCommandInput_Meta.Instance) {

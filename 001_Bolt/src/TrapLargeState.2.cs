@@ -214,14 +214,3 @@ class TrapLargeState_Meta : NetworkState_Meta, ISerializerFactory {
     base.InitMeta();
   }
 }
-class TrapLargeState : NetworkState, ITrapLargeState {
-  /// <summary>
-  /// All trap state lives in shared storage addressed through the meta, so this constructor adds
-  /// nothing beyond wiring to the single instance.
-  /// </summary>
-  public TrapLargeState() : base((NetworkState_Meta) TrapLargeState_Meta.Instance) {
-
-
-  }
-
-}

@@ -30,7 +30,7 @@ public class InitializePlayerDataCustomization : Event {
 			// Out-of-range colours are clamped, not rejected. The ceiling 16777215 is 2^24 - 1, so
 			// -5 is stored as 0 and 20000000 as 16777215.
 			value = UnityEngine.Mathf.Clamp((int) value, 0, 16777215);
-			var prev = Storage.Values[OffsetStorage + 0].Int0;
+			var prev = Storage.Values[OffsetStorage + 1].Int0;
 			// Slot 1 must match Settings_Offsets(1, 1) for "playerColor" in InitMeta.
 			Storage.Values[OffsetStorage + 1].Int0 = value;
 			if (NetworkValue.Diff(prev, value)) {
@@ -43,7 +43,7 @@ public class InitializePlayerDataCustomization : Event {
 		set {
 			// This clamp spans the whole int range, so every value is stored unchanged.
 			value = UnityEngine.Mathf.Clamp((int) value, -2147483648, 2147483647);
-			var prev = Storage.Values[OffsetStorage + 0].Int0;
+			var prev = Storage.Values[OffsetStorage + 2].Int0;
 			// Slot 2 must match Settings_Offsets(2, 2) for "playerCostume".
 			Storage.Values[OffsetStorage + 2].Int0 = value;
 			if (NetworkValue.Diff(prev, value)) {
@@ -56,7 +56,7 @@ public class InitializePlayerDataCustomization : Event {
 		set {
 			// Slot index is forced into 0 to 3, so 7 is stored as 3 and -1 as 0.
 			value = UnityEngine.Mathf.Clamp((int) value, 0, 3);
-			var prev = Storage.Values[OffsetStorage + 0].Int0;
+			var prev = Storage.Values[OffsetStorage + 3].Int0;
 			// Slot 3 must match Settings_Offsets(3, 3) for "onlineIndex".
 			Storage.Values[OffsetStorage + 3].Int0 = value;
 			if (NetworkValue.Diff(prev, value)) {
