@@ -1,0 +1,29 @@
+// The other names under which the code's renderings name the remote client base and its service interfaces.
+
+public class BHAAADCCFEGHAEH : BoltClient { }
+
+public class ADAGEABCFEAABFD : BoltClient { }
+
+public class RemoteService : BoltClient { }
+
+public class BoltRemoteApi : BoltClient { }
+
+public class AbstractRpcClient : BoltClient { }
+
+public class RpcClientBase : BoltClient { }
+
+public interface IRpcService { }
+
+public interface FFGHEHEGDDDBABG : IRpcService { }
+
+public interface ACFBEHEGEFBGHAF : IRpcService { }
+
+public interface IRemoteService : IRpcService { }
+
+public interface IBoltRemoteApi : IRpcService { }
+
+public interface IRemoteServiceClient : IRpcService { }
+
+public interface RpcService : IRpcService { }
+
+public interface ConnectionRpcService : IRpcService { }
