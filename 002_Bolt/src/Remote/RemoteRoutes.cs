@@ -20,7 +20,10 @@ namespace Bolt.Api
         {
             "HDABABDDHDGFDGE", "BGADAADEGABGBEB", "RemoteEventListener", "RpcListener", "RemoteInterface"
         };
-        private static readonly string[] EventAttributes = { "CCCGAEBEHHDBGEG", "DFHBGFBAFHCDFEH", "RemoteEvent" };
+        private static readonly string[] EventAttributes =
+        {
+            "CCCGAEBEHHDBGEG", "DFHBGFBAFHCDFEH", "RemoteEvent", "RemoteMethod", "RpcName", "RpcMethodDesc"
+        };
 
         public static string ServiceName(Type client)
         {
