@@ -60,6 +60,8 @@ namespace Photon.Bolt
 
         static ulong lastNetworkId;
 
+        internal static NetworkId NextNetworkId() { return new NetworkId(++lastNetworkId); }
+
         /// <summary>
         /// Attaches a new entity whose state is made by the state factory registered for that state type. With no source
         /// this peer owns it; with a source it is the proxy of an entity that peer owns.
@@ -74,7 +76,7 @@ namespace Photon.Bolt
                 Serializer = serializer,
                 IsOwner = source == null,
                 Source = source,
-                NetworkId = new NetworkId(++lastNetworkId),
+                NetworkId = NextNetworkId(),
                 IsAttached = true
             };
             serializer.Entity = entity;

@@ -97,3 +97,18 @@ namespace Bolt
     [Flags] public enum NetSendFlags { None = 0 }
     [Flags] public enum PropertyVersions { None = 0 }
 }
+
+#if PHOTON
+namespace Photon.Bolt
+#else
+namespace Bolt
+#endif
+{
+    /// <summary>Marks a generated state interface with the property definitions it was generated from.</summary>
+    [System.AttributeUsage(System.AttributeTargets.Interface)]
+    public class GeneratedInterfaceAttribute : System.Attribute
+    {
+        public readonly string Definition;
+        public GeneratedInterfaceAttribute(string definition) { Definition = definition; }
+    }
+}

@@ -5,6 +5,13 @@ namespace UdpKit
 {
     public enum UdpChannel { }
 
+    /// <summary>The transport link under a connection, with the role of the peer at its other end.</summary>
+    public class UdpConnection
+    {
+        public bool IsServer { get; set; }
+        public bool IsClient { get; set; }
+    }
+
     /// <summary>Named only by an alias in the user code.</summary>
     public class UdpString { }
 
@@ -46,7 +53,7 @@ namespace UdpKit
             return value;
         }
 
-        public void WriteBool(bool value) { WriteBits(value ? 1UL : 0UL, 1); }
+        public bool WriteBool(bool value) { WriteBits(value ? 1UL : 0UL, 1); return value; }
         public bool ReadBool() { return ReadBits(1) == 1UL; }
 
         public void WriteByte(byte value, int bits) { WriteBits(value, bits); }

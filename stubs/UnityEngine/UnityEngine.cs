@@ -142,8 +142,21 @@ namespace UnityEngine
         public Quaternion localRotation { get; set; } = Quaternion.identity;
     }
 
+    /// <summary>Keeps the parameters set on it; a damped float moves toward its target by deltaTime / dampTime of the gap.</summary>
     public class Animator : Behaviour
     {
+        readonly Dictionary<int, float> floats = new Dictionary<int, float>();
+        readonly HashSet<int> triggers = new HashSet<int>();
+
+        public float GetFloat(int id) { return floats.TryGetValue(id, out float value) ? value : 0f; }
+        public void SetFloat(int id, float value) { floats[id] = value; }
+        public void SetFloat(int id, float value, float dampTime, float deltaTime)
+        {
+            float current = GetFloat(id);
+            floats[id] = dampTime <= 0f ? value : current + (value - current) * Mathf.Clamp01(deltaTime / dampTime);
+        }
+        public void SetTrigger(int id) { triggers.Add(id); }
+
         /// <summary>A stable hash of the parameter name (FNV-1a over its UTF-16 code units).</summary>
         public static int StringToHash(string name)
         {
