@@ -54,5 +54,11 @@ public partial class CarCommand : BoltCommand {
     public float steering;
     public bool headlights;
   }
+
+  /// <summary>
+  /// The car sends no resulting state (PackState writes nothing), so the state holds no fields.
+  /// </summary>
+  public struct State {
+  }
   #endregion
 }
