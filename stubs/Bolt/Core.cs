@@ -142,6 +142,12 @@ namespace Photon.Bolt
 namespace Bolt
 #endif
 {
+    /// <summary>Hands back a token a property no longer holds; tokens here are plain objects that no pool keeps.</summary>
+    public static class ProtocolTokenUtils
+    {
+        public static void Release(IProtocolToken token) { }
+    }
+
     public class ObjectPool<T> where T : class
     {
         readonly Stack<T> pool = new Stack<T>();
@@ -167,8 +173,13 @@ namespace Bolt
 
         internal void DecrementRefs()
         {
-            if (--refs <= 0) ((IFactory)Meta).Return(this);
+            if (--refs > 0) return;
+            PrepareRelease();
+            ((IFactory)Meta).Return(this);
         }
+
+        /// <summary>Runs when the event goes back to its pool.</summary>
+        protected internal virtual void PrepareRelease() { }
 
         /// <summary>
         /// Dispatches the event to the live listeners on this peer that its targets select, and queues it on the

@@ -21,6 +21,8 @@ namespace Bolt
         /// <summary>The connection of the peer that controls the entity, if another peer does.</summary>
         public CoreConnection Controller { get; internal set; }
         public NetworkId NetworkId { get; internal set; }
+        /// <summary>The commands queued on the entity, in the order the core hands them to its simulation.</summary>
+        public readonly Queue<Command> Commands = new Queue<Command>();
 
         public static implicit operator BoltEntity(Entity entity) { return (object)entity == null ? null : entity.UnityObject; }
         public static implicit operator Entity(BoltEntity entity) { return (object)entity == null ? null : entity.Entity; }
@@ -54,6 +56,12 @@ namespace Photon.Bolt
             if (!isAttached) throw new BoltException("You can not access the state of an entity which is not attached");
             if (entity.Serializer is TState state) return state;
             throw new BoltException("The entity's state is " + entity.Serializer.GetType().Name + ", not " + typeof(TState).Name);
+        }
+
+        /// <summary>Queues the command whose input this is on the entity.</summary>
+        public void QueueInput(INetworkCommandData data)
+        {
+            entity.Commands.Enqueue((Command)((NetworkObj)data).Root);
         }
 
         /// <summary>The owner takes control of its own entity.</summary>

@@ -149,6 +149,7 @@ namespace Bolt
             objects = new NetworkObj[Math.Max(1, Meta.CountObjects)];
             objects[0] = this;
             Meta.InitObject(this, new NetworkObj_Meta.Offsets(0, 0, 0));
+            storage.CreateTransforms();
         }
 
         internal void Init(string path, NetworkObj parent, NetworkObj_Meta.Offsets offsets)
@@ -179,6 +180,14 @@ namespace Bolt
             Root = root;
             Values = new NetworkValue[root.Meta.CountStorage];
             Changed = new bool[root.Meta.CountProperties];
+        }
+
+        /// <summary>Gives each transform property of the tree its NetworkTransform, once the objects are placed.</summary>
+        internal void CreateTransforms()
+        {
+            foreach (NetworkPropertyInfo info in Root.Meta.Properties)
+                if (info != null && info.Property is NetworkProperty_Transform && Root.Objects[info.OffsetObjects] != null)
+                    Values[Root.Objects[info.OffsetObjects].OffsetStorage + info.Property.OffsetStorage].Transform = new NetworkTransform();
         }
 
         internal void AddCallback(string path, Action callback)
