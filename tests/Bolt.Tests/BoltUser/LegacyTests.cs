@@ -7,7 +7,7 @@ using Xunit;
 namespace BoltUser.Tests
 {
     /// <summary>J5: the legacy 0.x events, states and commands of bolt.user on the 0.x core of stubs/Bolt.</summary>
-    [Collection("bolt core")]
+    [Collection("BoltCore")]
     public class LegacyTests
     {
         sealed class Receiver : IPlaceFireworkReceiver, IToggleRainReceiver
