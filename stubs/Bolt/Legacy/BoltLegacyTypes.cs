@@ -10,7 +10,6 @@ public struct Bits
     Bits(ulong value) { this.value = value; }
     public static implicit operator Bits(ulong value) { return new Bits(value); }
     public static implicit operator ulong(Bits bits) { return bits.value; }
-    public override string ToString() { return "0x" + value.ToString("X"); }
 }
 
 public enum BoltEventDeliveryMode { Normal }

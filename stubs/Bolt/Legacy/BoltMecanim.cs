@@ -32,7 +32,8 @@ public abstract class BoltMecanimAnimator<TFrame> : IBoltEntityCallbacks where T
 {
     protected readonly BoltEntity _entity;
     protected readonly IBoltState _state;
-    protected readonly Animator _animator;
+    /// <summary>The Animator on the entity's game object.</summary>
+    protected Animator _animator { get { return _entity.GetComponent<Animator>(); } }
     protected readonly BoltFrameBuffer<TFrame> _buffer = new BoltFrameBuffer<TFrame>();
     /// <summary>The last frame the trigger bits were shifted to.</summary>
     protected int _triggerFrame;
@@ -41,7 +42,6 @@ public abstract class BoltMecanimAnimator<TFrame> : IBoltEntityCallbacks where T
     {
         _entity = entity;
         _state = state;
-        _animator = entity.GetComponent<Animator>();
     }
 
     public abstract void Pack(BoltEntityUpdateInfo info, UdpStream stream);
