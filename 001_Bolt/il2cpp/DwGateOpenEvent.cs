@@ -118,7 +118,7 @@ public class DwGateOpenEvent : Bolt.Event
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Native invoke returns value types boxed, so the result is unboxed and read as a
 			// 4-byte int.
-			void* obj = IL2CPP.il2cpp_object_unbox(intPtr);
+			void* obj = (void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			int result = *(int*)obj;
 			return result;
 		}
@@ -227,7 +227,7 @@ public class DwGateOpenEvent : Bolt.Event
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// NetworkId comes back boxed as well, and is copied out as a struct value, so changes to
 		// the copy do not reach the native event.
-		void* obj = IL2CPP.il2cpp_object_unbox(intPtr);
+		void* obj = (void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		NetworkId result = *(NetworkId*)obj;
 		return result;
 	}

@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using UnityEngine;
 using Il2System = Il2CppSystem;
 using Il2Array = Il2CppSystem.Array;
-using Il2IntPtr = Il2CppSystem.IntPtr;
 using Il2String = Il2CppSystem.String;
 using Il2Byte = Il2CppSystem.Byte;
 using Il2SByte = Il2CppSystem.SByte;

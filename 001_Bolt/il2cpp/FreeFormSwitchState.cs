@@ -171,7 +171,7 @@ public class FreeFormSwitchState : Bolt.Event
 		// One slot holds the connection pointer; the native method reads its arguments from this
 		// stack buffer, so it must stay alive for the duration of the invoke.
 		void** parameters = stackalloc void*[1];
-		*parameters = IL2CPP.Il2CppObjectBaseToPtr(connection);
+		*parameters = (void*)IL2CPP.Il2CppObjectBaseToPtr(connection);
 		// Static methods are invoked with a zero instance pointer.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Raise_Public_Static_FreeFormSwitchState_BoltConnection_0, IntPtr.Zero, parameters, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -202,7 +202,7 @@ public class FreeFormSwitchState : Bolt.Event
 	{
 		IntPtr exc = default(IntPtr);
 		void** parameters = stackalloc void*[1];
-		*parameters = IL2CPP.Il2CppObjectBaseToPtr(connection);
+		*parameters = (void*)IL2CPP.Il2CppObjectBaseToPtr(connection);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_FreeFormSwitchState_BoltConnection_0, IntPtr.Zero, parameters, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;

@@ -1,4 +1,5 @@
 using System;
+using bolt.user;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

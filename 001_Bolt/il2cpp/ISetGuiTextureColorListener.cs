@@ -1,4 +1,5 @@
 using System;
+using bolt.user;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 

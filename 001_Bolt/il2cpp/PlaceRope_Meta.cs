@@ -104,7 +104,7 @@ public class PlaceRope_Meta : Event_Meta
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The native getter returns a boxed value type, so the struct is copied out of the box
 			// rather than wrapped.
-			void* pointer = IL2CPP.il2cpp_object_unbox(intPtr);
+			void* pointer = (void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			return *(TypeId*)pointer;
 		}
 	}
@@ -118,7 +118,7 @@ public class PlaceRope_Meta : Event_Meta
 			nint num = default(nint);
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Bolt_IFactory_get_TypeKey_Private_Virtual_Final_New_get_UniqueId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
-			void* pointer = IL2CPP.il2cpp_object_unbox(intPtr);
+			void* pointer = (void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			return *(UniqueId*)pointer;
 		}
 	}

@@ -49,7 +49,7 @@ public class PlaneCrashIndex_Meta : Event_Meta
 		set
 		{
 			// Assigning null stores a zero pointer, which clears the native singleton.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

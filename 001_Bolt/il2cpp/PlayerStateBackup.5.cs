@@ -74,7 +74,7 @@ public partial class PlayerStateBackup : NetworkState
             // il2cpp_runtime_invoke returns value types boxed, so the bool sits inside a managed
             // object. Unboxing gives a pointer to its payload, and reading through that pointer
             // yields the value.
-            void* pointer = IL2CPP.il2cpp_object_unbox(intPtr2);
+            void* pointer = (void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             return *(bool*)pointer;
         }
 
@@ -94,7 +94,7 @@ public partial class PlayerStateBackup : NetworkState
             // The float comes back boxed like every value-type result of il2cpp_runtime_invoke.
             // The read must use the float width, and reading it as another type would return
             // garbage bits.
-            void* pointer = IL2CPP.il2cpp_object_unbox(intPtr2);
+            void* pointer = (void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             return *(float*)pointer;
         }
 
@@ -111,7 +111,7 @@ public partial class PlayerStateBackup : NetworkState
             nint val = default(nint);
             nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_spineBlendX_Public_Virtual_Final_New_get_Single_0, intPtr, null, ref val);
             Il2CppException.RaiseExceptionIfNecessary(val);
-            void* pointer = IL2CPP.il2cpp_object_unbox(intPtr2);
+            void* pointer = (void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             // The blend value is returned as stored, with no clamping to any range in this
             // wrapper.
             return *(float*)pointer;
@@ -130,7 +130,7 @@ public partial class PlayerStateBackup : NetworkState
             nint val = default(nint);
             nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_drinkWater_Public_Virtual_Final_New_get_Boolean_0, intPtr, null, ref val);
             Il2CppException.RaiseExceptionIfNecessary(val);
-            void* pointer = IL2CPP.il2cpp_object_unbox(intPtr2);
+            void* pointer = (void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             return *(bool*)pointer;
         }
 
@@ -147,7 +147,7 @@ public partial class PlayerStateBackup : NetworkState
             nint val = default(nint);
             nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerVariationBody_Public_Virtual_Final_New_get_Int32_0, intPtr, null, ref val);
             Il2CppException.RaiseExceptionIfNecessary(val);
-            void* pointer = IL2CPP.il2cpp_object_unbox(intPtr2);
+            void* pointer = (void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             // The int is copied out of the boxed result at the moment of the read, so later
             // changes to the network state do not show through this value.
             return *(int*)pointer;
@@ -166,7 +166,7 @@ public partial class PlayerStateBackup : NetworkState
             nint val = default(nint);
             nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_turnLegInt_Public_Virtual_Final_New_get_Int32_0, intPtr, null, ref val);
             Il2CppException.RaiseExceptionIfNecessary(val);
-            void* pointer = IL2CPP.il2cpp_object_unbox(intPtr2);
+            void* pointer = (void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             // The value is read at int width from the unboxed payload. It is returned exactly as
             // the game holds it, with no range check here.
             return *(int*)pointer;
@@ -185,7 +185,7 @@ public partial class PlayerStateBackup : NetworkState
             nint val = default(nint);
             nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_blockColdBool_Public_Virtual_Final_New_get_Boolean_0, intPtr, null, ref val);
             Il2CppException.RaiseExceptionIfNecessary(val);
-            void* pointer = IL2CPP.il2cpp_object_unbox(intPtr2);
+            void* pointer = (void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             return *(bool*)pointer;
         }
 
@@ -202,7 +202,7 @@ public partial class PlayerStateBackup : NetworkState
             nint val = default(nint);
             nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_spearThrowBool_Public_Virtual_Final_New_get_Boolean_0, intPtr, null, ref val);
             Il2CppException.RaiseExceptionIfNecessary(val);
-            void* pointer = IL2CPP.il2cpp_object_unbox(intPtr2);
+            void* pointer = (void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             return *(bool*)pointer;
         }
 
@@ -238,7 +238,7 @@ public partial class PlayerStateBackup : NetworkState
             nint val = default(nint);
             nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rebreater_Public_Virtual_Final_New_get_Boolean_0, intPtr, null, ref val);
             Il2CppException.RaiseExceptionIfNecessary(val);
-            void* pointer = IL2CPP.il2cpp_object_unbox(intPtr2);
+            void* pointer = (void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             return *(bool*)pointer;
         }
 
@@ -255,7 +255,7 @@ public partial class PlayerStateBackup : NetworkState
             nint val = default(nint);
             nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ArmSkin_Public_Virtual_Final_New_get_Int32_0, intPtr, null, ref val);
             Il2CppException.RaiseExceptionIfNecessary(val);
-            void* pointer = IL2CPP.il2cpp_object_unbox(intPtr2);
+            void* pointer = (void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             return *(int*)pointer;
         }
 
@@ -272,7 +272,7 @@ public partial class PlayerStateBackup : NetworkState
             nint val = default(nint);
             nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_dragAwayBool_Public_Virtual_Final_New_get_Boolean_0, intPtr, null, ref val);
             Il2CppException.RaiseExceptionIfNecessary(val);
-            void* pointer = IL2CPP.il2cpp_object_unbox(intPtr2);
+            void* pointer = (void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             return *(bool*)pointer;
         }
 
@@ -289,7 +289,7 @@ public partial class PlayerStateBackup : NetworkState
             nint val = default(nint);
             nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Layer0Hash_Public_Virtual_Final_New_get_Int32_0, intPtr, null, ref val);
             Il2CppException.RaiseExceptionIfNecessary(val);
-            void* pointer = IL2CPP.il2cpp_object_unbox(intPtr2);
+            void* pointer = (void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             // The layer hash is an int taken straight from the boxed result. No translation to a
             // layer name or state is done here.
             return *(int*)pointer;
@@ -308,7 +308,7 @@ public partial class PlayerStateBackup : NetworkState
             nint val = default(nint);
             nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Layer1Hash_Public_Virtual_Final_New_get_Int32_0, intPtr, null, ref val);
             Il2CppException.RaiseExceptionIfNecessary(val);
-            void* pointer = IL2CPP.il2cpp_object_unbox(intPtr2);
+            void* pointer = (void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             return *(int*)pointer;
         }
 
@@ -325,7 +325,7 @@ public partial class PlayerStateBackup : NetworkState
             nint val = default(nint);
             nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Layer2Hash_Public_Virtual_Final_New_get_Int32_0, intPtr, null, ref val);
             Il2CppException.RaiseExceptionIfNecessary(val);
-            void* pointer = IL2CPP.il2cpp_object_unbox(intPtr2);
+            void* pointer = (void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             return *(int*)pointer;
         }
 
@@ -342,7 +342,7 @@ public partial class PlayerStateBackup : NetworkState
             nint val = default(nint);
             nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Layer3Hash_Public_Virtual_Final_New_get_Int32_0, intPtr, null, ref val);
             Il2CppException.RaiseExceptionIfNecessary(val);
-            void* pointer = IL2CPP.il2cpp_object_unbox(intPtr2);
+            void* pointer = (void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             return *(int*)pointer;
         }
 
@@ -359,7 +359,7 @@ public partial class PlayerStateBackup : NetworkState
             nint val = default(nint);
             nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lightWeaponBool_Public_Virtual_Final_New_get_Boolean_0, intPtr, null, ref val);
             Il2CppException.RaiseExceptionIfNecessary(val);
-            void* pointer = IL2CPP.il2cpp_object_unbox(intPtr2);
+            void* pointer = (void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             return *(bool*)pointer;
         }
 
@@ -376,7 +376,7 @@ public partial class PlayerStateBackup : NetworkState
             nint val = default(nint);
             nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_resetClimbBool_Public_Virtual_Final_New_get_Boolean_0, intPtr, null, ref val);
             Il2CppException.RaiseExceptionIfNecessary(val);
-            void* pointer = IL2CPP.il2cpp_object_unbox(intPtr2);
+            void* pointer = (void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             return *(bool*)pointer;
         }
 
@@ -393,7 +393,7 @@ public partial class PlayerStateBackup : NetworkState
             nint val = default(nint);
             nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_clampSpine_Public_Virtual_Final_New_get_Boolean_0, intPtr, null, ref val);
             Il2CppException.RaiseExceptionIfNecessary(val);
-            void* pointer = IL2CPP.il2cpp_object_unbox(intPtr2);
+            void* pointer = (void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             return *(bool*)pointer;
         }
 
@@ -410,7 +410,7 @@ public partial class PlayerStateBackup : NetworkState
             nint val = default(nint);
             nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_bookHeld_Public_Virtual_Final_New_get_Boolean_0, intPtr, null, ref val);
             Il2CppException.RaiseExceptionIfNecessary(val);
-            void* pointer = IL2CPP.il2cpp_object_unbox(intPtr2);
+            void* pointer = (void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             return *(bool*)pointer;
         }
 
@@ -427,7 +427,7 @@ public partial class PlayerStateBackup : NetworkState
             nint val = default(nint);
             nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_bookCloseInt_Public_Virtual_Final_New_get_Int32_0, intPtr, null, ref val);
             Il2CppException.RaiseExceptionIfNecessary(val);
-            void* pointer = IL2CPP.il2cpp_object_unbox(intPtr2);
+            void* pointer = (void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             // The value is read through the boxed-int path like the other int properties, so it
             // shares their exception and unboxing rules.
             return *(int*)pointer;

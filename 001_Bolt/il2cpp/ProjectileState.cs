@@ -139,7 +139,7 @@ public class ProjectileState : NetworkState
 			IntPtr intPtr = default(IntPtr);
 			// Holds one pointer-sized slot for the single argument passed to the native setter.
 			void** ptr = stackalloc void*[(int)checked((uint)(nint)(1u * (nuint)sizeof(IntPtr)))];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
 			// The instance pointer, by contrast, must not be null.
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ParentEntity_Public_Virtual_Final_New_set_Void_BoltEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -237,7 +237,7 @@ public class ProjectileState : NetworkState
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[(int)checked((uint)(nint)(1u * (nuint)sizeof(IntPtr)))];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ItemInstance_Public_Virtual_Final_New_set_Void_IProtocolToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}

@@ -183,7 +183,7 @@ public class RobbyOrderEvent_Meta : Bolt.Event_Meta
         }
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -91,7 +91,7 @@ public class SfxFallHeavy : Event
 		// The argument block holds one slot per parameter. Each slot holds the object pointer
 		// itself, since reference-type arguments are passed that way.
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(entity);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(entity);
 		// Static call, so the instance pointer is zero.
 		IntPtr calliIntPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Raise_Public_Static_SfxFallHeavy_BoltEntity_0, IntPtr.Zero, (void**)ptr, ref exc);
 		// Checked before the result is read, so a failed call throws instead of returning a
@@ -113,7 +113,7 @@ public class SfxFallHeavy : Event
 		IntPtr exc = default(IntPtr);
 		// One slot for the connection argument, laid out the same way as in the entity overload.
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(connection);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(connection);
 		IntPtr calliIntPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Raise_Public_Static_SfxFallHeavy_BoltConnection_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		if (!(calliIntPtr == IntPtr.Zero))
@@ -147,7 +147,7 @@ public class SfxFallHeavy : Event
 		// One slot for the entity argument. The result is handled the same way as in Raise: a
 		// native exception is rethrown and a zero result becomes null.
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(entity);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(entity);
 		IntPtr calliIntPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_SfxFallHeavy_BoltEntity_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		if (!(calliIntPtr == IntPtr.Zero))
@@ -164,7 +164,7 @@ public class SfxFallHeavy : Event
 		IntPtr exc = default(IntPtr);
 		// One slot for the connection argument, laid out the same way as in the entity overload.
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(connection);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(connection);
 		IntPtr calliIntPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_SfxFallHeavy_BoltConnection_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		if (!(calliIntPtr == IntPtr.Zero))

@@ -120,11 +120,11 @@ public class StructureCraftingNodeState_Meta : Bolt.NetworkState_Meta
     {
         get
         {
-            IntPtr field;
+            IntPtr @field;
             // Reads the native static field on every access, so each call returns a new wrapper;
             // compare wrappers by Pointer, not by reference.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &field);
-            return field == IntPtr.Zero ? null : new StructureCraftingNodeState_Meta(field);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &@field);
+            return @field == IntPtr.Zero ? null : new StructureCraftingNodeState_Meta(@field);
         }
         set
         {

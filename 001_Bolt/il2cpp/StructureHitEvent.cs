@@ -1,4 +1,5 @@
 using System;
+using Bolt;
 using UnityEngine;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;

@@ -1,3 +1,4 @@
+using System;
 public class arrowFireSync : Bolt.Event
 {
     /// <summary>

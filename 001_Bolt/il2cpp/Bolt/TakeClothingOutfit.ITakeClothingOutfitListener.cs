@@ -13,7 +13,7 @@ namespace Bolt
     {
         private static readonly IntPtr NativeMethodInfoPtr_OnEvent_Public_Abstract_Virtual_New_Void_TakeClothingOutfit_0;
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
-        public virtual unsafe void OnEvent(Bolt.TakeClothingOutfit ev)
+        public virtual unsafe void OnEvent(global::TakeClothingOutfit ev)
         {
               Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
               IntPtr exceptionPtr_Bolt_TakeClothingOutfit_0 = default;

@@ -13,7 +13,7 @@ namespace Il2CppBolt.user
     {
         private static readonly IntPtr NativeMethodInfoPtr_OnEvent_Public_Abstract_Virtual_New_Void_ShowNotSafeToSleepTutorialEvent_0;
         [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-        public unsafe virtual void OnEvent(global::Il2CppBolt.user.ShowNotSafeToSleepTutorialEvent ev)
+        public unsafe virtual void OnEvent(global::ShowNotSafeToSleepTutorialEvent ev)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;

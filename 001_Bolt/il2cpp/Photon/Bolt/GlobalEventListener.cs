@@ -2,6 +2,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Photon.Bolt.Internal;
+using static Photon.Bolt.BoltAssets;
 
 namespace Photon.Bolt;
 
