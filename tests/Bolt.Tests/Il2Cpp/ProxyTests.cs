@@ -3,17 +3,19 @@ using System;
 using il2cpp::Bolt;
 using il2cpp::Il2CppInterop.Runtime;
 using Xunit;
-using BoltEntity = il2cpp::BoltEntity;
-using GardenPlotStructureState = il2cpp::GardenPlotStructureState;
-using IMapState = il2cpp::Photon.Bolt.IMapState;
-using PlayerStateBackup = il2cpp::PlayerStateBackup;
-using SpawnImpactEffect = il2cpp::SpawnImpactEffect;
-using StructureHitEvent = il2cpp::StructureHitEvent;
-using StructureHitEvent_Meta = il2cpp::StructureHitEvent_Meta;
-using Vector3 = il2cpp::UnityEngine.Vector3;
 
+// The aliases stand inside the namespace: the global namespace holds bolt.user's types of the same names.
 namespace Il2CppBoltTests
 {
+    using BoltEntity = il2cpp::BoltEntity;
+    using GardenPlotStructureState = il2cpp::GardenPlotStructureState;
+    using IMapState = il2cpp::Photon.Bolt.IMapState;
+    using PlayerStateBackup = il2cpp::PlayerStateBackup;
+    using SpawnImpactEffect = il2cpp::SpawnImpactEffect;
+    using StructureHitEvent = il2cpp::StructureHitEvent;
+    using StructureHitEvent_Meta = il2cpp::StructureHitEvent_Meta;
+    using Vector3 = il2cpp::UnityEngine.Vector3;
+
     // One class: the stand-in runtime is one process-wide state, so these run one after another.
     public class ProxyTests
     {
