@@ -18,6 +18,13 @@ public sealed partial class AAGAAGAAEDCEEDD : pb::IMessage<AAGAAGAAEDCEEDD> {
     get { return Descriptor; }
   }
 
+  public AAGAAGAAEDCEEDD() {
+  }
+
+  public AAGAAGAAEDCEEDD(AAGAAGAAEDCEEDD other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public AAGAAGAAEDCEEDD Clone() {
     return new AAGAAGAAEDCEEDD(this);

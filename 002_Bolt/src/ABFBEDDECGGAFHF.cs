@@ -25,6 +25,13 @@ public sealed partial class ABFBEDDECGGAFHF : pb::IMessage<ABFBEDDECGGAFHF> {
       get { return Descriptor; }
     }
 
+    public ABFBEDDECGGAFHF() {
+    }
+
+    public ABFBEDDECGGAFHF(ABFBEDDECGGAFHF other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public ABFBEDDECGGAFHF Clone() {
       return new ABFBEDDECGGAFHF(this);

@@ -13,7 +13,7 @@ public sealed partial class ACABHFGEEEDHHFD : pb::IMessage<ACABHFGEEEDHHFD>
     public static pb::MessageParser<ACABHFGEEEDHHFD> Parser { get { return _parser; } }
 
     public static pbr::MessageDescriptor Descriptor {
-        get { return BoltApiReflection.CAHCCFKIFGG.DJLLPBFPBPN[5]; }
+        get { return BoltApiReflection.Descriptor.MessageTypes[5]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {

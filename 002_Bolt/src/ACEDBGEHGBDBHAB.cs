@@ -24,6 +24,13 @@ public sealed partial class ACEDBGEHGBDBHAB : pb::IMessage<ACEDBGEHGBDBHAB>
     get { return DCHCDFDGGBCACDG; }
   }
 
+  public ACEDBGEHGBDBHAB() {
+  }
+
+  public ACEDBGEHGBDBHAB(ACEDBGEHGBDBHAB other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCode]
   public ACEDBGEHGBDBHAB Clone() {
     return new ACEDBGEHGBDBHAB(this);

@@ -12,10 +12,10 @@ public sealed class ADCEBHEFGEDDGBF : IMessage<ADCEBHEFGEDDGBF>, IMessage, IEqua
 	public static MessageParser<ADCEBHEFGEDDGBF> BGGBECBBHDFBHGG => _parser;
 
 	[DebuggerNonUserCode]
-	public static MessageDescriptor ABHDHEEAAHBBFCH => AdmgaAGadaLfkzRsnFjbi.BGGBECBBHDFBHGG.EABECFEDGGFABGD[0];
+	public static MessageDescriptor ABHDHEEAAHBBFCH => AdmgaAGadaLfkzRsnFjbi.BGGBECBBHDFBHGG.MessageTypes[0];
 
 	[DebuggerNonUserCode]
-	MessageDescriptor IMessage.HFCFDDHGAAFCHFH => ABHDHEEAAHBBFCH;
+	MessageDescriptor IMessage.Descriptor => ABHDHEEAAHBBFCH;
 
 	[DebuggerNonUserCode]
 	public ADCEBHEFGEDDGBF Clone()

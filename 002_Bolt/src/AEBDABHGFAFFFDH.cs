@@ -8,12 +8,19 @@ public sealed partial class AEBDABHGFAFFFDH : pb::IMessage<AEBDABHGFAFFFDH> {
   public static pb::MessageParser<AEBDABHGFAFFFDH> BGGBECBBHDFBHGG { get { return _parser; } }
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public static pbr::MessageDescriptor ABHDHEEAAHBBFCH {
-    get { return Bolt.Api.HEKLNBOHDIBJIBAAReflection.EFHHACNJNHCLLDE.BGDCDBLPDIP[16]; }
+    get { return Bolt.Api.HEKLNBOHDIBJIBAAReflection.EFHHACNJNHCLLDE.MessageTypes[16]; }
   }
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  pbr::MessageDescriptor pb::IMessage.HFCFDDHGAAFCHFH {
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
     get { return ABHDHEEAAHBBFCH; }
   }
+  public AEBDABHGFAFFFDH() {
+  }
+
+  public AEBDABHGFAFFFDH(AEBDABHGFAFFFDH other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public AEBDABHGFAFFFDH Clone() {
     return new AEBDABHGFAFFFDH(this);

@@ -45,6 +45,13 @@ public sealed partial class AECEFEAEDDHDBAF : pb::IMessage<AECEFEAEDDHDBAF>, pb:
         get { return Descriptor; }
     }
 
+    public AECEFEAEDDHDBAF() {
+    }
+
+    public AECEFEAEDDHDBAF(AECEFEAEDDHDBAF other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCode]
     public AECEFEAEDDHDBAF Clone() {
         return new AECEFEAEDDHDBAF(this);

@@ -27,6 +27,13 @@ public sealed partial class AEDEAAGBEAFEGGB : pb::IMessage<AEDEAAGBEAFEGGB>, pb:
         get { return Descriptor; }
     }
 
+    public AEDEAAGBEAFEGGB() {
+    }
+
+    public AEDEAAGBEAFEGGB(AEDEAAGBEAFEGGB other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCode]
     public AEDEAAGBEAFEGGB Clone() {
         return new AEDEAAGBEAFEGGB(this);

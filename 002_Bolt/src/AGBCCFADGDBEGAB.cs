@@ -36,7 +36,7 @@ public sealed class AGBCCFADGDBEGAB :
     }
 
     [DebuggerNonUserCode]
-    MessageDescriptor IMessage.FDDHEFEGBBCDGCB
+    MessageDescriptor IMessage.Descriptor
     {
         get
         {

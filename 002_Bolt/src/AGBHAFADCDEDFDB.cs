@@ -7,6 +7,7 @@ using global::Google.Protobuf.WellKnownTypes;
 
 public sealed partial class AGBHAFADCDEDFDB : IMessage<AGBHAFADCDEDFDB>, IMessage, IEquatable<AGBHAFADCDEDFDB>, IDeepCloneable<AGBHAFADCDEDFDB>
 {
+  public static MessageDescriptor Descriptor { get { return null; } }
     /// <summary>
     /// A single static parser, shared by all callers; its factory builds a new instance per parse.
     /// </summary>

@@ -24,6 +24,7 @@ public sealed partial class AHBBBCHACGAEADF : pb::IMessage<AHBBBCHACGAEADF>
         return clone;
     }
     public const int FFGFAAGHDHDBDHC = 1;
+    private HDCGDDDHDEAGEEB DCNGFFIBANL;
     /// <summary>
     /// The setter is the only public access to the stored value here.
     /// </summary>

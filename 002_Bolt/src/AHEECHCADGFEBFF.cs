@@ -22,6 +22,13 @@ public sealed partial class AHEECHCADGFEBFF : pb::IMessage<AHEECHCADGFEBFF> {
       get { return Descriptor; }
     }
 
+    public AHEECHCADGFEBFF() {
+    }
+
+    public AHEECHCADGFEBFF(AHEECHCADGFEBFF other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public AHEECHCADGFEBFF Clone() {
       return new AHEECHCADGFEBFF(this);
@@ -36,7 +43,7 @@ public sealed partial class AHEECHCADGFEBFF : pb::IMessage<AHEECHCADGFEBFF> {
       set {
         // Null is rejected, so the field is never null and the Length checks below cannot fail on
         // it.
-        field1_ = pb::Preconditions.CheckNotNull(value, "value");
+        field1_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 

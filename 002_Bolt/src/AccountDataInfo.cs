@@ -19,6 +19,13 @@ public sealed partial class AccountDataInfo : pb::IMessage<AccountDataInfo> {
     get { return Descriptor; }
   }
 
+  public AccountDataInfo() {
+  }
+
+  public AccountDataInfo(AccountDataInfo other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public AccountDataInfo Clone() {
     return new AccountDataInfo(this);
@@ -34,7 +41,7 @@ public sealed partial class AccountDataInfo : pb::IMessage<AccountDataInfo> {
     set {
       // Null is rejected, so AccountData is never null and the Length checks below need no null
       // guard.
-      accountData_ = pb::Preconditions.CheckNotNull(value, "value");
+      accountData_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
     }
   }
 

@@ -37,6 +37,13 @@ public sealed partial class ChatGroupReq : pb::IMessage<ChatGroupReq>
     get { return Descriptor; }
   }
 
+  public ChatGroupReq() {
+  }
+
+  public ChatGroupReq(ChatGroupReq other) : this() {
+    MergeFrom(other);
+  }
+
   [global::Il2CppDummyDll.TokenAttribute(Token = "0x6003164")]
   [global::Il2CppDummyDll.AddressAttribute(RVA = "0x1AB45B8", Offset = "0x1AB45B8", VA = "0x1AB45B8", Slot = "10")]
   [global::System.Diagnostics.DebuggerNonUserCode]
@@ -179,6 +186,13 @@ public sealed partial class ChatGroupRoom : pb::IMessage<ChatGroupRoom>
     get { return Descriptor; }
   }
 
+  public ChatGroupRoom() {
+  }
+
+  public ChatGroupRoom(ChatGroupRoom other) : this() {
+    MergeFrom(other);
+  }
+
   [global::Il2CppDummyDll.TokenAttribute(Token = "0x6003178")]
   [global::Il2CppDummyDll.AddressAttribute(RVA = "0x1AB4D44", Offset = "0x1AB4D44", VA = "0x1AB4D44", Slot = "10")]
   [global::System.Diagnostics.DebuggerNonUserCode]
@@ -317,6 +331,13 @@ public sealed partial class ChatGroupServer : pb::IMessage<ChatGroupServer>
     [global::Il2CppDummyDll.AddressAttribute(RVA = "0x1AB5378", Offset = "0x1AB5378", VA = "0x1AB5378")]
     [global::System.Diagnostics.DebuggerNonUserCode]
     get { return Descriptor; }
+  }
+
+  public ChatGroupServer() {
+  }
+
+  public ChatGroupServer(ChatGroupServer other) : this() {
+    MergeFrom(other);
   }
 
   [global::Il2CppDummyDll.TokenAttribute(Token = "0x600318C")]

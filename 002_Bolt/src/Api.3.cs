@@ -23,7 +23,7 @@ public sealed class FACFCCDHCBCECCA : pb::IMessage<FACFCCDHCBCECCA> {
   public static pbr::MessageDescriptor Descriptor {
     // The index picks this type's entry in the file's message list. The order of that list must
     // match, or this class reports another message's descriptor.
-    get { return global::Api.KEGKMCEFFAO.HILGLNFLGBG.IJGHHKFHMOD[1]; }
+    get { return global::Api.KEGKMCEFFAO.HILGLNFLGBG.MessageTypes[1]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -109,7 +109,7 @@ public sealed class EHBBCHBGGGDCDEG : pb::IMessage<EHBBCHBGGGDCDEG> {
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::Api.KEGKMCEFFAO.HILGLNFLGBG.IJGHHKFHMOD[2]; }
+    get { return global::Api.KEGKMCEFFAO.HILGLNFLGBG.MessageTypes[2]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -128,7 +128,7 @@ public sealed class EHBBCHBGGGDCDEG : pb::IMessage<EHBBCHBGGGDCDEG> {
     get { return value_; }
     set {
       // Throws ArgumentNullException on null. To clear the field, assign "".
-      value_ = pb::Preconditions.CheckNotNull(value, "value");
+      value_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
     }
   }
 
@@ -234,7 +234,7 @@ public sealed class ABGEBDCDGCBHBFH : pb::IMessage<ABGEBDCDGCBHBFH> {
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::Api.KEGKMCEFFAO.HILGLNFLGBG.IJGHHKFHMOD[3]; }
+    get { return global::Api.KEGKMCEFFAO.HILGLNFLGBG.MessageTypes[3]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -318,7 +318,7 @@ public sealed class ACGDEHCBDABDDAF : pb::IMessage<ACGDEHCBDABDDAF> {
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::Api.KEGKMCEFFAO.HILGLNFLGBG.IJGHHKFHMOD[4]; }
+    get { return global::Api.KEGKMCEFFAO.HILGLNFLGBG.MessageTypes[4]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -333,7 +333,7 @@ public sealed class ACGDEHCBDABDDAF : pb::IMessage<ACGDEHCBDABDDAF> {
     get { return value_; }
     set {
       // Throws ArgumentNullException on null. An empty string is the only way to reset the field.
-      value_ = pb::Preconditions.CheckNotNull(value, "value");
+      value_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
     }
   }
 

@@ -31,6 +31,13 @@ public sealed partial class CBBBGFGEFBCGGGF : pb::IMessage<CBBBGFGEFBCGGGF>
     get { return ABHDHEEAAHBBFCH; }
   }
 
+  public CBBBGFGEFBCGGGF() {
+  }
+
+  public CBBBGFGEFBCGGGF(CBBBGFGEFBCGGGF other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public CBBBGFGEFBCGGGF Clone() {
     return new CBBBGFGEFBCGGGF(this);
@@ -110,6 +117,13 @@ public sealed partial class AEBBCGFGFBGDBBH : pb::IMessage<AEBBCGFGFBGDBBH>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   pb::Reflection.MessageDescriptor pb::IMessage.Descriptor {
     get { return ABHDHEEAAHBBFCH; }
+  }
+
+  public AEBBCGFGFBGDBBH() {
+  }
+
+  public AEBBCGFGFBGDBBH(AEBBCGFGFBGDBBH other) : this() {
+    MergeFrom(other);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -228,6 +242,13 @@ public sealed partial class CDHAGGCCGBBDHDG : pb::IMessage<CDHAGGCCGBBDHDG>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   pb::Reflection.MessageDescriptor pb::IMessage.Descriptor {
     get { return ABHDHEEAAHBBFCH; }
+  }
+
+  public CDHAGGCCGBBDHDG() {
+  }
+
+  public CDHAGGCCGBBDHDG(CDHAGGCCGBBDHDG other) : this() {
+    MergeFrom(other);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -8,12 +8,19 @@ public sealed partial class BAAEFBGBCEEABEH : pb::IMessage<BAAEFBGBCEEABEH> {
   public static pb::MessageParser<BAAEFBGBCEEABEH> BGGBECBBHDFBHGG { get { return _parser; } }
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public static pbr::MessageDescriptor ABHDHEEAAHBBFCH {
-    get { return Bolt.Api.HEKLNBOHDIBJIBAAReflection.EFHHACNJNHCLLDE.BGDCDBLPDIP[17]; }
+    get { return Bolt.Api.HEKLNBOHDIBJIBAAReflection.EFHHACNJNHCLLDE.MessageTypes[17]; }
   }
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  pbr::MessageDescriptor pb::IMessage.HFCFDDHGAAFCHFH {
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
     get { return ABHDHEEAAHBBFCH; }
   }
+  public BAAEFBGBCEEABEH() {
+  }
+
+  public BAAEFBGBCEEABEH(BAAEFBGBCEEABEH other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public BAAEFBGBCEEABEH Clone() {
     return new BAAEFBGBCEEABEH(this);

@@ -9,7 +9,7 @@ public sealed class BAAFAFGHCDFDGBB : pb::IMessage<BAAFAFGHCDFDGBB> {
     get { return _parser; }
   }
   public static pbr::MessageDescriptor ABHDHEEAAHBBFCH {
-    get { return global::DEBBGBFLGKODABCP.FEGDPKOMBBIBCDAKReflection.FLAGKGCNBOMDiv[3]; }
+    get { return global::DEBBGBFLGKODABCP.FEGDPKOMBBIBCDAKReflection.MessageTypes[3]; }
   }
   pbr::MessageDescriptor pb::IMessage.Descriptor {
     get { return ABHDHEEAAHBBFCH; }

@@ -33,6 +33,13 @@ public sealed partial class BBDFHCEECFDDHBD : pb::IMessage<BBDFHCEECFDDHBD> {
     get { return ABHDHEEAAHBBFCH; }
   }
 
+  public BBDFHCEECFDDHBD() {
+  }
+
+  public BBDFHCEECFDDHBD(BBDFHCEECFDDHBD other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public BBDFHCEECFDDHBD Clone() {
     return new BBDFHCEECFDDHBD(this);

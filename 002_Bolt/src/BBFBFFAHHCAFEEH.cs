@@ -21,6 +21,13 @@ public sealed partial class BBFBFFAHHCAFEEH : pb::IMessage<BBFBFFAHHCAFEEH>
       get { return Descriptor; }
     }
 
+    public BBFBFFAHHCAFEEH() {
+    }
+
+    public BBFBFFAHHCAFEEH(BBFBFFAHHCAFEEH other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public BBFBFFAHHCAFEEH Clone() {
       return new BBFBFFAHHCAFEEH(this);

@@ -8,6 +8,8 @@ using scg = global::System.Collections.Generic;
 #region Messages
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 public sealed partial class BBHGDHDHFDEAAED : pb::IMessage<BBHGDHDHFDEAAED> {
+  public enum BFHFGAHGHGCGHBA { BDHFEBJAJEAFCHD = 0 }
+  public enum HHHCBBEGDECBDEG { EGBBAAJGOFIOAFI = 0 }
   /// <summary>
   /// The factory builds a fresh, all-default instance for each parse before MergeFrom fills it.
   /// </summary>
@@ -18,12 +20,19 @@ public sealed partial class BBHGDHDHFDEAAED : pb::IMessage<BBHGDHDHFDEAAED> {
   public static pbr::MessageDescriptor ABHDHEEAAHBBFCH {
     // Index 0 ties this class to the first message in that descriptor list. Reordering that list
     // would give this class the wrong descriptor.
-    get { return global::Bolt_Extensions.BGGBEECFIIIBJCC.CAIDDIIBDJHJGKJ.CCBJEPPDHLHGDIO.ACOIIHJMLAOOAIH[0]; }
+    get { return global::Bolt_Extensions.BGGBEECFIIIBJCC.CAIDDIIBDJHJGKJ.CCBJEPPDHLHGDIO.MessageTypes[0]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   pbr::MessageDescriptor pb::IMessage.Descriptor {
     get { return ABHDHEEAAHBBFCH; }
+  }
+
+  public BBHGDHDHFDEAAED() {
+  }
+
+  public BBHGDHDHFDEAAED(BBHGDHDHFDEAAED other) : this() {
+    MergeFrom(other);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -17,7 +17,7 @@ public sealed class BEBEGDAFHFDEFHC : pb::IMessage<BEBEGDAFHFDEFHC>
     /// <summary>
     /// Index 22 into the generated descriptor list. It must match this message's position there.
     /// </summary>
-    public static pbr::MessageDescriptor DCHCDFDGGBCACDG { [DebuggerNonUserCodeAttribute] get { return AHFOIBCCJGLCHKIBID.AIOJLGKNJPPPLKDNJM.GIAGMAKABJLCBBIFCM[22]; } }
+    public static pbr::MessageDescriptor DCHCDFDGGBCACDG { [DebuggerNonUserCodeAttribute] get { return AHFOIBCCJGLCHKIBID.AIOJLGKNJPPPLKDNJM.MessageTypes[22]; } }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {
         [DebuggerNonUserCodeAttribute]
@@ -110,7 +110,7 @@ public sealed class BEBEGDAFHFDEFHC : pb::IMessage<BEBEGDAFHFDEFHC>
       if (CEFABADFDGCECFH != other.CEFABADFDGCECFH) return false;
       if (EGHHEADBBGFDCBE != other.EGHHEADBBGFDCBE) return false;
       // ProtoComparer compares float bit patterns, so NaN equals NaN here, unlike with ==.
-      if (!pb::ProtoComparer<float>.Default.Equals(AGCCDCABBBHFBHE, other.AGCCDCABBBHFBHE)) return false;
+      if (!pb::Collections.ProtobufEqualityComparers.GetEqualityComparer<float>().Equals(AGCCDCABBBHFBHE, other.AGCCDCABBBHFBHE)) return false;
       if (CBAEFEDEGHAAFAH != other.CBAEFEDEGHAAFAH) return false;
       if (DEFGBDGGBAAHDEE != other.DEFGBDGGBAAHDEE) return false;
       return true;
@@ -121,7 +121,7 @@ public sealed class BEBEGDAFHFDEFHC : pb::IMessage<BEBEGDAFHFDEFHC>
       int hash = 1;
       if (CEFABADFDGCECFH != HAAABAFBHGGDCBA.ABBGDEEEGACHFEB) hash ^= CEFABADFDGCECFH.GetHashCode();
       if (EGHHEADBBGFDCBE != 0) hash ^= EGHHEADBBGFDCBE.GetHashCode();
-      if (AGCCDCABBBHFBHE != 0F) hash ^= pb::ProtoComparer<float>.Default.GetHashCode(AGCCDCABBBHFBHE);
+      if (AGCCDCABBBHFBHE != 0F) hash ^= pb::Collections.ProtobufEqualityComparers.GetEqualityComparer<float>().GetHashCode(AGCCDCABBBHFBHE);
       if (CBAEFEDEGHAAFAH.Length != 0) hash ^= CBAEFEDEGHAAFAH.GetHashCode();
       if (DEFGBDGGBAAHDEE != false) hash ^= DEFGBDGGBAAHDEE.GetHashCode();
       return hash;

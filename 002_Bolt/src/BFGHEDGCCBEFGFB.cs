@@ -19,10 +19,10 @@ public sealed class BFGHEDGCCBEFGFB : IMessage<BFGHEDGCCBEFGFB>, IMessage, IEqua
 	public static MessageParser<BFGHEDGCCBEFGFB> BGGBECBBHDFBHGG => _parser;
 
 	[DebuggerNonUserCode]
-	public static MessageDescriptor ABHDHEEAAHBBFCH => AdmgaAGadaLfkzRsnFjbi.BGGBECBBHDFBHGG.EABECFEDGGFABGD[3];
+	public static MessageDescriptor ABHDHEEAAHBBFCH => AdmgaAGadaLfkzRsnFjbi.BGGBECBBHDFBHGG.MessageTypes[3];
 
 	[DebuggerNonUserCode]
-	MessageDescriptor IMessage.HFCFDDHGAAFCHFH => ABHDHEEAAHBBFCH;
+	MessageDescriptor IMessage.Descriptor => ABHDHEEAAHBBFCH;
 
 	[DebuggerNonUserCode]
 	public BFGHEDGCCBEFGFB Clone()

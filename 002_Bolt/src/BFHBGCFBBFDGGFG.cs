@@ -34,6 +34,13 @@ public sealed partial class BFHBGCFBBFDGGFG : pb::IMessage<BFHBGCFBBFDGGFG>
     get { return ABHDHEEAAHBBFCH; }
   }
 
+  public BFHBGCFBBFDGGFG() {
+  }
+
+  public BFHBGCFBBFDGGFG(BFHBGCFBBFDGGFG other) : this() {
+    MergeFrom(other);
+  }
+
   [DebuggerNonUserCode]
   public BFHBGCFBBFDGGFG Clone() {
     return new BFHBGCFBBFDGGFG(this);

@@ -32,6 +32,13 @@ public sealed partial class GDDAFEBDHCBEAEB : pb::IMessage<GDDAFEBDHCBEAEB>
     get { return DCHCDFDGGBCACDG; }
   }
 
+  public GDDAFEBDHCBEAEB() {
+  }
+
+  public GDDAFEBDHCBEAEB(GDDAFEBDHCBEAEB other) : this() {
+    MergeFrom(other);
+  }
+
     [global::System.Diagnostics.DebuggerNonUserCode]
   public GDDAFEBDHCBEAEB Clone() {
     return new GDDAFEBDHCBEAEB(this);
@@ -170,6 +177,13 @@ public sealed partial class HBBDEBFHHEBEDBA : pb::IMessage<HBBDEBFHHEBEDBA>
     get { return DCHCDFDGGBCACDG; }
   }
 
+  public HBBDEBFHHEBEDBA() {
+  }
+
+  public HBBDEBFHHEBEDBA(HBBDEBFHHEBEDBA other) : this() {
+    MergeFrom(other);
+  }
+
     [global::System.Diagnostics.DebuggerNonUserCode]
   public HBBDEBFHHEBEDBA Clone() {
     return new HBBDEBFHHEBEDBA(this);
@@ -306,6 +320,13 @@ public sealed partial class CHHEGEAHEHEHDBH : pb::IMessage<CHHEGEAHEHEHDBH>
   pbr::MessageDescriptor pb::IMessage.Descriptor {
     get { return DCHCDFDGGBCACDG; }
   }
+  public CHHEGEAHEHEHDBH() {
+  }
+
+  public CHHEGEAHEHEHDBH(CHHEGEAHEHEHDBH other) : this() {
+    MergeFrom(other);
+  }
+
     [global::System.Diagnostics.DebuggerNonUserCode]
   public CHHEGEAHEHEHDBH Clone() {
     return new CHHEGEAHEHEHDBH(this);

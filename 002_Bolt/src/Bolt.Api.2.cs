@@ -21,6 +21,13 @@ public sealed partial class LoginRequest : pb::IMessage<LoginRequest>
     get { return Descriptor; }
   }
 
+  public LoginRequest() {
+  }
+
+  public LoginRequest(LoginRequest other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public LoginRequest Clone() {
     return new LoginRequest(this);
@@ -275,6 +282,13 @@ public sealed partial class LoginResponse : pb::IMessage<LoginResponse>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   pbr::MessageDescriptor pb::IMessage.Descriptor {
     get { return Descriptor; }
+  }
+
+  public LoginResponse() {
+  }
+
+  public LoginResponse(LoginResponse other) : this() {
+    MergeFrom(other);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -8,6 +8,7 @@ using scg = global::System.Collections.Generic;
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 public sealed partial class HGGFDBGGCEDCGDE : pb::IMessage<HGGFDBGGCEDCGDE> {
+  public enum ADEFBDFEGADEFAA { }
     /// <summary>
     /// One shared parser builds empty instances through the factory, and parsing fills them in with
     /// MergeFrom.
@@ -25,8 +26,15 @@ public sealed partial class HGGFDBGGCEDCGDE : pb::IMessage<HGGFDBGGCEDCGDE> {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    pbr::MessageDescriptor pb::IMessage.FDDHEFEGBBCDGCB {
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return DCHCDFDGGBCACDG; }
+    }
+
+    public HGGFDBGGCEDCGDE() {
+    }
+
+    public HGGFDBGGCEDCGDE(HGGFDBGGCEDCGDE other) : this() {
+      MergeFrom(other);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -198,8 +206,15 @@ public sealed partial class HAAAACHGFBGGFDE : pb::IMessage<HAAAACHGFBGGFDE> {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    pbr::MessageDescriptor pb::IMessage.FDDHEFEGBBCDGCB {
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return DCHCDFDGGBCACDG; }
+    }
+
+    public HAAAACHGFBGGFDE() {
+    }
+
+    public HAAAACHGFBGGFDE(HAAAACHGFBGGFDE other) : this() {
+      MergeFrom(other);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

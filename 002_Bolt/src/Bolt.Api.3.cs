@@ -14,12 +14,19 @@ public sealed partial class RecordMessage : pb::IMessage<RecordMessage> {
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::Protos.Bolt.ChkahDexiaMapInawBiguQawePreiqacWever.IGFKMIAVBHC.CFGBKCNFNHI.AKJAANJKICC[24]; }
+    get { return global::Protos.Bolt.ChkahDexiaMapInawBiguQawePreiqacWever.IGFKMIAVBHC.CFGBKCNFNHI.MessageTypes[24]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   pbr::MessageDescriptor pb::IMessage.Descriptor {
     get { return Descriptor; }
+  }
+
+  public RecordMessage() {
+  }
+
+  public RecordMessage(RecordMessage other) : this() {
+    MergeFrom(other);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -386,12 +393,19 @@ public sealed partial class RecordEntry : pb::IMessage<RecordEntry> {
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::Protos.Bolt.ChkahDexiaMapInawBiguQawePreiqacWever.IGFKMIAVBHC.CFGBKCNFNHI.AKJAANJKICC[25]; }
+    get { return global::Protos.Bolt.ChkahDexiaMapInawBiguQawePreiqacWever.IGFKMIAVBHC.CFGBKCNFNHI.MessageTypes[25]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   pbr::MessageDescriptor pb::IMessage.Descriptor {
     get { return Descriptor; }
+  }
+
+  public RecordEntry() {
+  }
+
+  public RecordEntry(RecordEntry other) : this() {
+    MergeFrom(other);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

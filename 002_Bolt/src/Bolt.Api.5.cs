@@ -32,6 +32,13 @@ public sealed partial class ListPrivateTownsRequest : pb::IMessage<ListPrivateTo
     get { return Descriptor; }
   }
 
+  public ListPrivateTownsRequest() {
+  }
+
+  public ListPrivateTownsRequest(ListPrivateTownsRequest other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public ListPrivateTownsRequest Clone() {
     return new ListPrivateTownsRequest(this);
@@ -155,6 +162,13 @@ public sealed partial class ListPrivateTownsResponse : pb::IMessage<ListPrivateT
     get { return Descriptor; }
   }
 
+  public ListPrivateTownsResponse() {
+  }
+
+  public ListPrivateTownsResponse(ListPrivateTownsResponse other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public ListPrivateTownsResponse Clone() {
     return new ListPrivateTownsResponse(this);
@@ -254,6 +268,13 @@ public sealed partial class LeaveTownInviteRequest : pb::IMessage<LeaveTownInvit
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   pbr::MessageDescriptor pb::IMessage.Descriptor {
     get { return Descriptor; }
+  }
+
+  public LeaveTownInviteRequest() {
+  }
+
+  public LeaveTownInviteRequest(LeaveTownInviteRequest other) : this() {
+    MergeFrom(other);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1,4 +1,5 @@
 using Il2CppDummyDll;
+using Bolt.Api;
 using System;
 using System.Runtime.InteropServices;
 using System.Threading;

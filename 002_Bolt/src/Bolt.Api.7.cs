@@ -1,4 +1,5 @@
 using Il2CppDummyDll;
+using Bolt.Api;
 using RpcSupport;
 using System;
 using System.Runtime.CompilerServices;

@@ -25,6 +25,13 @@ public sealed partial class NodeState : pb::IMessage<NodeState>
         get { return Descriptor; }
     }
 
+    public NodeState() {
+    }
+
+    public NodeState(NodeState other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public NodeState Clone() {
         // Copying is done by the copy constructor declared in the other part of this partial
@@ -304,6 +311,13 @@ public sealed partial class CurrentNodesInstance : pb::IMessage<CurrentNodesInst
         get { return Descriptor; }
     }
 
+    public CurrentNodesInstance() {
+    }
+
+    public CurrentNodesInstance(CurrentNodesInstance other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public CurrentNodesInstance Clone() {
         return new CurrentNodesInstance(this);
@@ -475,6 +489,13 @@ public sealed partial class NodeSequence : pb::IMessage<NodeSequence>
     pbr::MessageDescriptor pb::IMessage.Descriptor {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         get { return Descriptor; }
+    }
+
+    public NodeSequence() {
+    }
+
+    public NodeSequence(NodeSequence other) : this() {
+      MergeFrom(other);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

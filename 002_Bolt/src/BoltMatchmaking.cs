@@ -124,7 +124,7 @@ public sealed class MatchmakingSession : pb::IMessage<MatchmakingSession> {
   /// MergeFrom(CodedInputStream).
   /// </summary>
   private static readonly pb::FieldCodec<global::EDCBGADHEFEGFGF> _repeated_Sockets_codec
-      = pb::FieldCodec.ForMessage(66, global::EDCBGADHEFEGFGF.Parser);
+      = pb::FieldCodec.ForMessage(66, global::EDCBGADHEFEGFGF.GDHGGAACBBFCEHE);
   /// <summary>
   /// There is no setter. Callers change the contents of this list, and the list instance itself is
   /// never replaced.

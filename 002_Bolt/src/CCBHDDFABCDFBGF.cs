@@ -41,6 +41,15 @@ public sealed partial class CCBHDDFABCDFBGF : IMessage<CCBHDDFABCDFBGF>, IMessag
 		}
 	}
 
+	public CCBHDDFABCDFBGF()
+	{
+	}
+
+	public CCBHDDFABCDFBGF(CCBHDDFABCDFBGF other) : this()
+	{
+		MergeFrom(other);
+	}
+
 	[DebuggerNonUserCode]
 	public CCBHDDFABCDFBGF Clone()
 	{

@@ -29,6 +29,13 @@ public sealed partial class CCDDGAFCFDBHAEF : pb::IMessage<CCDDGAFCFDBHAEF> {
     get { return ABHDHEEAAHBBFCH; }
   }
 
+  public CCDDGAFCFDBHAEF() {
+  }
+
+  public CCDDGAFCFDBHAEF(CCDDGAFCFDBHAEF other) : this() {
+    MergeFrom(other);
+  }
+
   [DebuggerNonUserCode]
   public CCDDGAFCFDBHAEF Clone() {
     return new CCDDGAFCFDBHAEF(this);

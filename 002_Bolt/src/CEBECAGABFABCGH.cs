@@ -7,6 +7,7 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 #region Messages
 public sealed partial class CEBECAGABFABCGH : pb::IMessage<CEBECAGABFABCGH> {
+  public enum CDHCGGHCAAFGDFD { AKHAJLCJJAG_1 = 0 }
   /// <summary>
   /// The parser builds each message through this factory, starting from an empty instance.
   /// </summary>
@@ -17,7 +18,7 @@ public sealed partial class CEBECAGABFABCGH : pb::IMessage<CEBECAGABFABCGH> {
   public static pb::MessageParser<CEBECAGABFABCGH> BGGBECBBHDFBHGG { get { return _parser; } }
 
   public const int CBECHAAAEBAFAEG = 2;
-  private CDHCGGHCAAFGDFD field2_ = global::CDHCGGHCAAFGDFD.AKHAJLCJJAG_1;
+  private CDHCGGHCAAFGDFD field2_ = CDHCGGHCAAFGDFD.AKHAJLCJJAG_1;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public static pbr::MessageDescriptor ABHDHEEAAHBBFCH {
     get { return global::MbecaCmdReflection.CEBECAGABFABCGH_Descriptor; }
@@ -31,6 +32,13 @@ public sealed partial class CEBECAGABFABCGH : pb::IMessage<CEBECAGABFABCGH> {
   }
 
   public const int FFCEGCABEDDCFHA = 4;
+  public CEBECAGABFABCGH() {
+  }
+
+  public CEBECAGABFABCGH(CEBECAGABFABCGH other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public CEBECAGABFABCGH Clone() {
     return new CEBECAGABFABCGH(this);
@@ -106,7 +114,7 @@ public sealed partial class CEBECAGABFABCGH : pb::IMessage<CEBECAGABFABCGH> {
     // Fields at their default are left out of the hash, just as WriteTo leaves them out of the
     // output. Equal messages still hash alike.
     if (CCAAAAGCEAFGAAD.Length != 0) hash ^= CCAAAAGCEAFGAAD.GetHashCode();
-    if (FHHCBCHDEGHABBE != global::CDHCGGHCAAFGDFD.AKHAJLCJJAG_1) hash ^= FHHCBCHDEGHABBE.GetHashCode();
+    if (FHHCBCHDEGHABBE != CDHCGGHCAAFGDFD.AKHAJLCJJAG_1) hash ^= FHHCBCHDEGHABBE.GetHashCode();
     if (HGFEHGDBAHGDGEH != 0L) hash ^= HGFEHGDBAHGDGEH.GetHashCode();
     if (GGHHACBABFAGFAE.Length != 0) hash ^= GGHHACBABFAGFAE.GetHashCode();
     return hash;
@@ -126,7 +134,7 @@ public sealed partial class CEBECAGABFABCGH : pb::IMessage<CEBECAGABFABCGH> {
       output.WriteRawTag(10);
       output.WriteString(CCAAAAGCEAFGAAD);
     }
-    if (FHHCBCHDEGHABBE != global::CDHCGGHCAAFGDFD.AKHAJLCJJAG_1) {
+    if (FHHCBCHDEGHABBE != CDHCGGHCAAFGDFD.AKHAJLCJJAG_1) {
       output.WriteRawTag(16);
       output.WriteEnum((int) FHHCBCHDEGHABBE);
     }
@@ -148,7 +156,7 @@ public sealed partial class CEBECAGABFABCGH : pb::IMessage<CEBECAGABFABCGH> {
       // adds the length prefix and the UTF-8 bytes, so "abc" costs 1 + 1 + 3 = 5.
       size += 1 + pb::CodedOutputStream.ComputeStringSize(CCAAAAGCEAFGAAD);
     }
-    if (FHHCBCHDEGHABBE != global::CDHCGGHCAAFGDFD.AKHAJLCJJAG_1) {
+    if (FHHCBCHDEGHABBE != CDHCGGHCAAFGDFD.AKHAJLCJJAG_1) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) FHHCBCHDEGHABBE);
     }
     if (HGFEHGDBAHGDGEH != 0L) {
@@ -171,7 +179,7 @@ public sealed partial class CEBECAGABFABCGH : pb::IMessage<CEBECAGABFABCGH> {
     if (other.CCAAAAGCEAFGAAD.Length != 0) {
       CCAAAAGCEAFGAAD = other.CCAAAAGCEAFGAAD;
     }
-    if (other.FHHCBCHDEGHABBE != global::CDHCGGHCAAFGDFD.AKHAJLCJJAG_1) {
+    if (other.FHHCBCHDEGHABBE != CDHCGGHCAAFGDFD.AKHAJLCJJAG_1) {
       FHHCBCHDEGHABBE = other.FHHCBCHDEGHABBE;
     }
     if (other.HGFEHGDBAHGDGEH != 0L) {
@@ -198,7 +206,7 @@ public sealed partial class CEBECAGABFABCGH : pb::IMessage<CEBECAGABFABCGH> {
         }
         case 16: {
           // An enum number with no named member is still stored, as the cast integer.
-          FHHCBCHDEGHABBE = (global::CDHCGGHCAAFGDFD) input.ReadEnum();
+          FHHCBCHDEGHABBE = (CDHCGGHCAAFGDFD) input.ReadEnum();
           break;
         }
         case 24: {

@@ -41,6 +41,15 @@ public sealed partial class CEBGFAEGGGCDBFC : IMessage<CEBGFAEGGGCDBFC>, IMessag
 		}
 	}
 
+	public CEBGFAEGGGCDBFC()
+	{
+	}
+
+	public CEBGFAEGGGCDBFC(CEBGFAEGGGCDBFC other) : this()
+	{
+		MergeFrom(other);
+	}
+
 	[DebuggerNonUserCode]
 	public CEBGFAEGGGCDBFC Clone()
 	{

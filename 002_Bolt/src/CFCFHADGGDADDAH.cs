@@ -8,6 +8,7 @@ using scg = global::System.Collections.Generic;
 
 public sealed partial class CFCFHADGGDADDAH : pb::IMessage<CFCFHADGGDADDAH>
 {
+  public static pbr::MessageDescriptor DCHCDFDGGBCACDG { get { return null; } }
   private static readonly pb::MessageParser<CFCFHADGGDADDAH> _parser = new pb::MessageParser<CFCFHADGGDADDAH>(() => new CFCFHADGGDADDAH());
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -18,6 +19,13 @@ public sealed partial class CFCFHADGGDADDAH : pb::IMessage<CFCFHADGGDADDAH>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   pbr::MessageDescriptor pb::IMessage.Descriptor {
     get { return DCHCDFDGGBCACDG; }
+  }
+
+  public CFCFHADGGDADDAH() {
+  }
+
+  public CFCFHADGGDADDAH(CFCFHADGGDADDAH other) : this() {
+    MergeFrom(other);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

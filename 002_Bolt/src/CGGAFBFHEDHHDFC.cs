@@ -29,6 +29,13 @@ public sealed partial class CGGAFBFHEDHHDFC : pb::IMessage<CGGAFBFHEDHHDFC> {
     get { return ABHDHEEAAHBBFCH; }
   }
 
+  public CGGAFBFHEDHHDFC() {
+  }
+
+  public CGGAFBFHEDHHDFC(CGGAFBFHEDHHDFC other) : this() {
+    MergeFrom(other);
+  }
+
   [DebuggerNonUserCode]
   public CGGAFBFHEDHHDFC Clone() {
     return new CGGAFBFHEDHHDFC(this);

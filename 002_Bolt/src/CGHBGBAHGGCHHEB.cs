@@ -24,6 +24,13 @@ public sealed partial class CGHBGBAHGGCHHEB : pb::IMessage<CGHBGBAHGGCHHEB>
     get { return DCHCDFDGGBCACDG; }
   }
 
+  public CGHBGBAHGGCHHEB() {
+  }
+
+  public CGHBGBAHGGCHHEB(CGHBGBAHGGCHHEB other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCode]
   public CGHBGBAHGGCHHEB Clone() {
     return new CGHBGBAHGGCHHEB(this);

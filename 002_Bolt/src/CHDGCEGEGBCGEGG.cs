@@ -18,11 +18,18 @@ public sealed partial class CHDGCEGEGBCGEGG : pb::IMessage<CHDGCEGEGBCGEGG>, pb:
     public static pb::MessageParser<CHDGCEGEGBCGEGG> BGGBECBBHDFBHGG { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static pbr::MessageDescriptor ABHDHEEAAHBBFCH { get { return global::HCBOMPABAEB.EHBKEFFLKOA.ADJZCZGKSDB[63]; } }
+    public static pbr::MessageDescriptor ABHDHEEAAHBBFCH { get { return global::HCBOMPABAEB.EHBKEFFLKOA.MessageTypes[63]; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return ABHDHEEAAHBBFCH; }
+    }
+
+    public CHDGCEGEGBCGEGG() {
+    }
+
+    public CHDGCEGEGBCGEGG(CHDGCEGEGBCGEGG other) : this() {
+      MergeFrom(other);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -26,6 +26,13 @@ using scg = global::System.Collections.Generic;
         get { return Descriptor; }
       }
 
+      public CHECFEGAFGGDCHF() {
+      }
+
+      public CHECFEGAFGGDCHF(CHECFEGAFGGDCHF other) : this() {
+        MergeFrom(other);
+      }
+
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public CHECFEGAFGGDCHF Clone() {
         return new CHECFEGAFGGDCHF(this);

@@ -26,6 +26,13 @@ public sealed partial class CSMonsterDropPkg : pb::IMessage<CSMonsterDropPkg>
       get { return Descriptor; }
     }
 
+    public CSMonsterDropPkg() {
+    }
+
+    public CSMonsterDropPkg(CSMonsterDropPkg other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCode]
     public CSMonsterDropPkg Clone() {
       return new CSMonsterDropPkg(this);

@@ -27,6 +27,13 @@ public sealed partial class CSMonsterPkg : pb::IMessage<CSMonsterPkg>
       get { return Descriptor; }
     }
 
+    public CSMonsterPkg() {
+    }
+
+    public CSMonsterPkg(CSMonsterPkg other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCode]
     public CSMonsterPkg Clone() {
       return new CSMonsterPkg(this);

@@ -24,6 +24,13 @@ public sealed partial class CcuCount : pb::IMessage<CcuCount> {
     get { return Descriptor; }
   }
 
+  public CcuCount() {
+  }
+
+  public CcuCount(CcuCount other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public CcuCount Clone() {
     return new CcuCount(this);

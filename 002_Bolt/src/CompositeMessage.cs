@@ -19,6 +19,13 @@ public sealed partial class CompositeMessage : pb::IMessage<CompositeMessage> {
     get { return Descriptor; }
   }
 
+  public CompositeMessage() {
+  }
+
+  public CompositeMessage(CompositeMessage other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public CompositeMessage Clone() {
     return new CompositeMessage(this);

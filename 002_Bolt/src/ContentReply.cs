@@ -9,6 +9,7 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 
   public sealed partial class ContentReply : pb::IMessage<ContentReply>, global::System.IEquatable<ContentReply> {
+  public static MessageDescriptor Descriptor { get { return null; } }
     private static readonly pb::MessageParser<ContentReply> _parser = new pb::MessageParser<ContentReply>(() => new ContentReply());
 
     /// <summary>Gets the parser for this message type.</summary>
@@ -30,6 +31,13 @@ using scg = global::System.Collections.Generic;
     #endregion
 
     #region Constructors
+    public ContentReply() {
+    }
+
+    public ContentReply(ContentReply other) : this() {
+      MergeFrom(other);
+    }
+
     /// <summary>Creates a deep clone of this object.</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public ContentReply Clone() {

@@ -16,10 +16,10 @@ public sealed class DCAFFDHBBCCHDDD : IMessage<DCAFFDHBBCCHDDD>, IMessage, IEqua
 	public static MessageParser<DCAFFDHBBCCHDDD> BGGBECBBHDFBHGG => _parser;
 
 	[DebuggerNonUserCode]
-	public static MessageDescriptor ABHDHEEAAHBBFCH => AdmgaAGadaLfkzRsnFjbi.BGGBECBBHDFBHGG.EABECFEDGGFABGD[1];
+	public static MessageDescriptor ABHDHEEAAHBBFCH => AdmgaAGadaLfkzRsnFjbi.BGGBECBBHDFBHGG.MessageTypes[1];
 
 	[DebuggerNonUserCode]
-	MessageDescriptor IMessage.HFCFDDHGAAFCHFH => ABHDHEEAAHBBFCH;
+	MessageDescriptor IMessage.Descriptor => ABHDHEEAAHBBFCH;
 
 	[DebuggerNonUserCode]
 	public DCAFFDHBBCCHDDD Clone()

@@ -35,6 +35,13 @@ public sealed partial class DCCCEEADCFADCBE : pb::IMessage<DCCCEEADCFADCBE>
     get { return ABHDHEEAAHBBFCH; }
   }
 
+  public DCCCEEADCFADCBE() {
+  }
+
+  public DCCCEEADCFADCBE(DCCCEEADCFADCBE other) : this() {
+    MergeFrom(other);
+  }
+
   [DebuggerNonUserCode]
   public DCCCEEADCFADCBE Clone() {
     return new DCCCEEADCFADCBE(this);

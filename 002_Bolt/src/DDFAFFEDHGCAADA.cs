@@ -37,6 +37,13 @@ public sealed partial class DDFAFFEDHGCAADA : pb::IMessage<DDFAFFEDHGCAADA>
     get { return ABHDHEEAAHBBFCH; }
   }
 
+  public DDFAFFEDHGCAADA() {
+  }
+
+  public DDFAFFEDHGCAADA(DDFAFFEDHGCAADA other) : this() {
+    MergeFrom(other);
+  }
+
   [DebuggerNonUserCode]
   public DDFAFFEDHGCAADA Clone() {
     return new DDFAFFEDHGCAADA(this);

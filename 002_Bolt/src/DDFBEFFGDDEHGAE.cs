@@ -108,6 +108,13 @@ using scg = global::System.Collections.Generic;
       get { return DCHCDFDGGBCACDG; }
     }
 
+    public DDFBEFFGDDEHGAE() {
+    }
+
+    public DDFBEFFGDDEHGAE(DDFBEFFGDDEHGAE other) : this() {
+      MergeFrom(other);
+    }
+
     /// <summary>
     /// Creates a deep clone of this object.
     /// </summary>

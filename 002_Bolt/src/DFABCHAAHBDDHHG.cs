@@ -47,6 +47,13 @@ public sealed partial class DFABCHAAHBDDHHG : pb::IMessage<DFABCHAAHBDDHHG>
     get { return DCHCDFDGGBCACDG; }
   }
 
+  public DFABCHAAHBDDHHG() {
+  }
+
+  public DFABCHAAHBDDHHG(DFABCHAAHBDDHHG other) : this() {
+    MergeFrom(other);
+  }
+
   /// <summary>
   /// Creates a deep clone of this object.
   /// </summary>

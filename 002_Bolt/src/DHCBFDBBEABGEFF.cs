@@ -29,6 +29,13 @@ public sealed partial class DHCBFDBBEABGEFF : pb::IMessage<DHCBFDBBEABGEFF> {
 
   public const int GGAGABHHDBBGCDF = 4;
   private bool field4_;
+  public DHCBFDBBEABGEFF() {
+  }
+
+  public DHCBFDBBEABGEFF(DHCBFDBBEABGEFF other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public DHCBFDBBEABGEFF Clone() {
     return new DHCBFDBBEABGEFF(this);

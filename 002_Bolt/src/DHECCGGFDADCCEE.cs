@@ -12,7 +12,7 @@ public sealed partial class DHECCGGFDADCCEE : pb::IMessage<DHECCGGFDADCCEE>, pb:
 	/// Tag 10 is field 1, length-delimited. Each entry is a separately tagged nested message.
 	/// </summary>
 	private static readonly pb::FieldCodec<BCCDHDCEAFGHFBF> _repeatedField1Codec = pb::FieldCodec.ForMessage(10, BCCDHDCEAFGHFBF.BGGBECBBHDFBHGG);
-	private readonly pb::RepeatedField<BCCDHDCEAFGHFBF> field1_ = new pb::RepeatedField<BCCDHDCEAFGHFBF>();
+	private readonly Google.Protobuf.Collections.RepeatedField<BCCDHDCEAFGHFBF> field1_ = new Google.Protobuf.Collections.RepeatedField<BCCDHDCEAFGHFBF>();
 	
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pb::MessageParser<DHECCGGFDADCCEE> BGGBECBBHDFBHGG
@@ -33,6 +33,15 @@ public sealed partial class DHECCGGFDADCCEE : pb::IMessage<DHECCGGFDADCCEE>, pb:
 		get { return ABHDHEEAAHBBFCH; }
 	}
 
+	public DHECCGGFDADCCEE()
+	{
+	}
+
+	public DHECCGGFDADCCEE(DHECCGGFDADCCEE other) : this()
+	{
+		MergeFrom(other);
+	}
+
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 	public DHECCGGFDADCCEE Clone()
 	{
@@ -40,7 +49,7 @@ public sealed partial class DHECCGGFDADCCEE : pb::IMessage<DHECCGGFDADCCEE>, pb:
 	}
 	
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-	public pb::RepeatedField<BCCDHDCEAFGHFBF> EBCECDHGCFCHGHB
+	public Google.Protobuf.Collections.RepeatedField<BCCDHDCEAFGHFBF> EBCECDHGCFCHGHB
 	{
 		get { return field1_; }
 	}

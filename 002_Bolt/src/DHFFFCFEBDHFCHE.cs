@@ -15,11 +15,18 @@ public sealed partial class DHFFFCFEBDHFCHE : pb::IMessage<DHFFFCFEBDHFCHE>, pb:
     public static pb::MessageParser<DHFFFCFEBDHFCHE> BGGBECBBHDFBHGG { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static pbr::MessageDescriptor ABHDHEEAAHBBFCH { get { return global::HCBOMPABAEB.EHBKEFFLKOA.ADJZCZGKSDB[64]; } }
+    public static pbr::MessageDescriptor ABHDHEEAAHBBFCH { get { return global::HCBOMPABAEB.EHBKEFFLKOA.MessageTypes[64]; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return ABHDHEEAAHBBFCH; }
+    }
+
+    public DHFFFCFEBDHFCHE() {
+    }
+
+    public DHFFFCFEBDHFCHE(DHFFFCFEBDHFCHE other) : this() {
+      MergeFrom(other);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

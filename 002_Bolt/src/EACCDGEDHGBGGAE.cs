@@ -19,6 +19,13 @@ public sealed partial class EACCDGEDHGBGGAE : pb::IMessage<EACCDGEDHGBGGAE> {
     get { return Descriptor; }
   }
 
+  public EACCDGEDHGBGGAE() {
+  }
+
+  public EACCDGEDHGBGGAE(EACCDGEDHGBGGAE other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public EACCDGEDHGBGGAE Clone() {
     return new EACCDGEDHGBGGAE(this);

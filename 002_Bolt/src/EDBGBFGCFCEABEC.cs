@@ -47,6 +47,13 @@ public sealed partial class EDBGBFGCFCEABEC : pb::IMessage<EDBGBFGCFCEABEC>
     get { return DCHCDFDGGBCACDG; }
   }
 
+  public EDBGBFGCFCEABEC() {
+  }
+
+  public EDBGBFGCFCEABEC(EDBGBFGCFCEABEC other) : this() {
+    MergeFrom(other);
+  }
+
   /// <summary>
   /// Creates a deep clone of this object.
   /// </summary>

@@ -12,18 +12,25 @@ public sealed partial class EFGEFDCDHABHBCC : pb::IMessage<EFGEFDCDHABHBCC>, pb:
     private static readonly pb::MessageParser<EFGEFDCDHABHBCC> _parser = new pb::MessageParser<EFGEFDCDHABHBCC>(() => new EFGEFDCDHABHBCC());
 
     public const int HCABCABEABFBCBE = 1;
-    private static readonly pb::FieldCodec<DAFGBCBDGEHEBDD> _entriesCodec = pb::FieldCodec.ForMessage(10, DAFGBCBDGEHEBDD.BGGBECBBHDFBHGG);
+    private static readonly pb::FieldCodec<DAFGBCBDGEHEBDD> _entriesCodec = pb::FieldCodec.ForMessage(10, DAFGBCBDGEHEBDD.Parser);
     private readonly pbc::RepeatedField<DAFGBCBDGEHEBDD> _entries = new pbc::RepeatedField<DAFGBCBDGEHEBDD>();
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pb::MessageParser<EFGEFDCDHABHBCC> BGGBECBBHDFBHGG { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static pbr::MessageDescriptor ABHDHEEAAHBBFCH { get { return global::HCBOMPABAEB.EHBKEFFLKOA.ADJZCZGKSDB[59]; } }
+    public static pbr::MessageDescriptor ABHDHEEAAHBBFCH { get { return global::HCBOMPABAEB.EHBKEFFLKOA.MessageTypes[59]; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return ABHDHEEAAHBBFCH; }
+    }
+
+    public EFGEFDCDHABHBCC() {
+    }
+
+    public EFGEFDCDHABHBCC(EFGEFDCDHABHBCC other) : this() {
+      MergeFrom(other);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

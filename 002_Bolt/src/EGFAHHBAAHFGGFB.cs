@@ -35,7 +35,7 @@ public sealed class EGFAHHBAAHFGGFB :
     }
 
     [DebuggerNonUserCode]
-    MessageDescriptor IMessage.FDDHEFEGBBCDGCB
+    MessageDescriptor IMessage.Descriptor
     {
         get
         {

@@ -16,10 +16,17 @@ public sealed partial class EmptyMessageA : pb::IMessage<EmptyMessageA>, pb::IDe
     public static pb::MessageParser<EmptyMessageA> Parser => _parser;
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public static pbr::MessageDescriptor Descriptor => __systemHotUpdateProto.HtAssembly.HtMessageTypes[1];
+    public static pbr::MessageDescriptor Descriptor => __systemHotUpdateProto.HtAssembly.MessageTypes[1];
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
+
+    public EmptyMessageA() {
+    }
+
+    public EmptyMessageA(EmptyMessageA other) : this() {
+      MergeFrom(other);
+    }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public EmptyMessageA Clone() => new EmptyMessageA(this);

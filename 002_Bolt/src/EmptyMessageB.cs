@@ -16,10 +16,17 @@ public sealed partial class EmptyMessageB : pb::IMessage<EmptyMessageB>, pb::IDe
     public static pb::MessageParser<EmptyMessageB> Parser => _parser;
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public static pbr::MessageDescriptor Descriptor => __systemHotUpdateProto.HtAssembly.HtMessageTypes[2];
+    public static pbr::MessageDescriptor Descriptor => __systemHotUpdateProto.HtAssembly.MessageTypes[2];
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
+
+    public EmptyMessageB() {
+    }
+
+    public EmptyMessageB(EmptyMessageB other) : this() {
+      MergeFrom(other);
+    }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public EmptyMessageB Clone() => new EmptyMessageB(this);

@@ -15,11 +15,18 @@ public sealed partial class EmptyTabRequest : pb::IMessage<EmptyTabRequest> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public static pb::MessageParser<EmptyTabRequest> Parser { get { return _parser; } }
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-  public static pbr::MessageDescriptor Descriptor { get { return global::Bolt.Api.GHNInternalTestReflection.GGCGBHGLLABCIBDA.DAIDGEJEDECGPLIA[2]; } }
+  public static pbr::MessageDescriptor Descriptor { get { return global::Bolt.Api.GHNInternalTestReflection.GGCGBHGLLABCIBDA.MessageTypes[2]; } }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   pbr::MessageDescriptor pb::IMessage.Descriptor {
     get { return Descriptor; }
+  }
+
+  public EmptyTabRequest() {
+  }
+
+  public EmptyTabRequest(EmptyTabRequest other) : this() {
+    MergeFrom(other);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

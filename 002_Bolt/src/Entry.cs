@@ -107,7 +107,7 @@ public sealed class Entry : IMessage<Entry>, IMessage, IEquatable<Entry>, IDeepC
 	{
 		get
 		{
-			return LGNNIMANNKI.AABCABEHFEFCCHB().PICKGGIMIGO.BDJEFFGHCBC[1];
+			return LGNNIMANNKI.AABCABEHFEFCCHB().PICKGGIMIGO.MessageTypes[1];
 		}
 	}
 

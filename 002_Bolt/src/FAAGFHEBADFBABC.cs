@@ -9,7 +9,7 @@ public sealed class FAAGFHEBADFBABC : pb::IMessage<FAAGFHEBADFBABC> {
     get { return _parser; }
   }
   public static pbr::MessageDescriptor ABHDHEEAAHBBFCH {
-    get { return global::DEBBGBFLGKODABCP.FEGDPKOMBBIBCDAKReflection.FLAGKGCNBOMDiv[4]; }
+    get { return global::DEBBGBFLGKODABCP.FEGDPKOMBBIBCDAKReflection.MessageTypes[4]; }
   }
   pbr::MessageDescriptor pb::IMessage.Descriptor {
     get { return ABHDHEEAAHBBFCH; }

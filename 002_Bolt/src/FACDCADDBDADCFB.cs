@@ -17,22 +17,22 @@ public sealed partial class FACDCADDBDADCFB : pb::IMessage<FACDCADDBDADCFB>, pb:
 	/// into one length-prefixed block.
 	/// </summary>
 	private static readonly pb::FieldCodec<int> _repeatedField1Codec = FieldCodec.ForInt32(10);
-	private readonly pb::RepeatedField<int> field1_ = new pb::RepeatedField<int>();
+	private readonly Google.Protobuf.Collections.RepeatedField<int> field1_ = new Google.Protobuf.Collections.RepeatedField<int>();
 	public const int DCFGFBBGDHAGEBB = 2;
 	/// <summary>
 	/// Tag 18 is field 2, length-delimited. Each entry is written as its own tagged nested message
 	/// and is never packed.
 	/// </summary>
 	private static readonly pb::FieldCodec<GBFACBBBCHCHCAB> _repeatedField2Codec = pb::FieldCodec.ForMessage(18, GBFACBBBCHCHCAB.BGGBECBBHDFBHGG);
-	private readonly pb::RepeatedField<GBFACBBBCHCHCAB> field2_ = new pb::RepeatedField<GBFACBBBCHCHCAB>();
+	private readonly Google.Protobuf.Collections.RepeatedField<GBFACBBBCHCHCAB> field2_ = new Google.Protobuf.Collections.RepeatedField<GBFACBBBCHCHCAB>();
 	public const int BFCGFHBEGBGBCAE = 3;
 	private long field3_;
 	public const int ABCHEGBEAAFEGHH = 4;
 	private static readonly pb::FieldCodec<int> _repeatedField4Codec = FieldCodec.ForInt32(34);
-	private readonly pb::RepeatedField<int> field4_ = new pb::RepeatedField<int>();
+	private readonly Google.Protobuf.Collections.RepeatedField<int> field4_ = new Google.Protobuf.Collections.RepeatedField<int>();
 	public const int BBFCGCHDGGFHCDH = 5;
 	private static readonly pb::FieldCodec<GBFACBBBCHCHCAB> _repeatedField5Codec = pb::FieldCodec.ForMessage(42, GBFACBBBCHCHCAB.BGGBECBBHDFBHGG);
-	private readonly pb::RepeatedField<GBFACBBBCHCHCAB> field5_ = new pb::RepeatedField<GBFACBBBCHCHCAB>();
+	private readonly Google.Protobuf.Collections.RepeatedField<GBFACBBBCHCHCAB> field5_ = new Google.Protobuf.Collections.RepeatedField<GBFACBBBCHCHCAB>();
 	
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pb::MessageParser<FACDCADDBDADCFB> BGGBECBBHDFBHGG
@@ -54,6 +54,15 @@ public sealed partial class FACDCADDBDADCFB : pb::IMessage<FACDCADDBDADCFB>, pb:
 		get { return ABHDHEEAAHBBFCH; }
 	}
 
+	public FACDCADDBDADCFB()
+	{
+	}
+
+	public FACDCADDBDADCFB(FACDCADDBDADCFB other) : this()
+	{
+		MergeFrom(other);
+	}
+
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 	public FACDCADDBDADCFB Clone()
 	{
@@ -61,13 +70,13 @@ public sealed partial class FACDCADDBDADCFB : pb::IMessage<FACDCADDBDADCFB>, pb:
 	}
 	
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-	public pb::RepeatedField<int> EHDBHBAHFHGCHEF
+	public Google.Protobuf.Collections.RepeatedField<int> EHDBHBAHFHGCHEF
 	{
 		get { return field1_; }
 	}
 	
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-	public pb::RepeatedField<GBFACBBBCHCHCAB> CDGEDBFHFHGHFEF
+	public Google.Protobuf.Collections.RepeatedField<GBFACBBBCHCHCAB> CDGEDBFHFHGHFEF
 	{
 		get { return field2_; }
 	}
@@ -83,13 +92,13 @@ public sealed partial class FACDCADDBDADCFB : pb::IMessage<FACDCADDBDADCFB>, pb:
 	}
 	
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-	public pb::RepeatedField<int> EDGEBDAHHAGHBBF
+	public Google.Protobuf.Collections.RepeatedField<int> EDGEBDAHHAGHBBF
 	{
 		get { return field4_; }
 	}
 	
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-	public pb::RepeatedField<GBFACBBBCHCHCAB> EEAHBCCDFFDFDGE
+	public Google.Protobuf.Collections.RepeatedField<GBFACBBBCHCHCAB> EEAHBCCDFFDFDGE
 	{
 		get { return field5_; }
 	}

@@ -32,6 +32,13 @@ using scg = global::System.Collections.Generic;
         get { return Descriptor; }
       }
 
+      public FBAHAHHHBBEAEAG() {
+      }
+
+      public FBAHAHHHBBEAEAG(FBAHAHHHBBEAEAG other) : this() {
+        MergeFrom(other);
+      }
+
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public FBAHAHHHBBEAEAG Clone() {
         return new FBAHAHHHBBEAEAG(this);

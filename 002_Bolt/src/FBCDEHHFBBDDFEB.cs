@@ -9,7 +9,7 @@ public sealed class FBCDEHHFBBDDFEB : pb::IMessage<FBCDEHHFBBDDFEB> {
     get { return _parser; }
   }
   public static pbr::MessageDescriptor ABHDHEEAAHBBFCH {
-    get { return global::DEBBGBFLGKODABCP.FEGDPKOMBBIBCDAKReflection.FLAGKGCNBOMDiv[0]; }
+    get { return global::DEBBGBFLGKODABCP.FEGDPKOMBBIBCDAKReflection.MessageTypes[0]; }
   }
   pbr::MessageDescriptor pb::IMessage.Descriptor {
     get { return ABHDHEEAAHBBFCH; }

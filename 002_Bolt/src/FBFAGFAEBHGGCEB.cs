@@ -10,6 +10,7 @@ using scg = global::System.Collections.Generic;
 /// </summary>
 public sealed partial class FBFAGFAEBHGGCEB : pb::IMessage<FBFAGFAEBHGGCEB>
 {
+  public enum AAHDDBABFFACCHH { }
     private static readonly pb::MessageParser<FBFAGFAEBHGGCEB> _parser = new pb::MessageParser<FBFAGFAEBHGGCEB>(() => new FBFAGFAEBHGGCEB());
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pb::MessageParser<FBFAGFAEBHGGCEB> GDHGGAACBBFCEHE { get { return _parser; } }

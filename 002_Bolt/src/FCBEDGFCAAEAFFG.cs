@@ -24,6 +24,13 @@ public sealed partial class FCBEDGFCAAEAFFG : pb::IMessage<FCBEDGFCAAEAFFG>
     get { return DCHCDFDGGBCACDG; }
   }
 
+  public FCBEDGFCAAEAFFG() {
+  }
+
+  public FCBEDGFCAAEAFFG(FCBEDGFCAAEAFFG other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCode]
   public FCBEDGFCAAEAFFG Clone() {
     return new FCBEDGFCAAEAFFG(this);

@@ -21,6 +21,13 @@ public sealed partial class FCGBDHAHEFFBAED : pb::IMessage<FCGBDHAHEFFBAED>
       get { return Descriptor; }
     }
 
+    public FCGBDHAHEFFBAED() {
+    }
+
+    public FCGBDHAHEFFBAED(FCGBDHAHEFFBAED other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public FCGBDHAHEFFBAED Clone() {
       return new FCGBDHAHEFFBAED(this);

@@ -6,6 +6,7 @@ using Google.Protobuf.Reflection;
 
 public sealed partial class FCGBDHHHAGFDBAH : IMessage<FCGBDHHHAGFDBAH>, IMessage, IEquatable<FCGBDHHHAGFDBAH>, IDeepCloneable<FCGBDHHHAGFDBAH>
 {
+  public static MessageDescriptor Descriptor { get { return null; } }
     private static readonly MessageParser<FCGBDHHHAGFDBAH> parser = new MessageParser<FCGBDHHHAGFDBAH>((() => new FCGBDHHHAGFDBAH()));
 
     [DebuggerNonUserCode]

@@ -32,6 +32,13 @@ public sealed partial class FDDAHECHEABDCBC : pb::IMessage<FDDAHECHEABDCBC> {
     get { return ABHDHEEAAHBBFCH; }
   }
 
+  public FDDAHECHEABDCBC() {
+  }
+
+  public FDDAHECHEABDCBC(FDDAHECHEABDCBC other) : this() {
+    MergeFrom(other);
+  }
+
   [DebuggerNonUserCode]
   public FDDAHECHEABDCBC Clone() {
     return new FDDAHECHEABDCBC(this);

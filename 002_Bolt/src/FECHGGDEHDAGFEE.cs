@@ -8,12 +8,19 @@ public sealed partial class FECHGGDEHDAGFEE : pb::IMessage<FECHGGDEHDAGFEE> {
   public static pb::MessageParser<FECHGGDEHDAGFEE> BGGBECBBHDFBHGG { get { return _parser; } }
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public static pbr::MessageDescriptor ABHDHEEAAHBBFCH {
-    get { return Bolt.Api.HEKLNBOHDIBJIBAAReflection.EFHHACNJNHCLLDE.BGDCDBLPDIP[18]; }
+    get { return Bolt.Api.HEKLNBOHDIBJIBAAReflection.EFHHACNJNHCLLDE.MessageTypes[18]; }
   }
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  pbr::MessageDescriptor pb::IMessage.HFCFDDHGAAFCHFH {
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
     get { return ABHDHEEAAHBBFCH; }
   }
+  public FECHGGDEHDAGFEE() {
+  }
+
+  public FECHGGDEHDAGFEE(FECHGGDEHDAGFEE other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public FECHGGDEHDAGFEE Clone() {
     return new FECHGGDEHDAGFEE(this);

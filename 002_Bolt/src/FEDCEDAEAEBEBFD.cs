@@ -27,6 +27,13 @@ public sealed partial class FEDCEDAEAEBEBFD : pb::IMessage<FEDCEDAEAEBEBFD>
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       get { return Descriptor; }
     }
+    public FEDCEDAEAEBEBFD() {
+    }
+
+    public FEDCEDAEAEBEBFD(FEDCEDAEAEBEBFD other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public FEDCEDAEAEBEBFD Clone() {
       return new FEDCEDAEAEBEBFD(this);

@@ -19,6 +19,13 @@ public sealed partial class FFAGBEAGEAFDHBH : pb::IMessage<FFAGBEAGEAFDHBH> {
     get { return Descriptor; }
   }
 
+  public FFAGBEAGEAFDHBH() {
+  }
+
+  public FFAGBEAGEAFDHBH(FFAGBEAGEAFDHBH other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public FFAGBEAGEAFDHBH Clone() {
     return new FFAGBEAGEAFDHBH(this);

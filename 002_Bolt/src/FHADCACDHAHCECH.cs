@@ -51,6 +51,15 @@ public sealed partial class FHADCACDHAHCECH : IMessage<FHADCACDHAHCECH>, IMessag
 		}
 	}
 
+	public FHADCACDHAHCECH()
+	{
+	}
+
+	public FHADCACDHAHCECH(FHADCACDHAHCECH other) : this()
+	{
+		MergeFrom(other);
+	}
+
 	[DebuggerNonUserCode]
 	public FHADCACDHAHCECH Clone()
 	{

@@ -32,6 +32,13 @@ public sealed partial class FHDHHABHAAGDGCE : pb::IMessage<FHDHHABHAAGDGCE> {
     get { return ABHDHEEAAHBBFCH; }
   }
 
+  public FHDHHABHAAGDGCE() {
+  }
+
+  public FHDHHABHAAGDGCE(FHDHHABHAAGDGCE other) : this() {
+    MergeFrom(other);
+  }
+
   [DebuggerNonUserCode]
   public FHDHHABHAAGDGCE Clone() {
     return new FHDHHABHAAGDGCE(this);

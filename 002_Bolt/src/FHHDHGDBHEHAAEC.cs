@@ -7,6 +7,7 @@ using global::Google.Protobuf.WellKnownTypes;
 
 public sealed partial class FHHDHGDBHEHAAEC : IMessage<FHHDHGDBHEHAAEC>, IMessage, IEquatable<FHHDHGDBHEHAAEC>, IDeepCloneable<FHHDHGDBHEHAAEC>
 {
+  public static MessageDescriptor Descriptor { get { return null; } }
     /// <summary>
     /// One shared parser; each parse gets a fresh instance from the factory.
     /// </summary>

@@ -24,6 +24,15 @@ public sealed partial class FriendInviteRequest : pb::IMessage<FriendInviteReque
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
 
+    public FriendInviteRequest()
+    {
+    }
+
+    public FriendInviteRequest(FriendInviteRequest other) : this()
+    {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public FriendInviteRequest Clone()
     {

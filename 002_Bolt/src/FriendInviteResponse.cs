@@ -33,6 +33,15 @@ public sealed partial class FriendInviteResponse : pb::IMessage<FriendInviteResp
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
 
+    public FriendInviteResponse()
+    {
+    }
+
+    public FriendInviteResponse(FriendInviteResponse other) : this()
+    {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public FriendInviteResponse Clone()
     {

@@ -34,6 +34,15 @@ public sealed partial class FriendInviteStates : pb::IMessage<FriendInviteStates
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
 
+    public FriendInviteStates()
+    {
+    }
+
+    public FriendInviteStates(FriendInviteStates other) : this()
+    {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public FriendInviteStates Clone()
     {

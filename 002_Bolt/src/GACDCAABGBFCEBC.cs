@@ -40,6 +40,13 @@ public sealed partial class GACDCAABGBFCEBC : pb::IMessage<GACDCAABGBFCEBC>
     get { return DCHCDFDGGBCACDG; }
   }
 
+  public GACDCAABGBFCEBC() {
+  }
+
+  public GACDCAABGBFCEBC(GACDCAABGBFCEBC other) : this() {
+    MergeFrom(other);
+  }
+
   /// <summary>
   /// Creates a deep clone of this object.
   /// </summary>

@@ -19,6 +19,13 @@ public sealed partial class GAGGAFFGGADDHBD : pb::IMessage<GAGGAFFGGADDHBD> {
     get { return Descriptor; }
   }
 
+  public GAGGAFFGGADDHBD() {
+  }
+
+  public GAGGAFFGGADDHBD(GAGGAFFGGADDHBD other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public GAGGAFFGGADDHBD Clone() {
     return new GAGGAFFGGADDHBD(this);

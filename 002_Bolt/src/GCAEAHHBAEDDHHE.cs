@@ -7,6 +7,7 @@ using global::Google.Protobuf.WellKnownTypes;
 
 public sealed partial class GCAEAHHBAEDDHHE : IMessage<GCAEAHHBAEDDHHE>, IMessage, IEquatable<GCAEAHHBAEDDHHE>, IDeepCloneable<GCAEAHHBAEDDHHE>
 {
+  public static MessageDescriptor Descriptor { get { return null; } }
     private static readonly MessageParser<GCAEAHHBAEDDHHE> parser = new MessageParser<GCAEAHHBAEDDHHE>((() => new GCAEAHHBAEDDHHE()));
 
     [DebuggerNonUserCode]

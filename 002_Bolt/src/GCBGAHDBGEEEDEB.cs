@@ -22,6 +22,13 @@ public sealed partial class GCBGAHDBGEEEDEB : pb::IMessage<GCBGAHDBGEEEDEB> {
       get { return Descriptor; }
     }
 
+    public GCBGAHDBGEEEDEB() {
+    }
+
+    public GCBGAHDBGEEEDEB(GCBGAHDBGEEEDEB other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public GCBGAHDBGEEEDEB Clone() {
       return new GCBGAHDBGEEEDEB(this);
@@ -38,7 +45,7 @@ public sealed partial class GCBGAHDBGEEEDEB : pb::IMessage<GCBGAHDBGEEEDEB> {
     public string GEFDCFADGGBADAC {
       get { return field1_; }
       set {
-        field1_ = pb::Preconditions.CheckNotNull(value, "value");
+        field1_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -49,7 +56,7 @@ public sealed partial class GCBGAHDBGEEEDEB : pb::IMessage<GCBGAHDBGEEEDEB> {
     public string BDADHFAHCDACBBC {
       get { return field2_; }
       set {
-        field2_ = pb::Preconditions.CheckNotNull(value, "value");
+        field2_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -60,7 +67,7 @@ public sealed partial class GCBGAHDBGEEEDEB : pb::IMessage<GCBGAHDBGEEEDEB> {
     public string CCAAAAGCEAFGAAD {
       get { return field3_; }
       set {
-        field3_ = pb::Preconditions.CheckNotNull(value, "value");
+        field3_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -85,7 +92,7 @@ public sealed partial class GCBGAHDBGEEEDEB : pb::IMessage<GCBGAHDBGEEEDEB> {
     public string GGHHACBABFAGFAE {
       get { return field5_; }
       set {
-        field5_ = pb::Preconditions.CheckNotNull(value, "value");
+        field5_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 

@@ -18,6 +18,13 @@ public sealed partial class GCHAAEHEHDHBHBD : pb::IMessage<GCHAAEHEHDHBHBD> {
     get { return Descriptor; }
   }
 
+  public GCHAAEHEHDHBHBD() {
+  }
+
+  public GCHAAEHEHDHBHBD(GCHAAEHEHDHBHBD other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public GCHAAEHEHDHBHBD Clone() {
     return new GCHAAEHEHDHBHBD(this);

@@ -19,7 +19,7 @@ public sealed class GDFACCDHDHBDDBG : pb::IMessage<GDFACCDHDHBDDBG>
     /// Index 20 into the generated descriptor list. It must match this message's position there, or
     /// reflection and JSON output describe the wrong type.
     /// </summary>
-    public static pbr::MessageDescriptor DCHCDFDGGBCACDG { [DebuggerNonUserCodeAttribute] get { return AHFOIBCCJGLCHKIBID.AIOJLGKNJPPPLKDNJM.GIAGMAKABJLCBBIFCM[20]; } }
+    public static pbr::MessageDescriptor DCHCDFDGGBCACDG { [DebuggerNonUserCodeAttribute] get { return AHFOIBCCJGLCHKIBID.AIOJLGKNJPPPLKDNJM.MessageTypes[20]; } }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {
         [DebuggerNonUserCodeAttribute]

@@ -15,11 +15,18 @@ public sealed partial class GEAGGGEACDBGBCH : pb::IMessage<GEAGGGEACDBGBCH>, pb:
     public static pb::MessageParser<GEAGGGEACDBGBCH> BGGBECBBHDFBHGG { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static pbr::MessageDescriptor ABHDHEEAAHBBFCH { get { return global::HCBOMPABAEB.EHBKEFFLKOA.ADJZCZGKSDB[60]; } }
+    public static pbr::MessageDescriptor ABHDHEEAAHBBFCH { get { return global::HCBOMPABAEB.EHBKEFFLKOA.MessageTypes[60]; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return ABHDHEEAAHBBFCH; }
+    }
+
+    public GEAGGGEACDBGBCH() {
+    }
+
+    public GEAGGGEACDBGBCH(GEAGGGEACDBGBCH other) : this() {
+      MergeFrom(other);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -25,6 +25,7 @@ public sealed partial class GECHHAFECDBDCCA : pb::IMessage<GECHHAFECDBDCCA>
         return clone;
     }
     public const int FFGFAAGHDHDBDHC = 1;
+    private HDCGDDDHDEAGEEB DCNGFFIBANL;
     /// <summary>
     /// This is a write-only entry point for the stored enum value and has no getter.
     /// </summary>

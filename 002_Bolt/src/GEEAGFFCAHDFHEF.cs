@@ -24,6 +24,13 @@ public sealed partial class GEEAGFFCAHDFHEF : pb::IMessage<GEEAGFFCAHDFHEF>
     get { return DCHCDFDGGBCACDG; }
   }
 
+  public GEEAGFFCAHDFHEF() {
+  }
+
+  public GEEAGFFCAHDFHEF(GEEAGFFCAHDFHEF other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCode]
   public GEEAGFFCAHDFHEF Clone() {
     return new GEEAGFFCAHDFHEF(this);

@@ -21,6 +21,13 @@ public sealed partial class GEGHDDGBFCGEGAE : pb::IMessage<GEGHDDGBFCGEGAE>
       get { return Descriptor; }
     }
 
+    public GEGHDDGBFCGEGAE() {
+    }
+
+    public GEGHDDGBFCGEGAE(GEGHDDGBFCGEGAE other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public GEGHDDGBFCGEGAE Clone() {
       return new GEGHDDGBFCGEGAE(this);

@@ -12,10 +12,10 @@ public sealed class GFCDBFCDGFDDHGA : IMessage<GFCDBFCDGFDDHGA>, IMessage, IEqua
 	public static MessageParser<GFCDBFCDGFDDHGA> BGGBECBBHDFBHGG => _parser;
 
 	[DebuggerNonUserCode]
-	public static MessageDescriptor ABHDHEEAAHBBFCH => AdmgaAGadaLfkzRsnFjbi.BGGBECBBHDFBHGG.EABECFEDGGFABGD[2];
+	public static MessageDescriptor ABHDHEEAAHBBFCH => AdmgaAGadaLfkzRsnFjbi.BGGBECBBHDFBHGG.MessageTypes[2];
 
 	[DebuggerNonUserCode]
-	MessageDescriptor IMessage.HFCFDDHGAAFCHFH => ABHDHEEAAHBBFCH;
+	MessageDescriptor IMessage.Descriptor => ABHDHEEAAHBBFCH;
 
 	[DebuggerNonUserCode]
 	public GFCDBFCDGFDDHGA Clone()

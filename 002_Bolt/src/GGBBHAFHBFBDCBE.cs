@@ -13,7 +13,7 @@ public sealed partial class GGBBHAFHBFBDCBE : pb::IMessage<GGBBHAFHBFBDCBE>
     public static pb::MessageParser<GGBBHAFHBFBDCBE> Parser { get { return _parser; } }
 
     public static pbr::MessageDescriptor Descriptor {
-        get { return BoltApiReflection.CAHCCFKIFGG.DJLLPBFPBPN[4]; }
+        get { return BoltApiReflection.Descriptor.MessageTypes[4]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {

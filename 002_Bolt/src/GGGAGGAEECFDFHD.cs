@@ -13,7 +13,7 @@ public sealed partial class GGGAGGAEECFDFHD : pb::IMessage<GGGAGGAEECFDFHD>
     public static pb::MessageParser<GGGAGGAEECFDFHD> Parser { get { return _parser; } }
 
     public static pbr::MessageDescriptor Descriptor {
-        get { return BoltApiReflection.CAHCCFKIFGG.DJLLPBFPBPN[3]; }
+        get { return BoltApiReflection.Descriptor.MessageTypes[3]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {

@@ -18,6 +18,13 @@ public sealed partial class HACADBEGFGEFBGA : pb::IMessage<HACADBEGFGEFBGA> {
     get { return Descriptor; }
   }
 
+  public HACADBEGFGEFBGA() {
+  }
+
+  public HACADBEGFGEFBGA(HACADBEGFGEFBGA other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public HACADBEGFGEFBGA Clone() {
     return new HACADBEGFGEFBGA(this);

@@ -26,10 +26,18 @@ public sealed partial class HBCDFDECEBHAFEF : pb::IMessage<HBCDFDECEBHAFEF>
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       get { return Descriptor; }
     }
+    public HBCDFDECEBHAFEF() {
+    }
+
+    public HBCDFDECEBHAFEF(HBCDFDECEBHAFEF other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public HBCDFDECEBHAFEF Clone() {
       return new HBCDFDECEBHAFEF(this);
     }
+    private AEGDGGHGAACDGDB active_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public AEGDGGHGAACDGDB Active {
       set { active_ = value; }

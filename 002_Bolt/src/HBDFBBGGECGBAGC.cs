@@ -22,6 +22,13 @@ using scg = global::System.Collections.Generic;
         get { return Descriptor; }
       }
 
+      public HBDFBBGGECGBAGC() {
+      }
+
+      public HBDFBBGGECGBAGC(HBDFBBGGECGBAGC other) : this() {
+        MergeFrom(other);
+      }
+
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public HBDFBBGGECGBAGC Clone() {
         return new HBDFBBGGECGBAGC(this);

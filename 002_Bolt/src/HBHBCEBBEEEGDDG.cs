@@ -15,13 +15,13 @@ public sealed partial class HBHBCEBBEEEGDDG : pb::IMessage<HBHBCEBBEEEGDDG>, pb:
 	private string field1_ = "";
 	public const int AHFEFEHDCCHDBDG = 2;
 	private static readonly pb::FieldCodec<GBFACBBBCHCHCAB> _repeatedField2Codec = pb::FieldCodec.ForMessage(18, GBFACBBBCHCHCAB.BGGBECBBHDFBHGG);
-	private readonly pb::RepeatedField<GBFACBBBCHCHCAB> field2_ = new pb::RepeatedField<GBFACBBBCHCHCAB>();
+	private readonly Google.Protobuf.Collections.RepeatedField<GBFACBBBCHCHCAB> field2_ = new Google.Protobuf.Collections.RepeatedField<GBFACBBBCHCHCAB>();
 	public const int DBBHEECCEFHGEDF = 3;
 	/// <summary>
 	/// Tag 26 is field 3 with wire type 2, so the ints are written packed.
 	/// </summary>
 	private static readonly pb::FieldCodec<int> _repeatedField3Codec = FieldCodec.ForInt32(26);
-	private readonly pb::RepeatedField<int> field3_ = new pb::RepeatedField<int>();
+	private readonly Google.Protobuf.Collections.RepeatedField<int> field3_ = new Google.Protobuf.Collections.RepeatedField<int>();
 	
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pb::MessageParser<HBHBCEBBEEEGDDG> BGGBECBBHDFBHGG
@@ -42,6 +42,15 @@ public sealed partial class HBHBCEBBEEEGDDG : pb::IMessage<HBHBCEBBEEEGDDG>, pb:
 		get { return ABHDHEEAAHBBFCH; }
 	}
 
+	public HBHBCEBBEEEGDDG()
+	{
+	}
+
+	public HBHBCEBBEEEGDDG(HBHBCEBBEEEGDDG other) : this()
+	{
+		MergeFrom(other);
+	}
+
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 	public HBHBCEBBEEEGDDG Clone()
 	{
@@ -55,18 +64,18 @@ public sealed partial class HBHBCEBBEEEGDDG : pb::IMessage<HBHBCEBBEEEGDDG>, pb:
 		set
 		{
 			// Null is rejected with an exception. Assign an empty string to clear the value.
-			field1_ = pb::Preconditions.CheckNotNull(value, "value");
+			field1_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
 		}
 	}
 	
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-	public pb::RepeatedField<GBFACBBBCHCHCAB> CECCFFEEECHEDFE
+	public Google.Protobuf.Collections.RepeatedField<GBFACBBBCHCHCAB> CECCFFEEECHEDFE
 	{
 		get { return field2_; }
 	}
 	
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-	public pb::RepeatedField<int> AAAGHCFDFGBCGBG
+	public Google.Protobuf.Collections.RepeatedField<int> AAAGHCFDFGBCGBG
 	{
 		get { return field3_; }
 	}

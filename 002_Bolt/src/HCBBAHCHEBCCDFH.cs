@@ -8,6 +8,7 @@ using scg = global::System.Collections.Generic;
 
 public sealed partial class HCBBAHCHEBCCDFH : pb::IMessage<HCBBAHCHEBCCDFH>
 {
+  public static pbr::MessageDescriptor DCHCDFDGGBCACDG { get { return null; } }
   /// <summary>
   /// Parsing always starts from a fresh message with an empty id.
   /// </summary>
@@ -21,6 +22,13 @@ public sealed partial class HCBBAHCHEBCCDFH : pb::IMessage<HCBBAHCHEBCCDFH>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   pbr::MessageDescriptor pb::IMessage.Descriptor {
     get { return DCHCDFDGGBCACDG; }
+  }
+
+  public HCBBAHCHEBCCDFH() {
+  }
+
+  public HCBBAHCHEBCCDFH(HCBBAHCHEBCCDFH other) : this() {
+    MergeFrom(other);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

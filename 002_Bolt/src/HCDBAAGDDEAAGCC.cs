@@ -27,6 +27,13 @@ public sealed partial class HCDBAAGDDEAAGCC : pb::IMessage<HCDBAAGDDEAAGCC>
     get { return Descriptor; }
   }
 
+  public HCDBAAGDDEAAGCC() {
+  }
+
+  public HCDBAAGDDEAAGCC(HCDBAAGDDEAAGCC other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public HCDBAAGDDEAAGCC Clone() {
     return new HCDBAAGDDEAAGCC(this);
@@ -412,6 +419,13 @@ public sealed partial class CBBABDHAFHFGHGE : pb::IMessage<CBBABDHAFHFGHGE>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   pbr::MessageDescriptor pb::IMessage.Descriptor {
     get { return Descriptor; }
+  }
+
+  public CBBABDHAFHFGHGE() {
+  }
+
+  public CBBABDHAFHFGHGE(CBBABDHAFHFGHGE other) : this() {
+    MergeFrom(other);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

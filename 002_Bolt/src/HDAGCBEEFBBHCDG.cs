@@ -19,6 +19,13 @@ public sealed partial class HDAGCBEEFBBHCDG : pb::IMessage<HDAGCBEEFBBHCDG> {
     get { return Descriptor; }
   }
 
+  public HDAGCBEEFBBHCDG() {
+  }
+
+  public HDAGCBEEFBBHCDG(HDAGCBEEFBBHCDG other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public HDAGCBEEFBBHCDG Clone() {
     return new HDAGCBEEFBBHCDG(this);

@@ -8,6 +8,7 @@ using scg = global::System.Collections.Generic;
 
 public sealed partial class HDCHFFEBACGADGH : pb::IMessage<HDCHFFEBACGADGH>
 {
+  public static pbr::MessageDescriptor DCHCDFDGGBCACDG { get { return null; } }
   /// <summary>
   /// The parser builds every message through the parameterless constructor, so parsing always
   /// starts from all-default fields and merges the wire data into them.
@@ -22,6 +23,13 @@ public sealed partial class HDCHFFEBACGADGH : pb::IMessage<HDCHFFEBACGADGH>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   pbr::MessageDescriptor pb::IMessage.Descriptor {
     get { return DCHCDFDGGBCACDG; }
+  }
+
+  public HDCHFFEBACGADGH() {
+  }
+
+  public HDCHFFEBACGADGH(HDCHFFEBACGADGH other) : this() {
+    MergeFrom(other);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

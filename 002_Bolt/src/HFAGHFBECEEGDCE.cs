@@ -16,7 +16,7 @@ public sealed class HFAGHFBECEEGDCE : pb::IMessage<HFAGHFBECEEGDCE>
     /// <summary>
     /// Index 21 into the generated descriptor list. It must match this message's position there.
     /// </summary>
-    public static pbr::MessageDescriptor DCHCDFDGGBCACDG { [DebuggerNonUserCodeAttribute] get { return AHFOIBCCJGLCHKIBID.AIOJLGKNJPPPLKDNJM.GIAGMAKABJLCBBIFCM[21]; } }
+    public static pbr::MessageDescriptor DCHCDFDGGBCACDG { [DebuggerNonUserCodeAttribute] get { return AHFOIBCCJGLCHKIBID.AIOJLGKNJPPPLKDNJM.MessageTypes[21]; } }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {
         [DebuggerNonUserCodeAttribute]

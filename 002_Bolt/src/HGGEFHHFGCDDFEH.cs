@@ -110,6 +110,13 @@ using scg = global::System.Collections.Generic;
       get { return DCHCDFDGGBCACDG; }
     }
 
+    public HGGEFHHFGCDDFEH() {
+    }
+
+    public HGGEFHHFGCDDFEH(HGGEFHHFGCDDFEH other) : this() {
+      MergeFrom(other);
+    }
+
     /// <summary>
     /// Creates a deep clone of this object.
     /// </summary>

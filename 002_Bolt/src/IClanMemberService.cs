@@ -1,4 +1,5 @@
 using System;
+using NOOCFPAKAHC;
 using System.Threading.Tasks;
 using Google.Protobuf.Collections;
 using RpcSupport;

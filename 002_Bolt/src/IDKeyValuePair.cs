@@ -27,6 +27,13 @@ public sealed partial class IDKeyValuePair : pb::IMessage<IDKeyValuePair>
     get { return Descriptor; }
   }
 
+  public IDKeyValuePair() {
+  }
+
+  public IDKeyValuePair(IDKeyValuePair other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public IDKeyValuePair Clone() {
     return new IDKeyValuePair(this);
@@ -173,7 +180,7 @@ public sealed partial class IDKeyValuePair : pb::IMessage<IDKeyValuePair>
     if (MapValue != other.MapValue) return false;
     // Floats go through the library comparer rather than !=, and GetHashCode uses the same
     // comparer, so equal values hash alike.
-    if (!pb::ProtobufEqualityComparers.GetEqualityComparer<float>().Equals(FloatValue, other.FloatValue)) return false;
+    if (!pb::Collections.ProtobufEqualityComparers.GetEqualityComparer<float>().Equals(FloatValue, other.FloatValue)) return false;
     if(!strList_.Equals(other.strList_)) return false;
     return true;
   }
@@ -189,7 +196,7 @@ public sealed partial class IDKeyValuePair : pb::IMessage<IDKeyValuePair>
     if (BinaryValue.Length != 0) hash ^= BinaryValue.GetHashCode();
     if (BytesValue.Length != 0) hash ^= BytesValue.GetHashCode();
     if (MapValue.Length != 0) hash ^= MapValue.GetHashCode();
-    if (FloatValue != 0F) hash ^= pb::ProtobufEqualityComparers.GetEqualityComparer<float>().GetHashCode(FloatValue);
+    if (FloatValue != 0F) hash ^= pb::Collections.ProtobufEqualityComparers.GetEqualityComparer<float>().GetHashCode(FloatValue);
     hash ^= strList_.GetHashCode();
     return hash;
   }

@@ -29,6 +29,13 @@ public sealed partial class ItemListMessage : pb::IMessage<ItemListMessage>, pb:
     [global::System.Diagnostics.DebuggerNonUserCode]
     pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
 
+    public ItemListMessage() {
+    }
+
+    public ItemListMessage(ItemListMessage other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCode]
     public ItemListMessage Clone() => new ItemListMessage(this);
 

@@ -9,6 +9,7 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 
   public sealed partial class ItemListReply : pb::IMessage<ItemListReply>, global::System.IEquatable<ItemListReply> {
+  public static MessageDescriptor Descriptor { get { return null; } }
     /// <summary>
     /// One shared parser; its factory gives every parse a fresh, empty instance to fill.
     /// </summary>
@@ -33,6 +34,13 @@ using scg = global::System.Collections.Generic;
     #endregion
 
     #region Constructors
+    public ItemListReply() {
+    }
+
+    public ItemListReply(ItemListReply other) : this() {
+      MergeFrom(other);
+    }
+
     /// <summary>Creates a deep clone of this object.</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public ItemListReply Clone() {

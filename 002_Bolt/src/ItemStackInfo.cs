@@ -36,7 +36,7 @@ public sealed class ItemStackInfo : pb::IMessage<ItemStackInfo>, pb::IMessage, g
     set {
       // Null is rejected here, so the string fields are never null. That lets the Length checks
       // elsewhere run without null tests.
-      stackType_ = pb::Preconditions.CheckNotNull(value, "value");
+      stackType_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
     }
   }
 
@@ -56,7 +56,7 @@ public sealed class ItemStackInfo : pb::IMessage<ItemStackInfo>, pb::IMessage, g
   public string FrozeBalance {
     get { return frozeBalance_; }
     set {
-      frozeBalance_ = pb::Preconditions.CheckNotNull(value, "value");
+      frozeBalance_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
     }
   }
 
@@ -106,7 +106,7 @@ public sealed class ItemStackInfo : pb::IMessage<ItemStackInfo>, pb::IMessage, g
   public string NodeId {
     get { return nodeId_; }
     set {
-      nodeId_ = pb::Preconditions.CheckNotNull(value, "value");
+      nodeId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
     }
   }
 

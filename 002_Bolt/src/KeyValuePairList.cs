@@ -27,6 +27,13 @@ public sealed partial class KeyValuePairList : pb::IMessage<KeyValuePairList>
     get { return Descriptor; }
   }
 
+  public KeyValuePairList() {
+  }
+
+  public KeyValuePairList(KeyValuePairList other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public KeyValuePairList Clone() {
     return new KeyValuePairList(this);

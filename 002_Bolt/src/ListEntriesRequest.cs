@@ -27,7 +27,7 @@ public sealed class ListEntriesRequest : IMessage<ListEntriesRequest>, IMessage,
 	{
 		get
 		{
-			return LGNNIMANNKI.AABCABEHFEFCCHB().PICKGGIMIGO.BDJEFFGHCBC[2];
+			return LGNNIMANNKI.AABCABEHFEFCCHB().PICKGGIMIGO.MessageTypes[2];
 		}
 	}
 

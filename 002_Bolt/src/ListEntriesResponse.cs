@@ -32,7 +32,7 @@ public sealed class ListEntriesResponse : IMessage<ListEntriesResponse>, IMessag
 	{
 		get
 		{
-			return LGNNIMANNKI.AABCABEHFEFCCHB().PICKGGIMIGO.BDJEFFGHCBC[3];
+			return LGNNIMANNKI.AABCABEHFEFCCHB().PICKGGIMIGO.MessageTypes[3];
 		}
 	}
 

@@ -1,3 +1,5 @@
+using Bolt.Api;
+using NOOCFPAKAHC;
 /// <summary>
 /// Remote service methods related to lobby management
 /// </summary>

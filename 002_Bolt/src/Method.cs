@@ -87,7 +87,7 @@ using scg = global::System.Collections.Generic;
       set {
         // Null is rejected with ArgumentNullException, so an empty string is the only way to clear
         // the name.
-        name_ = pb::Preconditions.CheckNotNull(value, "value");
+        name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 

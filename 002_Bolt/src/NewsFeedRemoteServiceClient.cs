@@ -13,7 +13,7 @@ using System.Threading.Tasks;
 /// those strings, so each string must stay with its own signature.
 /// </summary>
 [ServiceDescriptor("NewsFeedRemoteService")]
-public class NewsFeedRemoteServiceClient : AbstractRpcClient, NewsFeedRemoteService, RpcSupport.IRpcClient
+public class NewsFeedRemoteServiceClient : AbstractRpcClient, INewsFeedRemoteService, RpcSupport.IRpcClient
 {
     /// <summary>
     /// This is the obsolete string form. The request and response form of the same call is bound to

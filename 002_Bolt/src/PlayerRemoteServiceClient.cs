@@ -13,7 +13,7 @@ using System.Threading.Tasks;
 /// compiler chooses between them by argument type, while the server sees only the attribute string.
 /// </summary>
 [ServiceDescriptor("PlayerRemoteService")]
-public class PlayerRemoteServiceClient : AbstractRpcClient, PlayerRemoteService, RpcSupport.IRpcClient
+public class PlayerRemoteServiceClient : AbstractRpcClient, IPlayerRemoteService, RpcSupport.IRpcClient
 {
     [RpcMethod("setPlayerSettings2")]
     public Task<SetPlayerSettingsResponceGameObject> setPlayerSettings(SetPlayerSettingsGameObject request, [Optional] CancellationToken cancellationToken)

@@ -12,7 +12,7 @@ using System.Threading.Tasks;
 /// objects, while the obsolete forms take plain arguments under the unnumbered names.
 /// </summary>
 [ServiceDescriptor("PlayerStatsRemoteService")]
-public class PlayerStatsRemoteServiceClient : AbstractRpcClient, PlayerStatsRemoteService, RpcSupport.IRpcClient
+public class PlayerStatsRemoteServiceClient : AbstractRpcClient, IPlayerStatsRemoteService, RpcSupport.IRpcClient
 {
     [RpcMethod("getGlobalStats2")]
     public Task<GetPlayerStatisticsResponceGameObject> getGlobalStats(GetPlayerStatisticsGameObject request, [Optional] CancellationToken cancellationToken)

@@ -16,6 +16,13 @@ public sealed partial class ProfileDataInfo : pb::IMessage<ProfileDataInfo> {
     get { return Descriptor; }
   }
 
+  public ProfileDataInfo() {
+  }
+
+  public ProfileDataInfo(ProfileDataInfo other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public ProfileDataInfo Clone() {
     return new ProfileDataInfo(this);

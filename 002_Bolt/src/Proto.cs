@@ -24,6 +24,13 @@ public sealed partial class CGABDBHFBAHEGHH : pb::IMessage<CGABDBHFBAHEGHH>, pb:
     get { return DCHCDFDGGBCACDG; }
   }
 
+  public CGABDBHFBAHEGHH() {
+  }
+
+  public CGABDBHFBAHEGHH(CGABDBHFBAHEGHH other) : this() {
+    MergeFrom(other);
+  }
+
   public CGABDBHFBAHEGHH Clone() {
     return new CGABDBHFBAHEGHH(this);
   }
@@ -461,6 +468,13 @@ public sealed partial class CABCGAFADCHDEHA : pb::IMessage<CABCGAFADCHDEHA>, pb:
 
   pbr::MessageDescriptor pb::IMessage.Descriptor {
     get { return DCHCDFDGGBCACDG; }
+  }
+
+  public CABCGAFADCHDEHA() {
+  }
+
+  public CABCGAFADCHDEHA(CABCGAFADCHDEHA other) : this() {
+    MergeFrom(other);
   }
 
   public CABCGAFADCHDEHA Clone() {

@@ -29,6 +29,13 @@ public sealed partial class PvpModeInfo : pb::IMessage<PvpModeInfo>
     get { return Descriptor; }
   }
 
+  public PvpModeInfo() {
+  }
+
+  public PvpModeInfo(PvpModeInfo other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public PvpModeInfo Clone() {
     return new PvpModeInfo(this);

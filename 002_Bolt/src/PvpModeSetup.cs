@@ -6,6 +6,7 @@ using scg = global::System.Collections.Generic;
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
 public sealed partial class PvpModeSetup : pb::IMessage<PvpModeSetup>
 {
+  public enum CFFAFDFEHFDCCCE { }
   private static readonly pb::MessageParser<PvpModeSetup> _parser = new pb::MessageParser<PvpModeSetup>(() => new PvpModeSetup());
   /// <summary>Field number for the "pvpMode" field.</summary>
   public const int PvpModeFieldNumber = 1;
@@ -47,6 +48,13 @@ public sealed partial class PvpModeSetup : pb::IMessage<PvpModeSetup>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   pbr::MessageDescriptor pb::IMessage.Descriptor {
     get { return Descriptor; }
+  }
+
+  public PvpModeSetup() {
+  }
+
+  public PvpModeSetup(PvpModeSetup other) : this() {
+    MergeFrom(other);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -11,7 +11,7 @@ using System.Threading.Tasks;
 /// None of them has a legacy overload, so C# names and remote names match one to one.
 /// </summary>
 [ServiceDescriptor("RateGameRemoteService")]
-public class RateGameRemoteServiceClient : AbstractRpcClient, RateGameRemoteService, RpcSupport.IRpcClient
+public class RateGameRemoteServiceClient : AbstractRpcClient, IRateGameRemoteService, RpcSupport.IRpcClient
 {
     [RpcMethod("getLastRateGame")]
     public Task<ShowRateGameDialogGameObject> getLastRateGame(GetLastRateGameGameObject request, [Optional] CancellationToken cancellationToken)

@@ -9,6 +9,7 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 
   public sealed partial class RegionEntry : pb::IMessage<RegionEntry>, global::System.IEquatable<RegionEntry> {
+  public static MessageDescriptor Descriptor { get { return null; } }
     private static readonly pb::MessageParser<RegionEntry> _parser = new pb::MessageParser<RegionEntry>(() => new RegionEntry());
 
     /// <summary>Gets the parser for this message type.</summary>
@@ -34,6 +35,13 @@ using scg = global::System.Collections.Generic;
     #endregion
 
     #region Constructors
+    public RegionEntry() {
+    }
+
+    public RegionEntry(RegionEntry other) : this() {
+      MergeFrom(other);
+    }
+
     /// <summary>Creates a deep clone of this object.</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public RegionEntry Clone() {

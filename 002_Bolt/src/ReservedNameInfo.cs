@@ -16,6 +16,13 @@ public sealed partial class ReservedNameInfo : pb::IMessage<ReservedNameInfo> {
     get { return Descriptor; }
   }
 
+  public ReservedNameInfo() {
+  }
+
+  public ReservedNameInfo(ReservedNameInfo other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public ReservedNameInfo Clone() {
     return new ReservedNameInfo(this);
@@ -30,7 +37,7 @@ public sealed partial class ReservedNameInfo : pb::IMessage<ReservedNameInfo> {
     get { return reservedName_; }
     set {
       // The setter refuses null, so ReservedName always holds a string, empty when unset.
-      reservedName_ = pb::Preconditions.CheckNotNull(value, "value");
+      reservedName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
     }
   }
 

@@ -24,6 +24,13 @@ public sealed partial class RpServerState : pb::IMessage<RpServerState> {
     get { return Descriptor; }
   }
 
+  public RpServerState() {
+  }
+
+  public RpServerState(RpServerState other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public RpServerState Clone() {
     return new RpServerState(this);

@@ -12,7 +12,7 @@ using System.Threading.Tasks;
 /// different remote methods.
 /// </summary>
 [ServiceDescriptor("SeasonalStatsRemoteService")]
-public class SeasonalStatsRemoteServiceClient : AbstractRpcClient, SeasonalStatsRemoteService, RpcSupport.IRpcClient
+public class SeasonalStatsRemoteServiceClient : AbstractRpcClient, ISeasonalStatsRemoteService, RpcSupport.IRpcClient
 {
     [RpcMethod("getPlayerStatsForSeason")]
     public Task<EntrySeasonalPlayerStats> getPlayerStatsForSeason(GetPlayerSeasonStatisticsGameObject request, [Optional] CancellationToken cancellationToken)

@@ -30,6 +30,13 @@ public sealed partial class ServerConfigInfo : pb::IMessage<ServerConfigInfo>
     get { return Descriptor; }
   }
 
+  public ServerConfigInfo() {
+  }
+
+  public ServerConfigInfo(ServerConfigInfo other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public ServerConfigInfo Clone() {
     return new ServerConfigInfo(this);

@@ -15,11 +15,18 @@ public sealed partial class TabItemRequest : pb::IMessage<TabItemRequest> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public static pb::MessageParser<TabItemRequest> Parser { get { return _parser; } }
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-  public static pbr::MessageDescriptor Descriptor { get { return global::Bolt.Api.GHNInternalTestReflection.GGCGBHGLLABCIBDA.DAIDGEJEDECGPLIA[0]; } }
+  public static pbr::MessageDescriptor Descriptor { get { return global::Bolt.Api.GHNInternalTestReflection.GGCGBHGLLABCIBDA.MessageTypes[0]; } }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   pbr::MessageDescriptor pb::IMessage.Descriptor {
     get { return Descriptor; }
+  }
+
+  public TabItemRequest() {
+  }
+
+  public TabItemRequest(TabItemRequest other) : this() {
+    MergeFrom(other);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

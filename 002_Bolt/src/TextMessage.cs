@@ -19,10 +19,17 @@ public sealed partial class TextMessage : pb::IMessage<TextMessage>, pb::IDeepCl
     public static pb::MessageParser<TextMessage> Parser => _parser;
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public static pbr::MessageDescriptor Descriptor => __systemHotUpdateProto.HtAssembly.HtMessageTypes[0];
+    public static pbr::MessageDescriptor Descriptor => __systemHotUpdateProto.HtAssembly.MessageTypes[0];
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
+
+    public TextMessage() {
+    }
+
+    public TextMessage(TextMessage other) : this() {
+      MergeFrom(other);
+    }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public TextMessage Clone() => new TextMessage(this);

@@ -16,6 +16,13 @@ public sealed partial class UserAccountDataInfo : pb::IMessage<UserAccountDataIn
     get { return Descriptor; }
   }
 
+  public UserAccountDataInfo() {
+  }
+
+  public UserAccountDataInfo(UserAccountDataInfo other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public UserAccountDataInfo Clone() {
     return new UserAccountDataInfo(this);
@@ -33,7 +40,7 @@ public sealed partial class UserAccountDataInfo : pb::IMessage<UserAccountDataIn
   public global::ECGEAHBBDAHGBGE AccountInfo {
     get { return accountInfo_; }
     set {
-      accountInfo_ = pb::Preconditions.CheckNotNull(value, "value");
+      accountInfo_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
     }
   }
 

@@ -1,4 +1,5 @@
 using System;
+using Bolt.Api;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Threading.Tasks;

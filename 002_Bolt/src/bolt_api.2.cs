@@ -61,6 +61,15 @@ public sealed partial class ReplayEntry : pb::IMessage<ReplayEntry>
         get { return Descriptor; }
     }
 
+    public ReplayEntry()
+    {
+    }
+
+    public ReplayEntry(ReplayEntry other) : this()
+    {
+      MergeFrom(other);
+    }
+
     [DebuggerNonUserCode]
     public ReplayEntry Clone()
     {
@@ -382,6 +391,15 @@ public sealed partial class ReplayHeader : pb::IMessage<ReplayHeader>
     pbr::MessageDescriptor pb::IMessage.Descriptor
     {
         get { return Descriptor; }
+    }
+
+    public ReplayHeader()
+    {
+    }
+
+    public ReplayHeader(ReplayHeader other) : this()
+    {
+      MergeFrom(other);
     }
 
     [DebuggerNonUserCode]

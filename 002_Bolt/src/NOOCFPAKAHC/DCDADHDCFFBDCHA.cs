@@ -18,11 +18,18 @@ namespace NOOCFPAKAHC {
     public static pb::MessageParser<DCDADHDCFFBDCHA> GDHGGAACBBFCEHE { get { return _parser; } }
 
     public static pbr::MessageDescriptor DCHCDFDGGBCACDG {
-      get { return global::NOOCFPAKAHC.KLCHOEKCCDE.AGOIODFEJCH.HIDAMKDBFIK[46]; }
+      get { return global::NOOCFPAKAHC.KLCHOEKCCDE.AGOIODFEJCH.MessageTypes[46]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return DCHCDFDGGBCACDG; }
+    }
+
+    public DCDADHDCFFBDCHA() {
+    }
+
+    public DCDADHDCFFBDCHA(DCDADHDCFFBDCHA other) : this() {
+      MergeFrom(other);
     }
 
     public DCDADHDCFFBDCHA Clone() {

@@ -12,7 +12,7 @@ namespace NOOCFPAKAHC {
     public static pb::MessageParser<DFDCGDBCCCBFHDH> GDHGGAACBBFCEHE { get { return _parser; } }
 
     public static pbr::MessageDescriptor DCHCDFDGGBCACDG {
-      get { return global::NOOCFPAKAHC.KLCHOEKCCDE.AGOIODFEJCH.HIDAMKDBFIK[45]; }
+      get { return global::NOOCFPAKAHC.KLCHOEKCCDE.AGOIODFEJCH.MessageTypes[45]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {

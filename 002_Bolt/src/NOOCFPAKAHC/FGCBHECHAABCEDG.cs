@@ -18,11 +18,18 @@ namespace NOOCFPAKAHC {
     public static pb::MessageParser<FGCBHECHAABCEDG> GDHGGAACBBFCEHE { get { return _parser; } }
 
     public static pbr::MessageDescriptor DCHCDFDGGBCACDG {
-      get { return global::NOOCFPAKAHC.KLCHOEKCCDE.AGOIODFEJCH.HIDAMKDBFIK[47]; }
+      get { return global::NOOCFPAKAHC.KLCHOEKCCDE.AGOIODFEJCH.MessageTypes[47]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return DCHCDFDGGBCACDG; }
+    }
+
+    public FGCBHECHAABCEDG() {
+    }
+
+    public FGCBHECHAABCEDG(FGCBHECHAABCEDG other) : this() {
+      MergeFrom(other);
     }
 
     public FGCBHECHAABCEDG Clone() {

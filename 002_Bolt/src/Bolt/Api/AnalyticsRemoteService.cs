@@ -17,5 +17,7 @@ namespace Bolt.Api {
         [DECBFCHHAAGCHBE("event2")]
         public Task<CDHDHHCDFAHBBBC> SendEvent(EBEEHECGCEFCFBC request, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
 
+        Task DBBCEADEHCCGBEB.CGAAABGAHHHBBDF(GAECGGABCDAAHAC[] events, CancellationToken cancellationToken) { return SendEvent(events, cancellationToken); }
+        Task<CDHDHHCDFAHBBBC> DBBCEADEHCCGBEB.CGAAABGAHHHBBDF(EBEEHECGCEFCFBC request, CancellationToken cancellationToken) { return SendEvent(request, cancellationToken); }
     }
 }

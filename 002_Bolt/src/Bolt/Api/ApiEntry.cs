@@ -55,7 +55,7 @@ namespace Bolt.Api {
 		[DebuggerNonUserCode]
 		public static pb::Reflection.MessageDescriptor Descriptor {
 			get {
-				return HogwartsReflection.OECBAMGAACS.BGDOBHGLEDD[1];
+				return HogwartsReflection.OECBAMGAACS.MessageTypes[1];
 			}
 		}
 
@@ -91,7 +91,7 @@ namespace Bolt.Api {
 			}
 			// CheckNotNull throws on null, so assign "" to clear a field.
 			set {
-				id_ = pb::Preconditions.CheckNotNull(value, "value");
+				id_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
 			}
 		}
 
@@ -101,7 +101,7 @@ namespace Bolt.Api {
 				return name_;
 			}
 			set {
-				name_ = pb::Preconditions.CheckNotNull(value, "value");
+				name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
 			}
 		}
 
@@ -111,7 +111,7 @@ namespace Bolt.Api {
 				return title_;
 			}
 			set {
-				title_ = pb::Preconditions.CheckNotNull(value, "value");
+				title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
 			}
 		}
 
@@ -121,7 +121,7 @@ namespace Bolt.Api {
 				return description_;
 			}
 			set {
-				description_ = pb::Preconditions.CheckNotNull(value, "value");
+				description_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
 			}
 		}
 

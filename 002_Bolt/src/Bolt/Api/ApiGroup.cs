@@ -60,7 +60,7 @@ namespace Bolt.Api {
 		[DebuggerNonUserCode]
 		public static pb::Reflection.MessageDescriptor Descriptor {
 			get {
-				return HogwartsReflection.OECBAMGAACS.BGDOBHGLEDD[2];
+				return HogwartsReflection.OECBAMGAACS.MessageTypes[2];
 			}
 		}
 
@@ -96,7 +96,7 @@ namespace Bolt.Api {
 			}
 			// CheckNotNull throws on null, so assign "" to clear a field.
 			set {
-				groupId_ = pb::Preconditions.CheckNotNull(value, "value");
+				groupId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
 			}
 		}
 
@@ -106,7 +106,7 @@ namespace Bolt.Api {
 				return groupName_;
 			}
 			set {
-				groupName_ = pb::Preconditions.CheckNotNull(value, "value");
+				groupName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
 			}
 		}
 
@@ -116,7 +116,7 @@ namespace Bolt.Api {
 				return groupTitle_;
 			}
 			set {
-				groupTitle_ = pb::Preconditions.CheckNotNull(value, "value");
+				groupTitle_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
 			}
 		}
 
@@ -126,7 +126,7 @@ namespace Bolt.Api {
 				return description_;
 			}
 			set {
-				description_ = pb::Preconditions.CheckNotNull(value, "value");
+				description_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
 			}
 		}
 

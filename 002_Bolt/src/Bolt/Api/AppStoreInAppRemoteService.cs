@@ -26,5 +26,8 @@ namespace Bolt.Api {
         [Obsolete]
         public Task<HAAAACHGFBGGFDE> BuyInApp(String receipt, AAEFCDGFBEBCCGA purchaseInfo, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
 
+        Task<HCEGGCDCBCEBDHC> CGDFFBFHDEHECEA.EBBEFCCBBDHAGHC(CDHBFGAFACCHFEC request, CancellationToken cancellationToken) { return BuyInApp(request, cancellationToken); }
+        Task<HAAAACHGFBGGFDE> CGDFFBFHDEHECEA.EBBEFCCBBDHAGHC(string receipt, CancellationToken cancellationToken) { return BuyInApp(receipt, cancellationToken); }
+        Task<HAAAACHGFBGGFDE> CGDFFBFHDEHECEA.EBBEFCCBBDHAGHC(string receipt, AAEFCDGFBEBCCGA purchaseInfo, CancellationToken cancellationToken) { return BuyInApp(receipt, purchaseInfo, cancellationToken); }
     }
 }

@@ -14,9 +14,9 @@ namespace Bolt.Api {
     /// Tag 10 is field 1 with wire type 2 (1 &lt;&lt; 3 | 2), so each entry is written as its own
     /// length-prefixed message. The tag checked in MergeFrom must match it.
     /// </summary>
-    private static readonly pb::FieldCodec<global::Bolt.Api.CGABDBHFBAHEGHH> _repeated_xArguments_codec
-        = pb::FieldCodec.ForMessage(10, global::Bolt.Api.CGABDBHFBAHEGHH.Parser);
-    private readonly pb::RepeatedField<global::Bolt.Api.CGABDBHFBAHEGHH> xArguments_ = new pb::RepeatedField<global::Bolt.Api.CGABDBHFBAHEGHH>();
+    private static readonly pb::FieldCodec<global::CGABDBHFBAHEGHH> _repeated_xArguments_codec
+        = pb::FieldCodec.ForMessage(10, global::CGABDBHFBAHEGHH.GDHGGAACBBFCEHE);
+    private readonly Google.Protobuf.Collections.RepeatedField<global::CGABDBHFBAHEGHH> xArguments_ = new Google.Protobuf.Collections.RepeatedField<global::CGABDBHFBAHEGHH>();
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public static pb::MessageParser<ArgumentListMessage> Parser {
@@ -35,6 +35,13 @@ namespace Bolt.Api {
       get { return Descriptor; }
     }
 
+    public ArgumentListMessage() {
+    }
+
+    public ArgumentListMessage(ArgumentListMessage other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCode]
     public ArgumentListMessage Clone() {
       return new ArgumentListMessage(this);
@@ -46,7 +53,7 @@ namespace Bolt.Api {
     public const int XArgumentsFieldNumber = 1;
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public pb::RepeatedField<global::Bolt.Api.CGABDBHFBAHEGHH> XArguments {
+    public Google.Protobuf.Collections.RepeatedField<global::CGABDBHFBAHEGHH> XArguments {
       get { return xArguments_; }
     }
 

@@ -18,5 +18,7 @@ namespace Bolt.Api {
         [Obsolete]
         public Task<ECHACEAADHGEGEA[]> GetAvatars(String[] userIds, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
 
+        Task<DCHECHBEBGHDHFE> GCCAHGEHFFDFGHB.GBCEADEAFGCDHDH(CHHEGEAHEHEHDBH request, CancellationToken cancellationToken) { return GetAvatars(request, cancellationToken); }
+        Task<ECHACEAADHGEGEA[]> GCCAHGEHFFDFGHB.GBCEADEAFGCDHDH(string[] userIds, CancellationToken cancellationToken) { return GetAvatars(userIds, cancellationToken); }
     }
 }

@@ -25,6 +25,13 @@ namespace Bolt.Api {
       get { return DCHCDFDGGBCACDG; }
     }
 
+    public BEEBBAGBCDDCEDA() {
+    }
+
+    public BEEBBAGBCDDCEDA(BEEBBAGBCDDCEDA other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public BEEBBAGBCDDCEDA Clone() {
       return new BEEBBAGBCDDCEDA(this);

@@ -20,6 +20,13 @@ namespace Bolt.Api {
       get { return Descriptor; }
     }
 
+    public BaseNumbersReq() {
+    }
+
+    public BaseNumbersReq(BaseNumbersReq other) : this() {
+      MergeFrom(other);
+    }
+
     [DebuggerNonUserCode]
     public BaseNumbersReq Clone() {
       return new BaseNumbersReq(this);
@@ -164,6 +171,13 @@ namespace Bolt.Api {
     MessageDescriptor IMessage.Descriptor {
       [DebuggerNonUserCode]
       get { return Descriptor; }
+    }
+
+    public BaseNumbersAck() {
+    }
+
+    public BaseNumbersAck(BaseNumbersAck other) : this() {
+      MergeFrom(other);
     }
 
     [DebuggerNonUserCode]

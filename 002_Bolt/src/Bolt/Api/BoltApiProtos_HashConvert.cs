@@ -27,6 +27,13 @@ namespace Bolt.Api {
       get { return Descriptor; }
     }
 
+    public CDHAEBDEABGEHEH() {
+    }
+
+    public CDHAEBDEABGEHEH(CDHAEBDEABGEHEH other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public CDHAEBDEABGEHEH Clone() {
       return new CDHAEBDEABGEHEH(this);
@@ -171,6 +178,13 @@ namespace Bolt.Api {
       get { return Descriptor; }
     }
 
+    public DCHBGEGABFGGDCG() {
+    }
+
+    public DCHBGEGABFGGDCG(DCHBGEGABFGGDCG other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public DCHBGEGABFGGDCG Clone() {
       return new DCHBGEGABFGGDCG(this);
@@ -273,6 +287,13 @@ namespace Bolt.Api {
       get { return Descriptor; }
     }
 
+    public ADDEAACCAAGEAGE() {
+    }
+
+    public ADDEAACCAAGEAGE(ADDEAACCAAGEAGE other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public ADDEAACCAAGEAGE Clone() {
       return new ADDEAACCAAGEAGE(this);
@@ -349,6 +370,13 @@ namespace Bolt.Api {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
+    }
+
+    public DACBGFFDEAGHGFG() {
+    }
+
+    public DACBGFFDEAGHGFG(DACBGFFDEAGHGFG other) : this() {
+      MergeFrom(other);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -30,6 +30,13 @@ namespace Bolt.Api{
       }
     }
 
+    public BoltGuid() {
+    }
+
+    public BoltGuid(BoltGuid other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public BoltGuid Clone() {
       return new BoltGuid(this);

@@ -10,15 +10,24 @@ namespace Bolt.Api
         private static readonly pb::MessageParser<CBBEEDBAFDABFAH> ECBHCACDFBHAECB = new pb::MessageParser<CBBEEDBAFDABFAH>(() => new CBBEEDBAFDABFAH());
         public static pb::MessageParser<CBBEEDBAFDABFAH> BGGBECBBHDFBHGG { get { return ECBHCACDFBHAECB; } }
 
-        public static pbr::MessageDescriptor ABHDHEEAAHBBFCH { get { return AssetActionsReflection.ABHDHEEAAHBBFCH.GBIBDGAEFFHIHAJ[15]; } }
+        public static pbr::MessageDescriptor ABHDHEEAAHBBFCH { get { return AssetActionsReflection.ABHDHEEAAHBBFCH.MessageTypes[15]; } }
         pbr::MessageDescriptor pb::IMessage.Descriptor { get { return ABHDHEEAAHBBFCH; } }
 
         public const int HCDDGDEAEGDBCEG = 1;
-        private static readonly pb::FieldCodec<global::Bolt.Api.DFAEHFECBHFEAGH> FBCCEGDGHGFDCAF = pb::FieldCodec.ForMessage(10, global::Bolt.Api.DFAEHFECBHFEAGH.BGGBECBBHDFBHGG);
-        private readonly pbc::RepeatedField<global::Bolt.Api.DFAEHFECBHFEAGH> HADCDCDDCFCGGEE = new pbc::RepeatedField<global::Bolt.Api.DFAEHFECBHFEAGH>();
-        public pbc::RepeatedField<global::Bolt.Api.DFAEHFECBHFEAGH> CCFABGDDDCFHEEG
+        private static readonly pb::FieldCodec<global::DFAEHFECBHFEAGH> FBCCEGDGHGFDCAF = pb::FieldCodec.ForMessage(10, global::DFAEHFECBHFEAGH.Parser);
+        private readonly pbc::RepeatedField<global::DFAEHFECBHFEAGH> HADCDCDDCFCGGEE = new pbc::RepeatedField<global::DFAEHFECBHFEAGH>();
+        public pbc::RepeatedField<global::DFAEHFECBHFEAGH> CCFABGDDDCFHEEG
         {
             get { return HADCDCDDCFCGGEE; }
+        }
+
+        public CBBEEDBAFDABFAH()
+        {
+        }
+
+        public CBBEEDBAFDABFAH(CBBEEDBAFDABFAH other) : this()
+        {
+          MergeFrom(other);
         }
 
         public CBBEEDBAFDABFAH Clone()

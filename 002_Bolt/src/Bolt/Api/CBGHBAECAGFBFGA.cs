@@ -10,7 +10,7 @@ namespace Bolt.Api
         private static readonly pb::MessageParser<CBGHBAECAGFBFGA> ECBHCACDFBHAECB = new pb::MessageParser<CBGHBAECAGFBFGA>(() => new CBGHBAECAGFBFGA());
         public static pb::MessageParser<CBGHBAECAGFBFGA> BGGBECBBHDFBHGG { get { return ECBHCACDFBHAECB; } }
 
-        public static pbr::MessageDescriptor ABHDHEEAAHBBFCH { get { return AssetActionsReflection.ABHDHEEAAHBBFCH.GBIBDGAEFFHIHAJ[16]; } }
+        public static pbr::MessageDescriptor ABHDHEEAAHBBFCH { get { return AssetActionsReflection.ABHDHEEAAHBBFCH.MessageTypes[16]; } }
         pbr::MessageDescriptor pb::IMessage.Descriptor { get { return ABHDHEEAAHBBFCH; } }
 
         public const int AFEFCECHBDCBAAB = 1;
@@ -33,6 +33,15 @@ namespace Bolt.Api
             {
                 EHEAFEEAADHBDDB = value;
             }
+        }
+
+        public CBGHBAECAGFBFGA()
+        {
+        }
+
+        public CBGHBAECAGFBFGA(CBGHBAECAGFBFGA other) : this()
+        {
+          MergeFrom(other);
         }
 
         public CBGHBAECAGFBFGA Clone()

@@ -1,4 +1,5 @@
 using Google.Protobuf;
+using NOOCFPAKAHC;
 using System;
 using System.Runtime.InteropServices;
 using System.Threading;

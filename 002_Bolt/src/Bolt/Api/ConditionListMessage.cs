@@ -16,7 +16,7 @@ namespace Bolt.Api {
     /// </summary>
     private static readonly pb::FieldCodec<global::Bolt.Api.DEAFDACHAFDHDBD> _repeated_conditions_codec
         = pb::FieldCodec.ForMessage(10, global::Bolt.Api.DEAFDACHAFDHDBD.Parser);
-    private readonly pb::RepeatedField<global::Bolt.Api.DEAFDACHAFDHDBD> conditions_ = new pb::RepeatedField<global::Bolt.Api.DEAFDACHAFDHDBD>();
+    private readonly Google.Protobuf.Collections.RepeatedField<global::Bolt.Api.DEAFDACHAFDHDBD> conditions_ = new Google.Protobuf.Collections.RepeatedField<global::Bolt.Api.DEAFDACHAFDHDBD>();
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public static pb::MessageParser<ConditionListMessage> Parser {
@@ -35,6 +35,13 @@ namespace Bolt.Api {
       get { return Descriptor; }
     }
 
+    public ConditionListMessage() {
+    }
+
+    public ConditionListMessage(ConditionListMessage other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCode]
     public ConditionListMessage Clone() {
       return new ConditionListMessage(this);
@@ -46,7 +53,7 @@ namespace Bolt.Api {
     public const int ConditionsFieldNumber = 1;
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public pb::RepeatedField<global::Bolt.Api.DEAFDACHAFDHDBD> Conditions {
+    public Google.Protobuf.Collections.RepeatedField<global::Bolt.Api.DEAFDACHAFDHDBD> Conditions {
       get { return conditions_; }
     }
 

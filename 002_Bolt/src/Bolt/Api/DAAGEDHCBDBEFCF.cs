@@ -28,7 +28,7 @@ namespace Bolt.Api {
     public static pbr::MessageDescriptor ABHDHEEAAHBBFCH {
       // Index 1 picks this type from the descriptor list and must stay in step with that list's
       // order.
-      get { return global::Bolt.Api.KKCLOKAFJCF.GLBMMKPBDAP.DFGEFHFFCACBFCE().FGCADADGGFFDGFC[1]; }
+      get { return global::Bolt.Api.KKCLOKAFJCF.GLBMMKPBDAP.DFGEFHFFCACBFCE().MessageTypes[1]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

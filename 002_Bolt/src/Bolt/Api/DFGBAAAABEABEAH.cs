@@ -27,6 +27,13 @@ namespace Bolt.Api {
       get { return Descriptor; }
     }
 
+    public DFGBAAAABEABEAH() {
+    }
+
+    public DFGBAAAABEABEAH(DFGBAAAABEABEAH other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public DFGBAAAABEABEAH Clone() {
       return new DFGBAAAABEABEAH(this);

@@ -23,6 +23,13 @@ namespace Bolt.Api {
       get { return Descriptor; }
     }
 
+    public DGDEAECGDHDBBDE() {
+    }
+
+    public DGDEAECGDHDBBDE(DGDEAECGDHDBBDE other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public DGDEAECGDHDBBDE Clone() {
       return new DGDEAECGDHDBBDE(this);

@@ -26,7 +26,7 @@ namespace Bolt.Api {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor ABHDHEEAAHBBFCH {
       // Index 11 must match this type's position in the descriptor list.
-      get { return global::Bolt.Api.KKCLOKAFJCF.GLBMMKPBDAP.DFGEFHFFCACBFCE().FGCADADGGFFDGFC[11]; }
+      get { return global::Bolt.Api.KKCLOKAFJCF.GLBMMKPBDAP.DFGEFHFFCACBFCE().MessageTypes[11]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -23,6 +23,13 @@ namespace Bolt.Api {
       get { return DCHCDFDGGBCACDG; }
     }
 
+    public EEAFGCGFFGGHEFG() {
+    }
+
+    public EEAFGCGFFGGHEFG(EEAFGCGFFGGHEFG other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public EEAFGCGFFGGHEFG Clone() {
       return new EEAFGCGFFGGHEFG(this);

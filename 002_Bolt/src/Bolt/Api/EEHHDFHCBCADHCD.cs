@@ -24,6 +24,13 @@ public sealed partial class EEHHDFHCBCADHCD : pb::IMessage<EEHHDFHCBCADHCD>
     get { return DCHCDFDGGBCACDG; }
   }
 
+  public EEHHDFHCBCADHCD() {
+  }
+
+  public EEHHDFHCBCADHCD(EEHHDFHCBCADHCD other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public EEHHDFHCBCADHCD Clone() {
     return new EEHHDFHCBCADHCD(this);

@@ -30,6 +30,13 @@ namespace Bolt.Api{
       }
     }
 
+    public EntityId() {
+    }
+
+    public EntityId(EntityId other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public EntityId Clone() {
       return new EntityId(this);

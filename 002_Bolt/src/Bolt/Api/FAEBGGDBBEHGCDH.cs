@@ -20,7 +20,7 @@ namespace Bolt.Api {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor ABHDHEEAAHBBFCH {
       // Index 12 must match this type's position in the descriptor list.
-      get { return global::Bolt.Api.KKCLOKAFJCF.GLBMMKPBDAP.DFGEFHFFCACBFCE().FGCADADGGFFDGFC[12]; }
+      get { return global::Bolt.Api.KKCLOKAFJCF.GLBMMKPBDAP.DFGEFHFFCACBFCE().MessageTypes[12]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -29,6 +29,13 @@ public sealed partial class FAGEAAGFHHEBAGH : pb::IMessage<FAGEAAGFHHEBAGH>
     get { return DCHCDFDGGBCACDG; }
   }
 
+  public FAGEAAGFHHEBAGH() {
+  }
+
+  public FAGEAAGFHHEBAGH(FAGEAAGFHHEBAGH other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public FAGEAAGFHHEBAGH Clone() {
     return new FAGEAAGFHHEBAGH(this);

@@ -25,6 +25,13 @@ namespace Bolt.Api {
       get { return Descriptor; }
     }
 
+    public FGDBBBBCBFHECCD() {
+    }
+
+    public FGDBBBBCBFHECCD(FGDBBBBCBFHECCD other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public FGDBBBBCBFHECCD Clone() {
       return new FGDBBBBCBFHECCD(this);

@@ -10,7 +10,7 @@ namespace Bolt.Api
         private static readonly pb::MessageParser<GHAAFHEGBFAGCEG> ECBHCACDFBHAECB = new pb::MessageParser<GHAAFHEGBFAGCEG>(() => new GHAAFHEGBFAGCEG());
         public static pb::MessageParser<GHAAFHEGBFAGCEG> BGGBECBBHDFBHGG { get { return ECBHCACDFBHAECB; } }
 
-        public static pbr::MessageDescriptor ABHDHEEAAHBBFCH { get { return AssetActionsReflection.ABHDHEEAAHBBFCH.GBIBDGAEFFHIHAJ[14]; } }
+        public static pbr::MessageDescriptor ABHDHEEAAHBBFCH { get { return AssetActionsReflection.ABHDHEEAAHBBFCH.MessageTypes[14]; } }
         pbr::MessageDescriptor pb::IMessage.Descriptor { get { return ABHDHEEAAHBBFCH; } }
 
         public const int AHAHFABGBCEFFDB = 1;
@@ -22,6 +22,15 @@ namespace Bolt.Api
             {
                 EADBBAFHEBEHGHH = pb::ProtoPreconditions.CheckNotNull(value, "value");
             }
+        }
+
+        public GHAAFHEGBFAGCEG()
+        {
+        }
+
+        public GHAAFHEGBFAGCEG(GHAAFHEGBFAGCEG other) : this()
+        {
+          MergeFrom(other);
         }
 
         public GHAAFHEGBFAGCEG Clone()

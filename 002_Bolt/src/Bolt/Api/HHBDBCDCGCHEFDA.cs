@@ -24,6 +24,13 @@ public sealed partial class HHBDBCDCGCHEFDA : pb::IMessage<HHBDBCDCGCHEFDA>
     get { return DCHCDFDGGBCACDG; }
   }
 
+  public HHBDBCDCGCHEFDA() {
+  }
+
+  public HHBDBCDCGCHEFDA(HHBDBCDCGCHEFDA other) : this() {
+    MergeFrom(other);
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public HHBDBCDCGCHEFDA Clone() {
     return new HHBDBCDCGCHEFDA(this);

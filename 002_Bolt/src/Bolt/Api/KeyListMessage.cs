@@ -19,7 +19,7 @@ namespace Bolt.Api {
     /// <summary>
     /// RepeatedField rejects null elements, so a null key cannot be added.
     /// </summary>
-    private readonly pb::RepeatedField<string> sKeys_ = new pb::RepeatedField<string>();
+    private readonly Google.Protobuf.Collections.RepeatedField<string> sKeys_ = new Google.Protobuf.Collections.RepeatedField<string>();
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public static pb::MessageParser<KeyListMessage> Parser {
@@ -38,6 +38,13 @@ namespace Bolt.Api {
       get { return Descriptor; }
     }
 
+    public KeyListMessage() {
+    }
+
+    public KeyListMessage(KeyListMessage other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCode]
     public KeyListMessage Clone() {
       return new KeyListMessage(this);
@@ -52,7 +59,7 @@ namespace Bolt.Api {
     /// Keys
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public pb::RepeatedField<string> SKeys {
+    public Google.Protobuf.Collections.RepeatedField<string> SKeys {
       get { return sKeys_; }
     }
 

@@ -50,6 +50,13 @@ namespace Bolt.Api {
       get { return Descriptor; }
     }
 
+    public MatchmakingCreateFromSnapshotRequest() {
+    }
+
+    public MatchmakingCreateFromSnapshotRequest(MatchmakingCreateFromSnapshotRequest other) : this() {
+      MergeFrom(other);
+    }
+
     [diag::DebuggerNonUserCode]
     public MatchmakingCreateFromSnapshotRequest Clone() {
       return new MatchmakingCreateFromSnapshotRequest(this);

@@ -51,6 +51,13 @@ namespace Bolt.Api {
       get { return Descriptor; }
     }
 
+    public MatchmakingCreateRequest() {
+    }
+
+    public MatchmakingCreateRequest(MatchmakingCreateRequest other) : this() {
+      MergeFrom(other);
+    }
+
     [diag::DebuggerNonUserCode]
     public MatchmakingCreateRequest Clone() {
       return new MatchmakingCreateRequest(this);

@@ -48,6 +48,9 @@ namespace Bolt.Api {
       get { return noneUrConfig_; }
     }
 
+    public NoneUrBeaconConfigRepeat() {
+    }
+
     public NoneUrBeaconConfigRepeat(NoneUrBeaconConfigRepeat other) : this() {
       // Copies the list so adding or removing entries in the clone leaves the source list intact.
       noneUrConfig_ = other.noneUrConfig_.Clone();
@@ -140,6 +143,13 @@ namespace Bolt.Api {
       set {
         noneUrConfig_ = value;
       }
+    }
+
+    public NoneUrBeaconConfigSingle() {
+    }
+
+    public NoneUrBeaconConfigSingle(NoneUrBeaconConfigSingle other) : this() {
+      MergeFrom(other);
     }
 
     public NoneUrBeaconConfigSingle Clone() {

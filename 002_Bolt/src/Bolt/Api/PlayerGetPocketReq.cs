@@ -59,7 +59,7 @@ namespace Bolt.Api
             {
                 // Null is rejected. Use "" to mean unset, since an empty string is never written
                 // to the wire.
-                dictId_ = pb::Preconditions.CheckNotNull(value, "value");
+                dictId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
             }
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -77,7 +77,7 @@ namespace Bolt.Api
             get { return remark_; }
             set
             {
-                remark_ = pb::Preconditions.CheckNotNull(value, "value");
+                remark_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
             }
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -86,7 +86,7 @@ namespace Bolt.Api
             get { return extra_; }
             set
             {
-                extra_ = pb::Preconditions.CheckNotNull(value, "value");
+                extra_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
             }
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -63,7 +63,7 @@ namespace Bolt.Api
             get { return dictId_; }
             set
             {
-                dictId_ = pb::Preconditions.CheckNotNull(value, "value");
+                dictId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
             }
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -82,7 +82,7 @@ namespace Bolt.Api
             set
             {
                 // Null is rejected. Use "" for no message, since an empty string is never sent.
-                msg_ = pb::Preconditions.CheckNotNull(value, "value");
+                msg_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
             }
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -100,7 +100,7 @@ namespace Bolt.Api
             get { return remark_; }
             set
             {
-                remark_ = pb::Preconditions.CheckNotNull(value, "value");
+                remark_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
             }
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -109,7 +109,7 @@ namespace Bolt.Api
             get { return extra_; }
             set
             {
-                extra_ = pb::Preconditions.CheckNotNull(value, "value");
+                extra_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
             }
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -40,6 +40,9 @@ namespace Bolt.Api {
       get { return shareNums_; }
     }
 
+    public RepeatedShareNum() {
+    }
+
     public RepeatedShareNum(RepeatedShareNum other) : this() {
       // Copy the list so later edits to either message leave the other unchanged.
       shareNums_ = other.shareNums_.Clone();

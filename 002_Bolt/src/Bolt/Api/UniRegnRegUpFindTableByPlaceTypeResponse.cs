@@ -18,6 +18,13 @@ namespace Bolt.Api {
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
     }
+    public UniRegnRegUpFindTableByPlaceTypeResponse() {
+    }
+
+    public UniRegnRegUpFindTableByPlaceTypeResponse(UniRegnRegUpFindTableByPlaceTypeResponse other) : this() {
+      MergeFrom(other);
+    }
+
     public UniRegnRegUpFindTableByPlaceTypeResponse Clone() {
       return new UniRegnRegUpFindTableByPlaceTypeResponse(this);
     }

@@ -18,6 +18,13 @@ namespace Bolt.Api {
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
     }
+    public UniRegnRegUpSelectPagedPlaceTypesResponse() {
+    }
+
+    public UniRegnRegUpSelectPagedPlaceTypesResponse(UniRegnRegUpSelectPagedPlaceTypesResponse other) : this() {
+      MergeFrom(other);
+    }
+
     public UniRegnRegUpSelectPagedPlaceTypesResponse Clone() {
       return new UniRegnRegUpSelectPagedPlaceTypesResponse(this);
     }

@@ -17,6 +17,13 @@ namespace Bolt.Api.Events {
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
     }
+    public EventChangeGroup() {
+    }
+
+    public EventChangeGroup(EventChangeGroup other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public EventChangeGroup Clone() {
       return new EventChangeGroup(this);
@@ -129,6 +136,13 @@ namespace Bolt.Api.Events {
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
     }
+    public EventConfirmed() {
+    }
+
+    public EventConfirmed(EventConfirmed other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public EventConfirmed Clone() {
       return new EventConfirmed(this);

@@ -17,6 +17,13 @@ namespace Bolt.Api.Requests {
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
     }
+    public EventSend() {
+    }
+
+    public EventSend(EventSend other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public EventSend Clone() {
       return new EventSend(this);
@@ -131,6 +138,13 @@ namespace Bolt.Api.Requests {
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
     }
+    public EmptyRequest() {
+    }
+
+    public EmptyRequest(EmptyRequest other) : this() {
+      MergeFrom(other);
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public EmptyRequest Clone() {
       return new EmptyRequest(this);

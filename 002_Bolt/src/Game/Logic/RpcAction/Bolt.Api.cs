@@ -39,6 +39,13 @@ namespace Game.Logic.RpcAction
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
 
+        public DataGroupBindReq() {
+        }
+
+        public DataGroupBindReq(DataGroupBindReq other) : this() {
+          MergeFrom(other);
+        }
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public DataGroupBindReq Clone() {
         		return new DataGroupBindReq(this);
@@ -181,6 +188,13 @@ namespace Game.Logic.RpcAction
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
 
+        public UnitDetailReq() {
+        }
+
+        public UnitDetailReq(UnitDetailReq other) : this() {
+          MergeFrom(other);
+        }
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public UnitDetailReq Clone() {
         		return new UnitDetailReq(this);
@@ -293,6 +307,13 @@ namespace Game.Logic.RpcAction
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+
+        public UnitDetailRsp() {
+        }
+
+        public UnitDetailRsp(UnitDetailRsp other) : this() {
+          MergeFrom(other);
+        }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public UnitDetailRsp Clone() {

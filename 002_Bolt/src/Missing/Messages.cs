@@ -1,0 +1,1639 @@
+// Bolt.Api's message types that its files name but no file defines: each keeps what it is given as unknown fields; written from this project's calls.
+using pb = global::Google.Protobuf;
+using pbr = global::Google.Protobuf.Reflection;
+
+public sealed class AAACBEBECGHGEFB : MissingMessage<AAACBEBECGHGEFB> { }
+public sealed class AAADGFHFDACFEEF : MissingMessage<AAADGFHFDACFEEF> { }
+public sealed class AAAFEGBFCCFFHED : MissingMessage<AAAFEGBFCCFFHED> { }
+public sealed class AAAFHCHDDEBDAED : MissingMessage<AAAFHCHDDEBDAED> { }
+public sealed class AABACCFECHFACDC : MissingMessage<AABACCFECHFACDC> { }
+public sealed class AADCGBEBHFEHGEF : MissingMessage<AADCGBEBHFEHGEF> { }
+public sealed class AADFECFFBGCHADE : MissingMessage<AADFECFFBGCHADE> { }
+public sealed class AAECAACCDCAHBCD : MissingMessage<AAECAACCDCAHBCD> { }
+public sealed class AAEFCDGFBEBCCGA : MissingMessage<AAEFCDGFBEBCCGA> { }
+public sealed class AAFCEEEHECHEFDG : MissingMessage<AAFCEEEHECHEFDG> { }
+public sealed class AAGAEHFCCHGEEFH : MissingMessage<AAGAEHFCCHGEEFH> { }
+public sealed class AAHHADGHHHBGDCB : MissingMessage<AAHHADGHHHBGDCB> { }
+public sealed class ABACCAEEAGHEFGH : MissingMessage<ABACCAEEAGHEFGH> { }
+public sealed class ABBCABFHHFBCCFE : MissingMessage<ABBCABFHHFBCCFE> { }
+public sealed class ABBDEHDDBDDAEGD : MissingMessage<ABBDEHDDBDDAEGD> { }
+public sealed class ABBEDBCHBBEFABB : MissingMessage<ABBEDBCHBBEFABB> { }
+public sealed class ABBHCFCDGCDFACB : MissingMessage<ABBHCFCDGCDFACB> { }
+public sealed class ABDAAAABCFFEBAB : MissingMessage<ABDAAAABCFFEBAB> { public static pb::MessageParser<ABDAAAABCFFEBAB> BGGBECBBHDFBHGG => Parser; }
+public sealed class ABDEEFGADHCAFGH : MissingMessage<ABDEEFGADHCAFGH> { }
+public sealed class ABDGGHCBFGBAAEG : MissingMessage<ABDGGHCBFGBAAEG> { }
+public sealed class ABEBHAFGCDHFDDG : MissingMessage<ABEBHAFGCDHFDDG> { }
+public sealed class ABEEHGCGHBHBAGE : MissingMessage<ABEEHGCGHBHBAGE> { }
+public sealed class ABEGBDHFDGAHEBG : MissingMessage<ABEGBDHFDGAHEBG> { }
+public sealed class ABFBDEBCAAGBBGC : MissingMessage<ABFBDEBCAAGBBGC> { }
+public sealed class ABFEHEFAHHHBBCH : MissingMessage<ABFEHEFAHHHBBCH> { }
+public sealed class ABGEBAFGFDGEBED : MissingMessage<ABGEBAFGFDGEBED> { }
+public sealed class ABGEBDHBFHDAFGD : MissingMessage<ABGEBDHBFHDAFGD> { }
+public sealed class ABGECGEBBFFGBDH : MissingMessage<ABGECGEBBFFGBDH> { }
+public sealed class ABGGEFBEBGAHFEE : MissingMessage<ABGGEFBEBGAHFEE> { }
+public sealed class ABHFECDBDGDAHEC : MissingMessage<ABHFECDBDGDAHEC> { }
+public sealed class ABHGFEAFEFFGHFC : MissingMessage<ABHGFEAFEFFGHFC> { }
+public sealed class ACABCEEECGBGFBC : MissingMessage<ACABCEEECGBGFBC> { }
+public sealed class ACAGGCADEAAHEFA : MissingMessage<ACAGGCADEAAHEFA> { }
+public sealed class ACCDFGEDCCEFFHA : MissingMessage<ACCDFGEDCCEFFHA> { }
+public sealed class ACFFAABGFDAFDBE : MissingMessage<ACFFAABGFDAFDBE> { }
+public sealed class ACGEEFEBEDHAEHA : MissingMessage<ACGEEFEBEDHAEHA> { public static pb::MessageParser<ACGEEFEBEDHAEHA> GDHGGAACBBFCEHE => Parser; }
+public sealed class ACGHGGDDGHEBGCE : MissingMessage<ACGHGGDDGHEBGCE> { }
+public sealed class ACHDDFBHAGEFCHH : MissingMessage<ACHDDFBHAGEFCHH> { }
+public sealed class ADBHCCEHAGDHGDH : MissingMessage<ADBHCCEHAGDHGDH> { }
+public sealed class ADDAHBHCEEADFFH : MissingMessage<ADDAHBHCEEADFFH> { }
+public sealed class ADEEDADDBACDCAH : MissingMessage<ADEEDADDBACDCAH> { }
+public sealed class ADEFBDFEGADEFAA : MissingMessage<ADEFBDFEGADEFAA> { }
+public sealed class ADFBGAADCEDFGEA : MissingMessage<ADFBGAADCEDFGEA> { }
+public sealed class ADGEBEHHHCFGCCG : MissingMessage<ADGEBEHHHCFGCCG> { }
+public sealed class ADHAEHECCCCEHBG : MissingMessage<ADHAEHECCCCEHBG> { }
+public sealed class ADHHBFAADCGAFEA : MissingMessage<ADHHBFAADCGAFEA> { }
+public sealed class AEAAEGGFADEBGBA : MissingMessage<AEAAEGGFADEBGBA> { }
+public sealed class AEACGFBBCCCABBA : MissingMessage<AEACGFBBCCCABBA> { }
+public sealed class AEAGHDEFHCFEEHC : MissingMessage<AEAGHDEFHCFEEHC> { }
+public sealed class AEBFCBDCCGFHDGG : MissingMessage<AEBFCBDCCGFHDGG> { }
+public sealed class AECFDABGHEHDAAC : MissingMessage<AECFDABGHEHDAAC> { }
+public sealed class AECGGFBBBBBHHFB : MissingMessage<AECGGFBBBBBHHFB> { }
+public sealed class AEDAHAHGGDFCEBC : MissingMessage<AEDAHAHGGDFCEBC> { }
+public sealed class AEDHDHHDBECGDCG : MissingMessage<AEDHDHHDBECGDCG> { }
+public sealed class AEEDGAHGAFHEFFA : MissingMessage<AEEDGAHGAFHEFFA> { }
+public sealed class AEGCFGAADCGGCHE : MissingMessage<AEGCFGAADCGGCHE> { }
+public sealed class AEHECCGGADGCACB : MissingMessage<AEHECCGGADGCACB> { }
+public sealed class AEHHFGBEHBFFECG : MissingMessage<AEHHFGBEHBFFECG> { }
+public sealed class AEJMDIJFHEM : MissingMessage<AEJMDIJFHEM> { public static pb::MessageParser<AEJMDIJFHEM> BGGBECBBHDFBHGG => Parser; }
+public sealed class AFACEADAAACBCDG : MissingMessage<AFACEADAAACBCDG> { }
+public sealed class AFADDBCFEBBEBBH : MissingMessage<AFADDBCFEBBEBBH> { }
+public sealed class AFAEFAEBGEHBACB : MissingMessage<AFAEFAEBGEHBACB> { }
+public sealed class AFAEHBABHFBECDA : MissingMessage<AFAEHBABHFBECDA> { }
+public sealed class AFBFHCCFCAHBGGA : MissingMessage<AFBFHCCFCAHBGGA> { }
+public sealed class AFECEHDEEBBCDDB : MissingMessage<AFECEHDEEBBCDDB> { }
+public sealed class AFECHGGCGCECDHF : MissingMessage<AFECHGGCGCECDHF> { }
+public sealed class AFEDEGACCGDCFAF : MissingMessage<AFEDEGACCGDCFAF> { }
+public sealed class AFFEFEAFGADGGAC : MissingMessage<AFFEFEAFGADGGAC> { public static pb::MessageParser<AFFEFEAFGADGGAC> GDHGGAACBBFCEHE => Parser; }
+public sealed class AFFHFBHHFEHCACA : MissingMessage<AFFHFBHHFEHCACA> { }
+public sealed class AFHCEEAFFHDGGGD : MissingMessage<AFHCEEAFFHDGGGD> { }
+public sealed class AFHGEBEEDHHAGCD : MissingMessage<AFHGEBEEDHHAGCD> { }
+public sealed class AGAECGDGBAEFGDE : MissingMessage<AGAECGDGBAEFGDE> { }
+public sealed class AGAEDGDFHFHFABG : MissingMessage<AGAEDGDFHFHFABG> { }
+public sealed class AGBFHABFDAEGDBD : MissingMessage<AGBFHABFDAEGDBD> { }
+public sealed class AGBGCCGBHFDGEDG : MissingMessage<AGBGCCGBHFDGEDG> { }
+public sealed class AGDFHAGHEEDHDHD : MissingMessage<AGDFHAGHEEDHDHD> { }
+public sealed class AGFCAFCFDHADDCE : MissingMessage<AGFCAFCFDHADDCE> { }
+public sealed class AGFFCABFBABCHBC : MissingMessage<AGFFCABFBABCHBC> { }
+public sealed class AGGGDECFDGEEHEG : MissingMessage<AGGGDECFDGEEHEG> { }
+public sealed class AHACFFABFCAFGBA : MissingMessage<AHACFFABFCAFGBA> { }
+public sealed class AHBDCGAHDGHDCHE : MissingMessage<AHBDCGAHDGHDCHE> { }
+public sealed class AHBFHEGGDHBAFHD : MissingMessage<AHBFHEGGDHBAFHD> { }
+public sealed class AHCCBEBDACBECGB : MissingMessage<AHCCBEBDACBECGB> { }
+public sealed class AHCEADFGFAFBAGB : MissingMessage<AHCEADFGFAFBAGB> { }
+public sealed class AHDBHAGCDAAHFBG : MissingMessage<AHDBHAGCDAAHFBG> { }
+public sealed class AHDGBGHAFAEDDDF : MissingMessage<AHDGBGHAFAEDDDF> { }
+public sealed class AHEAAHDABCBBFEE : MissingMessage<AHEAAHDABCBBFEE> { }
+public sealed class AHECFABDECEHCBH : MissingMessage<AHECFABDECEHCBH> { }
+public sealed class AHEHCAHFDBGAADD : MissingMessage<AHEHCAHFDBGAADD> { }
+public sealed class AHFECFEFAEHGGAH : MissingMessage<AHFECFEFAEHGGAH> { }
+public sealed class AHGABHHFECCFFBH : MissingMessage<AHGABHHFECCFFBH> { }
+public sealed class AHGGEDBFEAFCGFG : MissingMessage<AHGGEDBFEAFCGFG> { }
+public sealed class AHHHFEGBHGBHHGG : MissingMessage<AHHHFEGBHGBHHGG> { }
+public sealed class AcceptFriendRequestRequest : MissingMessage<AcceptFriendRequestRequest> { }
+public sealed class AcceptFriendRequestResponse : MissingMessage<AcceptFriendRequestResponse> { }
+public sealed class AcceptInviteRequest : MissingMessage<AcceptInviteRequest> { }
+public sealed class AcceptInviteResponse : MissingMessage<AcceptInviteResponse> { }
+public sealed class AcceptJoinRequestRequest : MissingMessage<AcceptJoinRequestRequest> { }
+public sealed class AcceptJoinRequestResponse : MissingMessage<AcceptJoinRequestResponse> { }
+public sealed class ActivateCouponRequest : MissingMessage<ActivateCouponRequest> { }
+public sealed class ActivateCouponResponse : MissingMessage<ActivateCouponResponse> { }
+public sealed class AdRewardEvent : MissingMessage<AdRewardEvent> { }
+public sealed class AddFriendRequest : MissingMessage<AddFriendRequest> { }
+public sealed class AddFriendResponse : MissingMessage<AddFriendResponse> { }
+public sealed class AnnouncementRequest : MissingMessage<AnnouncementRequest> { }
+public sealed class AnnouncementResponse : MissingMessage<AnnouncementResponse> { }
+public sealed class AnyUuidGameObject : MissingMessage<AnyUuidGameObject> { }
+public sealed class ApiCommandParameter : MissingMessage<ApiCommandParameter> { }
+public sealed class ApiProcessingProfile : MissingMessage<ApiProcessingProfile> { }
+public sealed class AskMeLaterRateGameGameObject : MissingMessage<AskMeLaterRateGameGameObject> { }
+public sealed class AskMeLaterRateGameResponceGameObject : MissingMessage<AskMeLaterRateGameResponceGameObject> { }
+public sealed class AssignRoleRequest : MissingMessage<AssignRoleRequest> { }
+public sealed class AssignRoleResponse : MissingMessage<AssignRoleResponse> { }
+public sealed class AssignedLeaderRoleEvent : MissingMessage<AssignedLeaderRoleEvent> { }
+public sealed class AssignedRoleEvent : MissingMessage<AssignedRoleEvent> { }
+public sealed class AttributeFilter : MissingMessage<AttributeFilter> { }
+public sealed class AwayStatusPlayerGameObject : MissingMessage<AwayStatusPlayerGameObject> { }
+public sealed class AwayStatusPlayerResponceGameObject : MissingMessage<AwayStatusPlayerResponceGameObject> { }
+public sealed class BAABCDCHCEGBFHD : MissingMessage<BAABCDCHCEGBFHD> { }
+public sealed class BAAFBCFGHDFAAGG : MissingMessage<BAAFBCFGHDFAAGG> { }
+public sealed class BAAGDBACDHAGAEC : MissingMessage<BAAGDBACDHAGAEC> { }
+public sealed class BAAGFCFABFCBGGA : MissingMessage<BAAGFCFABFCBGGA> { }
+public sealed class BABFBGBCHCEEFCB : MissingMessage<BABFBGBCHCEEFCB> { }
+public sealed class BABGHEFEHFFBHAD : MissingMessage<BABGHEFEHFFBHAD> { }
+public sealed class BABHEFFHDHCHEBG : MissingMessage<BABHEFFHDHCHEBG> { }
+public sealed class BACHEHGHACGCFHD : MissingMessage<BACHEHGHACGCFHD> { }
+public sealed class BADFABCBCDAHFDE : MissingMessage<BADFABCBCDAHFDE> { }
+public sealed class BADHCACHCDHAEBB : MissingMessage<BADHCACHCDHAEBB> { }
+public sealed class BAEADDEDDBBEDEF : MissingMessage<BAEADDEDDBBEDEF> { }
+public sealed class BAFFGBAHAACHFEC : MissingMessage<BAFFGBAHAACHFEC> { }
+public sealed class BAGHHECFGDFGHDC : MissingMessage<BAGHHECFGDFGHDC> { }
+public sealed class BAHDCECEAFCBGEG : MissingMessage<BAHDCECEAFCBGEG> { }
+public sealed class BAHEDCCGDAECHFB : MissingMessage<BAHEDCCGDAECHFB> { }
+public sealed class BBAAEAAEEDAFBHB : MissingMessage<BBAAEAAEEDAFBHB> { }
+public sealed class BBBEGFGBCGAHGGB : MissingMessage<BBBEGFGBCGAHGGB> { }
+public sealed class BBCADDAAFDEHEDE : MissingMessage<BBCADDAAFDEHEDE> { }
+public sealed class BBCAHHCCADBFFGE : MissingMessage<BBCAHHCCADBFFGE> { }
+public sealed class BBCEFHAHGGEHCFA : MissingMessage<BBCEFHAHGGEHCFA> { }
+public sealed class BBEFEHFFGDDGDGG : MissingMessage<BBEFEHFFGDDGDGG> { }
+public sealed class BBFFAONEPPO : MissingMessage<BBFFAONEPPO> { public static pb::MessageParser<BBFFAONEPPO> BGGBECBBHDFBHGG => Parser; }
+public sealed class BBGBEFEGEAFDFFE : MissingMessage<BBGBEFEGEAFDFFE> { }
+public sealed class BBGEDAFECBCHCAC : MissingMessage<BBGEDAFECBCHCAC> { }
+public sealed class BBGGACFAADDDECG : MissingMessage<BBGGACFAADDDECG> { }
+public sealed class BBHAGAGHFHHFFCH : MissingMessage<BBHAGAGHFHHFFCH> { }
+public sealed class BCAAECFBFDDFGEB : MissingMessage<BCAAECFBFDDFGEB> { }
+public sealed class BCAFDHACGCDCEDF : MissingMessage<BCAFDHACGCDCEDF> { }
+public sealed class BCCBFAGBDAAGDEB : MissingMessage<BCCBFAGBDAAGDEB> { }
+public sealed class BCCDHDCEAFGHFBF : MissingMessage<BCCDHDCEAFGHFBF> { public static pb::MessageParser<BCCDHDCEAFGHFBF> BGGBECBBHDFBHGG => Parser; }
+public sealed class BCCEEHGDEBEAHCD : MissingMessage<BCCEEHGDEBEAHCD> { }
+public sealed class BCDGCDBHEDDHGFB : MissingMessage<BCDGCDBHEDDHGFB> { }
+public sealed class BCEBHDBDEBFDGCH : MissingMessage<BCEBHDBDEBFDGCH> { }
+public sealed class BCEDFCDADHCCCAC : MissingMessage<BCEDFCDADHCCCAC> { }
+public sealed class BCEEBCGCECCEAHD : MissingMessage<BCEEBCGCECCEAHD> { }
+public sealed class BCEFFDGHECCEHCF : MissingMessage<BCEFFDGHECCEHCF> { }
+public sealed class BCFBABGCHGABBEF : MissingMessage<BCFBABGCHGABBEF> { }
+public sealed class BCFBGFDGCFEGBDB : MissingMessage<BCFBGFDGCFEGBDB> { }
+public sealed class BCFHCHDGEHEFAGE : MissingMessage<BCFHCHDGEHEFAGE> { public static pb::MessageParser<BCFHCHDGEHEFAGE> GDHGGAACBBFCEHE => Parser; }
+public sealed class BCGCABGFAEADBGB : MissingMessage<BCGCABGFAEADBGB> { }
+public sealed class BCGFGDEGGHEECGG : MissingMessage<BCGFGDEGGHEECGG> { }
+public sealed class BCGHBAFCAFBFEHE : MissingMessage<BCGHBAFCAFBFEHE> { }
+public sealed class BDBCGEEBEBCFHBE : MissingMessage<BDBCGEEBEBCFHBE> { }
+public sealed class BDBEGGEDHDHCEEA : MissingMessage<BDBEGGEDHDHCEEA> { }
+public sealed class BDBHHBAADGAAHFB : MissingMessage<BDBHHBAADGAAHFB> { }
+public sealed class BDCCFFCDEGEFFEH : MissingMessage<BDCCFFCDEGEFFEH> { }
+public sealed class BDDHEEFAHHEBHCE : MissingMessage<BDDHEEFAHHEBHCE> { }
+public sealed class BDEDCGDHHEFGABA : MissingMessage<BDEDCGDHHEFGABA> { }
+public sealed class BDEFDBGEEACDACG : MissingMessage<BDEFDBGEEACDACG> { }
+public sealed class BDFADEAACEDACEC : MissingMessage<BDFADEAACEDACEC> { }
+public sealed class BDFDBFBEACFECGC : MissingMessage<BDFDBFBEACFECGC> { }
+public sealed class BDFEAHEAFBGCGCG : MissingMessage<BDFEAHEAFBGCGCG> { }
+public sealed class BDFEDEBGAEAFGHC : MissingMessage<BDFEDEBGAEAFGHC> { }
+public sealed class BDGAFEHDGGECDCB : MissingMessage<BDGAFEHDGGECDCB> { }
+public sealed class BDGCDBCACGDDAAD : MissingMessage<BDGCDBCACGDDAAD> { }
+public sealed class BEADGHHEGAADCCB : MissingMessage<BEADGHHEGAADCCB> { }
+public sealed class BEAHHAHDDAAHAFB : MissingMessage<BEAHHAHDDAAHAFB> { }
+public sealed class BEBGCAECGGDBFGD : MissingMessage<BEBGCAECGGDBFGD> { }
+public sealed class BECCAFDHFHFAHFA : MissingMessage<BECCAFDHFHFAHFA> { }
+public sealed class BEDCFDBBBEDCGHB : MissingMessage<BEDCFDBBBEDCGHB> { }
+public sealed class BEDECAFAEDFAFAC : MissingMessage<BEDECAFAEDFAFAC> { }
+public sealed class BEEBBFBCGFDBBHF : MissingMessage<BEEBBFBCGFDBBHF> { }
+public sealed class BEEDDGECFBDHFGB : MissingMessage<BEEDDGECFBDHFGB> { }
+public sealed class BEEEEABABCCDBBH : MissingMessage<BEEEEABABCCDBBH> { }
+public sealed class BEEGBDFEECDEFCG : MissingMessage<BEEGBDFEECDEFCG> { }
+public sealed class BEEHHCDDEHBFBAA : MissingMessage<BEEHHCDDEHBFBAA> { }
+public sealed class BEFBGFGHEDDFHFD : MissingMessage<BEFBGFGHEDDFHFD> { }
+public sealed class BEFFCGGBAACADDC : MissingMessage<BEFFCGGBAACADDC> { }
+public sealed class BEGABGFGDDGBGFD : MissingMessage<BEGABGFGDDGBGFD> { }
+public sealed class BFAEEFBDAHDEAHG : MissingMessage<BFAEEFBDAHDEAHG> { }
+public sealed class BFCDHFBGDECDDEB : MissingMessage<BFCDHFBGDECDDEB> { }
+public sealed class BFDCHACEHBGDEDF : MissingMessage<BFDCHACEHBGDEDF> { }
+public sealed class BFGHADCHFGDGBGD : MissingMessage<BFGHADCHFGDGBGD> { }
+public sealed class BFHAADHFDFHAGHE : MissingMessage<BFHAADHFDFHAGHE> { }
+public sealed class BFHEFACFFECBCFE : MissingMessage<BFHEFACFFECBCFE> { }
+public sealed class BFHFGAHGHGCGHBA : MissingMessage<BFHFGAHGHGCGHBA> { }
+public sealed class BFHHCCDEGCHGCEG : MissingMessage<BFHHCCDEGCHGCEG> { }
+public sealed class BGACDBAHBEDHFED : MissingMessage<BGACDBAHBEDHFED> { }
+public sealed class BGBBFBCGDHADFFG : MissingMessage<BGBBFBCGDHADFFG> { }
+public sealed class BGBBFDBDCDBGHDD : MissingMessage<BGBBFDBDCDBGHDD> { }
+public sealed class BGBDGAFDFGDHGAH : MissingMessage<BGBDGAFDFGDHGAH> { }
+public sealed class BGDACEEAEGAEFBA : MissingMessage<BGDACEEAEGAEFBA> { }
+public sealed class BGDDGBADEBCGABC : MissingMessage<BGDDGBADEBCGABC> { }
+public sealed class BGEEAGBCFFAABHF : MissingMessage<BGEEAGBCFFAABHF> { }
+public sealed class BGFHDEHGDCAGHDE : MissingMessage<BGFHDEHGDCAGHDE> { }
+public sealed class BGGGCDBCDFCFDFA : MissingMessage<BGGGCDBCDFCFDFA> { }
+public sealed class BGHDCBBAAEBCGBF : MissingMessage<BGHDCBBAAEBCGBF> { }
+public sealed class BHADCDCAFAADACE : MissingMessage<BHADCDCAFAADACE> { }
+public sealed class BHAEFHEGDCEBHAG : MissingMessage<BHAEFHEGDCEBHAG> { }
+public sealed class BHAEHEEFCDHBEGG : MissingMessage<BHAEHEEFCDHBEGG> { }
+public sealed class BHBHDEGCEHFHFBA : MissingMessage<BHBHDEGCEHFHFBA> { }
+public sealed class BHCBEGBBFHBFGGB : MissingMessage<BHCBEGBBFHBFGGB> { }
+public sealed class BHCDBEHHDGFAEBB : MissingMessage<BHCDBEHHDGFAEBB> { }
+public sealed class BHEAEACCFCEHADF : MissingMessage<BHEAEACCFCEHADF> { }
+public sealed class BHEAGFHFFGAGBFA : MissingMessage<BHEAGFHFFGAGBFA> { }
+public sealed class BHEBECDDFCHCHEC : MissingMessage<BHEBECDDFCHCHEC> { }
+public sealed class BHEDDHHHHAFFFHH : MissingMessage<BHEDDHHHHAFFFHH> { }
+public sealed class BHEHDHGHADGAFGB : MissingMessage<BHEHDHGHADGAFGB> { }
+public sealed class BHFAEFDAEHDCEHD : MissingMessage<BHFAEFDAEHDCEHD> { }
+public sealed class BHHAAHGBGDGCECA : MissingMessage<BHHAAHGBGDGCECA> { }
+public sealed class BHHEBEFCFCGDBAE : MissingMessage<BHHEBEFCFCGDBAE> { }
+public sealed class BWDLIKHKLNHFOHELOCP : MissingMessage<BWDLIKHKLNHFOHELOCP> { }
+public sealed class BanMeGameObject : MissingMessage<BanMeGameObject> { }
+public sealed class BanMeResponceGameObject : MissingMessage<BanMeResponceGameObject> { }
+public sealed class BlockFriendRequest : MissingMessage<BlockFriendRequest> { }
+public sealed class BlockFriendResponse : MissingMessage<BlockFriendResponse> { }
+public sealed class BuyInAppRequest : MissingMessage<BuyInAppRequest> { }
+public sealed class BuyInAppResponse : MissingMessage<BuyInAppResponse> { }
+public sealed class BuyInAppResult : MissingMessage<BuyInAppResult> { }
+public sealed class CAAFACHFFFECFAD : MissingMessage<CAAFACHFFFECFAD> { }
+public sealed class CAAFDBEFAHFEDAD : MissingMessage<CAAFDBEFAHFEDAD> { }
+public sealed class CAAGHDFFBEFDFBA : MissingMessage<CAAGHDFFBEFDFBA> { }
+public sealed class CAAHBCHFGABGGCE : MissingMessage<CAAHBCHFGABGGCE> { }
+public sealed class CABCDBFGBBEAGHE : MissingMessage<CABCDBFGBBEAGHE> { }
+public sealed class CAEDHABCHCECFBG : MissingMessage<CAEDHABCHCECFBG> { }
+public sealed class CAFBBBBAGGAADFG : MissingMessage<CAFBBBBAGGAADFG> { }
+public sealed class CAFGEHECFEEGGDG : MissingMessage<CAFGEHECFEEGGDG> { }
+public sealed class CAGDFEGAGADHBFD : MissingMessage<CAGDFEGAGADHBFD> { }
+public sealed class CAHHFGAFDEFGFAG : MissingMessage<CAHHFGAFDEFGFAG> { }
+public sealed class CBAAEBABFADFEGH : MissingMessage<CBAAEBABFADFEGH> { }
+public sealed class CBAFGGEEHEHACHG : MissingMessage<CBAFGGEEHEHACHG> { }
+public sealed class CBAHDFFDCGBHGCH : MissingMessage<CBAHDFFDCGBHGCH> { }
+public sealed class CBCHFEAFFBBDHBG : MissingMessage<CBCHFEAFFBBDHBG> { }
+public sealed class CBDCAHDHEBHCDBC : MissingMessage<CBDCAHDHEBHCDBC> { }
+public sealed class CBDDAHBBGDCAFHD : MissingMessage<CBDDAHBBGDCAFHD> { }
+public sealed class CBFCFCGFDCFEBHD : MissingMessage<CBFCFCGFDCFEBHD> { }
+public sealed class CBFFDEBABCFCFHF : MissingMessage<CBFFDEBABCFCFHF> { }
+public sealed class CBGAFCEFFBBGCBB : MissingMessage<CBGAFCEFFBBGCBB> { }
+public sealed class CBGCDCFBBFFDFAH : MissingMessage<CBGCDCFBBFFDFAH> { }
+public sealed class CBGCEHAFAAGAHEG : MissingMessage<CBGCEHAFAAGAHEG> { }
+public sealed class CBGFFFAGGCFCBGF : MissingMessage<CBGFFFAGGCFCBGF> { }
+public sealed class CBGGCDCDEFHDFBA : MissingMessage<CBGGCDCDEFHDFBA> { }
+public sealed class CCAGECCAHCDECHD : MissingMessage<CCAGECCAHCDECHD> { }
+public sealed class CCBDCBBFADBHDHG : MissingMessage<CCBDCBBFADBHDHG> { }
+public sealed class CCCADGBGFAADDDB : MissingMessage<CCCADGBGFAADDDB> { }
+public sealed class CCCBEHHCHGFAEEC : MissingMessage<CCCBEHHCHGFAEEC> { }
+public sealed class CCCHHADBEDHHGHH : MissingMessage<CCCHHADBEDHHGHH> { }
+public sealed class CCDFFCCAEDCCAAB : MissingMessage<CCDFFCCAEDCCAAB> { }
+public sealed class CCDGEBEEDBAFBED : MissingMessage<CCDGEBEEDBAFBED> { }
+public sealed class CCDHCFEAGADDGAC : MissingMessage<CCDHCFEAGADDGAC> { }
+public sealed class CCDHGFEBFEHDDEE : MissingMessage<CCDHGFEBFEHDDEE> { }
+public sealed class CCEGDCGGGCFFFCA : MissingMessage<CCEGDCGGGCFFFCA> { }
+public sealed class CCEGDDBABHGAHBD : MissingMessage<CCEGDDBABHGAHBD> { }
+public sealed class CCGFBFHAAFBFBCB : MissingMessage<CCGFBFHAAFBFBCB> { }
+public sealed class CDAFGDHEEEBEFFG : MissingMessage<CDAFGDHEEEBEFFG> { }
+public sealed class CDBEFEFFEAGHHGD : MissingMessage<CDBEFEFFEAGHHGD> { }
+public sealed class CDBGACDEHGAFGFA : MissingMessage<CDBGACDEHGAFGFA> { }
+public sealed class CDCAGHHBHBEEFBG : MissingMessage<CDCAGHHBHBEEFBG> { }
+public sealed class CDCCDCEHAECCEAE : MissingMessage<CDCCDCEHAECCEAE> { }
+public sealed class CDDCEGGCAEGFDEB : MissingMessage<CDDCEGGCAEGFDEB> { }
+public sealed class CDDDABGBFHBBBAC : MissingMessage<CDDDABGBFHBBBAC> { }
+public sealed class CDDEGECFGAEDGBD : MissingMessage<CDDEGECFGAEDGBD> { }
+public sealed class CDDHDHABDECEEFB : MissingMessage<CDDHDHABDECEEFB> { }
+public sealed class CDEHFABFCFCCDAG : MissingMessage<CDEHFABFCFCCDAG> { }
+public sealed class CDFGFFFDCEDGDDD : MissingMessage<CDFGFFFDCEDGDDD> { }
+public sealed class CDGCEBDHFCAGEAA : MissingMessage<CDGCEBDHFCAGEAA> { }
+public sealed class CDHBFGAFACCHFEC : MissingMessage<CDHBFGAFACCHFEC> { }
+public sealed class CDHCEBHHGFFFFEF : MissingMessage<CDHCEBHHGFFFFEF> { }
+public sealed class CDHCGGHCAAFGDFD : MissingMessage<CDHCGGHCAAFGDFD> { }
+public sealed class CDHDAAFBDEDECBB : MissingMessage<CDHDAAFBDEDECBB> { }
+public sealed class CDHDHHCDFAHBBBC : MissingMessage<CDHDHHCDFAHBBBC> { }
+public sealed class CDHECBBFFHDECBE : MissingMessage<CDHECBBFFHDECBE> { }
+public sealed class CDHGAEHEBEGHFFG : MissingMessage<CDHGAEHEBEGHFFG> { }
+public sealed class CEBHFCCGDFBCDAG : MissingMessage<CEBHFCCGDFBCDAG> { }
+public sealed class CEBHGHHHDEAHADE : MissingMessage<CEBHGHHHDEAHADE> { }
+public sealed class CECAACHGFBGBAFF : MissingMessage<CECAACHGFBGBAFF> { }
+public sealed class CECDHCBHBDGAEHE : MissingMessage<CECDHCBHBDGAEHE> { }
+public sealed class CECEBAFFCBBDECB : MissingMessage<CECEBAFFCBBDECB> { }
+public sealed class CECEBGDDAHGDGGD : MissingMessage<CECEBGDDAHGDGGD> { }
+public sealed class CECGCDDAGDDGBFB : MissingMessage<CECGCDDAGDDGBFB> { }
+public sealed class CEDBHDCBFDDDCDE : MissingMessage<CEDBHDCBFDDDCDE> { }
+public sealed class CEDDCACAAEHGGDF : MissingMessage<CEDDCACAAEHGGDF> { }
+public sealed class CEDFFGGHGECGDEB : MissingMessage<CEDFFGGHGECGDEB> { }
+public sealed class CEFABHHBABEBBBG : MissingMessage<CEFABHHBABEBBBG> { }
+public sealed class CEHDBFECGFBCCCF : MissingMessage<CEHDBFECGFBCCCF> { }
+public sealed class CEHEBDDEHBCAGFA : MissingMessage<CEHEBDDEHBCAGFA> { }
+public sealed class CFAGHGDEHCFCHEE : MissingMessage<CFAGHGDEHCFCHEE> { }
+public sealed class CFBGABGBGECECGA : MissingMessage<CFBGABGBGECECGA> { }
+public sealed class CFCAAAHEDCBCCDD : MissingMessage<CFCAAAHEDCBCCDD> { }
+public sealed class CFCFEDADBBHDGDA : MissingMessage<CFCFEDADBBHDGDA> { }
+public sealed class CFDGBCACGGFCABD : MissingMessage<CFDGBCACGGFCABD> { }
+public sealed class CFFAFDFEHFDCCCE : MissingMessage<CFFAFDFEHFDCCCE> { public static pb::MessageParser<CFFAFDFEHFDCCCE> BGGBECBBHDFBHGG => Parser; }
+public sealed class CFFDEGHAAFHHGGF : MissingMessage<CFFDEGHAAFHHGGF> { }
+public sealed class CFFFGECBFEECCFC : MissingMessage<CFFFGECBFEECCFC> { }
+public sealed class CFFFGHEEHFAHBCB : MissingMessage<CFFFGHEEHFAHBCB> { }
+public sealed class CFGGHFADFGGHHHF : MissingMessage<CFGGHFADFGGHHHF> { }
+public sealed class CFHBDCEDEHCEFGC : MissingMessage<CFHBDCEDEHCEFGC> { }
+public sealed class CFHCBFBHEGEFHAF : MissingMessage<CFHCBFBHEGEFHAF> { }
+public sealed class CFHECCDCCHCGFFG : MissingMessage<CFHECCDCCHCGFFG> { }
+public sealed class CGAACDADEFDAGDF : MissingMessage<CGAACDADEFDAGDF> { }
+public sealed class CGADDAFGHEFABBC : MissingMessage<CGADDAFGHEFABBC> { }
+public sealed class CGAEDFCCECGACGA : MissingMessage<CGAEDFCCECGACGA> { }
+public sealed class CGBAACDHHCGECHD : MissingMessage<CGBAACDHHCGECHD> { }
+public sealed class CGBCDBHBDFFBDEG : MissingMessage<CGBCDBHBDFFBDEG> { }
+public sealed class CGCHAECBFADHBBE : MissingMessage<CGCHAECBFADHBBE> { }
+public sealed class CGEFCCAEDDEDHHA : MissingMessage<CGEFCCAEDDEDHHA> { }
+public sealed class CGFDHDHFGEHHEDE : MissingMessage<CGFDHDHFGEHHEDE> { }
+public sealed class CGFHBFGFHDBGBAE : MissingMessage<CGFHBFGFHDBGBAE> { }
+public sealed class CGGAEDAGAHHCEFF : MissingMessage<CGGAEDAGAHHCEFF> { }
+public sealed class CGGBCAFGDEGCBGF : MissingMessage<CGGBCAFGDEGCBGF> { }
+public sealed class CGGHEHDBFDHEGEA : MissingMessage<CGGHEHDBFDHEGEA> { }
+public sealed class CGHDEBEHFCDGEEE : MissingMessage<CGHDEBEHFCDGEEE> { }
+public sealed class CGHEBDCBBEGAACG : MissingMessage<CGHEBDCBBEGAACG> { }
+public sealed class CHBDGDDHHDHCGGD : MissingMessage<CHBDGDDHHDHCGGD> { }
+public sealed class CHBEHADBDCAGBEA : MissingMessage<CHBEHADBDCAGBEA> { }
+public sealed class CHBFBGCCHCDBGCH : MissingMessage<CHBFBGCCHCDBGCH> { }
+public sealed class CHDABBBBFDDCEAC : MissingMessage<CHDABBBBFDDCEAC> { }
+public sealed class CHDAHDBCGFEFHBG : MissingMessage<CHDAHDBCGFEFHBG> { }
+public sealed class CHFADDBAFAHHBED : MissingMessage<CHFADDBAFAHHBED> { }
+public sealed class CHFFEADFFGEHDCH : MissingMessage<CHFFEADFFGEHDCH> { }
+public sealed class CHGBGHFHDFCGCBD : MissingMessage<CHGBGHFHDFCGCBD> { }
+public sealed class CHHBCFAEHACBGCE : MissingMessage<CHHBCFAEHACBGCE> { public static pb::MessageParser<CHHBCFAEHACBGCE> GDHGGAACBBFCEHE => Parser; }
+public sealed class CHHFGGGABCFCFEF : MissingMessage<CHHFGGGABCFCFEF> { }
+public sealed class CancelInviteRequest : MissingMessage<CancelInviteRequest> { }
+public sealed class CancelInviteResponse : MissingMessage<CancelInviteResponse> { }
+public sealed class CancelJoinRequestRequest : MissingMessage<CancelJoinRequestRequest> { }
+public sealed class CancelJoinRequestResponse : MissingMessage<CancelJoinRequestResponse> { }
+public sealed class ChangeClanAvatarRequest : MissingMessage<ChangeClanAvatarRequest> { }
+public sealed class ChangeClanAvatarResponse : MissingMessage<ChangeClanAvatarResponse> { }
+public sealed class ChangeClanDescriptionRequest : MissingMessage<ChangeClanDescriptionRequest> { }
+public sealed class ChangeClanDescriptionResponse : MissingMessage<ChangeClanDescriptionResponse> { }
+public sealed class ChangeClanTagAndNameRequest : MissingMessage<ChangeClanTagAndNameRequest> { }
+public sealed class ChangeClanTagAndNameResponse : MissingMessage<ChangeClanTagAndNameResponse> { }
+public sealed class ChangeClanTypeRequest : MissingMessage<ChangeClanTypeRequest> { }
+public sealed class ChangeClanTypeResponse : MissingMessage<ChangeClanTypeResponse> { }
+public sealed class ChannelSubscriptionRequest : MissingMessage<ChannelSubscriptionRequest> { }
+public sealed class ChannelSubscriptionResponse : MissingMessage<ChannelSubscriptionResponse> { }
+public sealed class ChatHistoryRequest : MissingMessage<ChatHistoryRequest> { }
+public sealed class ChatHistoryResponse : MissingMessage<ChatHistoryResponse> { }
+public sealed class ClaimAdRewardRequest : MissingMessage<ClaimAdRewardRequest> { }
+public sealed class ClaimAdRewardResponse : MissingMessage<ClaimAdRewardResponse> { }
+public sealed class Clan : MissingMessage<Clan> { }
+public sealed class ClanAvatarChangedEvent : MissingMessage<ClanAvatarChangedEvent> { }
+public sealed class ClanChatMessage : MissingMessage<ClanChatMessage> { }
+public sealed class ClanChatMessageEvent : MissingMessage<ClanChatMessageEvent> { }
+public sealed class ClanDescriptionChangedEvent : MissingMessage<ClanDescriptionChangedEvent> { }
+public sealed class ClanInvite : MissingMessage<ClanInvite> { }
+public sealed class ClanMember : MissingMessage<ClanMember> { }
+public sealed class ClanMemberDeclinedRequestEvent : MissingMessage<ClanMemberDeclinedRequestEvent> { }
+public sealed class ClanMembersCountIncreasedEvent : MissingMessage<ClanMembersCountIncreasedEvent> { }
+public sealed class ClanSettings : MissingMessage<ClanSettings> { }
+public sealed class ClanTagAndNameChangedEvent : MissingMessage<ClanTagAndNameChangedEvent> { }
+public sealed class ClanType : MissingMessage<ClanType> { }
+public sealed class ClanTypeChangedEvent : MissingMessage<ClanTypeChangedEvent> { }
+public sealed class ClansCall10Request : MissingMessage<ClansCall10Request> { }
+public sealed class ClansCall10Response : MissingMessage<ClansCall10Response> { }
+public sealed class ClansCall11LegacyRequest : MissingMessage<ClansCall11LegacyRequest> { }
+public sealed class ClansCall11Request : MissingMessage<ClansCall11Request> { }
+public sealed class ClansCall11Response : MissingMessage<ClansCall11Response> { }
+public sealed class ClansCall12LegacyRequest : MissingMessage<ClansCall12LegacyRequest> { }
+public sealed class ClansCall12Request : MissingMessage<ClansCall12Request> { }
+public sealed class ClansCall12Response : MissingMessage<ClansCall12Response> { }
+public sealed class ClansCall13LegacyRequest : MissingMessage<ClansCall13LegacyRequest> { }
+public sealed class ClansCall14LegacyItem : MissingMessage<ClansCall14LegacyItem> { }
+public sealed class ClansCall14Request : MissingMessage<ClansCall14Request> { }
+public sealed class ClansCall14Response : MissingMessage<ClansCall14Response> { }
+public sealed class ClansCall1LegacyRequest : MissingMessage<ClansCall1LegacyRequest> { }
+public sealed class ClansCall1Request : MissingMessage<ClansCall1Request> { }
+public sealed class ClansCall1Response : MissingMessage<ClansCall1Response> { }
+public sealed class ClansCall2LegacyRequest : MissingMessage<ClansCall2LegacyRequest> { }
+public sealed class ClansCall2Request : MissingMessage<ClansCall2Request> { }
+public sealed class ClansCall2Response : MissingMessage<ClansCall2Response> { }
+public sealed class ClansCall3LegacyRequest : MissingMessage<ClansCall3LegacyRequest> { }
+public sealed class ClansCall3Request : MissingMessage<ClansCall3Request> { }
+public sealed class ClansCall3Response : MissingMessage<ClansCall3Response> { }
+public sealed class ClansCall4LegacyItem : MissingMessage<ClansCall4LegacyItem> { }
+public sealed class ClansCall4LegacyRequest : MissingMessage<ClansCall4LegacyRequest> { }
+public sealed class ClansCall4Request : MissingMessage<ClansCall4Request> { }
+public sealed class ClansCall4Response : MissingMessage<ClansCall4Response> { }
+public sealed class ClansCall5LegacyRequest : MissingMessage<ClansCall5LegacyRequest> { }
+public sealed class ClansCall5Request : MissingMessage<ClansCall5Request> { }
+public sealed class ClansCall5Response : MissingMessage<ClansCall5Response> { }
+public sealed class ClansCall6LegacyRequest : MissingMessage<ClansCall6LegacyRequest> { }
+public sealed class ClansCall6Request : MissingMessage<ClansCall6Request> { }
+public sealed class ClansCall6Response : MissingMessage<ClansCall6Response> { }
+public sealed class ClansCall7LegacyRequest : MissingMessage<ClansCall7LegacyRequest> { }
+public sealed class ClansCall7Request : MissingMessage<ClansCall7Request> { }
+public sealed class ClansCall7Response : MissingMessage<ClansCall7Response> { }
+public sealed class ClansCall8Request : MissingMessage<ClansCall8Request> { }
+public sealed class ClansCall8Response : MissingMessage<ClansCall8Response> { }
+public sealed class ClansCall9LegacyResponse : MissingMessage<ClansCall9LegacyResponse> { }
+public sealed class ClansCall9Request : MissingMessage<ClansCall9Request> { }
+public sealed class ClansCall9Response : MissingMessage<ClansCall9Response> { }
+public sealed class ClansLegacyEntry : MissingMessage<ClansLegacyEntry> { }
+public sealed class ClansLegacyRecord : MissingMessage<ClansLegacyRecord> { }
+public sealed class CommonDlc : MissingMessage<CommonDlc> { }
+public sealed class CompatibleRequest : MissingMessage<CompatibleRequest> { }
+public sealed class CompatibleResponse : MissingMessage<CompatibleResponse> { }
+public sealed class ConsumeItemsRequest : MissingMessage<ConsumeItemsRequest> { }
+public sealed class ConsumeItemsResponse : MissingMessage<ConsumeItemsResponse> { }
+public sealed class ConsumePurchaseRequest : MissingMessage<ConsumePurchaseRequest> { }
+public sealed class ConsumePurchaseResponse : MissingMessage<ConsumePurchaseResponse> { }
+public sealed class CouponActivatedEvent : MissingMessage<CouponActivatedEvent> { }
+public sealed class CreateChannelRequest : MissingMessage<CreateChannelRequest> { }
+public sealed class CreateChannelResponse : MissingMessage<CreateChannelResponse> { }
+public sealed class CreateClanRequest : MissingMessage<CreateClanRequest> { }
+public sealed class CreateClanResponse : MissingMessage<CreateClanResponse> { }
+public sealed class CreateGroupRequest : MissingMessage<CreateGroupRequest> { }
+public sealed class CreateGroupResponse : MissingMessage<CreateGroupResponse> { }
+public sealed class CreateRequestRequest : MissingMessage<CreateRequestRequest> { }
+public sealed class CreateRequestResponse : MissingMessage<CreateRequestResponse> { }
+public sealed class CurrencyAmount : MissingMessage<CurrencyAmount> { }
+public sealed class CurrentSeasonalClanStats : MissingMessage<CurrentSeasonalClanStats> { }
+public sealed class DAAABEBFCGBDGDH : MissingMessage<DAAABEBFCGBDGDH> { }
+public sealed class DAABHFDCGHHAHGF : MissingMessage<DAABHFDCGHHAHGF> { }
+public sealed class DAAHBDDBHCAAHAD : MissingMessage<DAAHBDDBHCAAHAD> { public static pb::MessageParser<DAAHBDDBHCAAHAD> BGGBECBBHDFBHGG => Parser; }
+public sealed class DABAGHFEGCAGEHE : MissingMessage<DABAGHFEGCAGEHE> { }
+public sealed class DABEFFEAGEFFGEB : MissingMessage<DABEFFEAGEFFGEB> { }
+public sealed class DABFFDBEDHCBHFB : MissingMessage<DABFFDBEDHCBHFB> { }
+public sealed class DADCCADBAHECCEG : MissingMessage<DADCCADBAHECCEG> { }
+public sealed class DADEDBCBBHEHAHD : MissingMessage<DADEDBCBBHEHAHD> { }
+public sealed class DAEHEHHEGECDECA : MissingMessage<DAEHEHHEGECDECA> { }
+public sealed class DAFCEDADABBHDEB : MissingMessage<DAFCEDADABBHDEB> { }
+public sealed class DAGCCHFEBFBDDFD : MissingMessage<DAGCCHFEBFBDDFD> { }
+public sealed class DAGEDCFGEGGEAAA : MissingMessage<DAGEDCFGEGGEAAA> { }
+public sealed class DAGFDFCGBBDEEBF : MissingMessage<DAGFDFCGBBDEEBF> { }
+public sealed class DAHEDHADHFDDACD : MissingMessage<DAHEDHADHFDDACD> { }
+public sealed class DAHHGFEHDFHEBHB : MissingMessage<DAHHGFEHDFHEBHB> { public static pb::MessageParser<DAHHGFEHDFHEBHB> BGGBECBBHDFBHGG => Parser; }
+public sealed class DBACGDDFGBHDABF : MissingMessage<DBACGDDFGBHDABF> { }
+public sealed class DBADGDEHFBDFHAG : MissingMessage<DBADGDEHFBDFHAG> { }
+public sealed class DBAFGHFBGECGCGC : MissingMessage<DBAFGHFBGECGCGC> { }
+public sealed class DBBADFAADDHECFB : MissingMessage<DBBADFAADDHECFB> { }
+public sealed class DBBAEDHAGADDFHA : MissingMessage<DBBAEDHAGADDFHA> { }
+public sealed class DBCACBHEDCFAEEH : MissingMessage<DBCACBHEDCFAEEH> { }
+public sealed class DBCEDBEADBADHHD : MissingMessage<DBCEDBEADBADHHD> { }
+public sealed class DBCHBBDECACDAHE : MissingMessage<DBCHBBDECACDAHE> { }
+public sealed class DBCHFBECAGHFHDB : MissingMessage<DBCHFBECAGHFHDB> { }
+public sealed class DBDHCHHBGDDAFAH : MissingMessage<DBDHCHHBGDDAFAH> { }
+public sealed class DBEAEEFBHADACBE : MissingMessage<DBEAEEFBHADACBE> { }
+public sealed class DBEDEDBGCHDGFGG : MissingMessage<DBEDEDBGCHDGFGG> { }
+public sealed class DBEDFEHBBBCHECH : MissingMessage<DBEDFEHBBBCHECH> { }
+public sealed class DBEDHACBHEFBGBE : MissingMessage<DBEDHACBHEFBGBE> { }
+public sealed class DBEEFCFGCDBBGBH : MissingMessage<DBEEFCFGCDBBGBH> { }
+public sealed class DBFAFGEACHADDDD : MissingMessage<DBFAFGEACHADDDD> { }
+public sealed class DBFBAGCHFCAHFFE : MissingMessage<DBFBAGCHFCAHFFE> { }
+public sealed class DBFHABGCDAGFAHF : MissingMessage<DBFHABGCDAGFAHF> { }
+public sealed class DBGBDEBCADCAACE : MissingMessage<DBGBDEBCADCAACE> { }
+public sealed class DBGFGFABFAEFGDA : MissingMessage<DBGFGFABFAEFGDA> { }
+public sealed class DBGGDGFFAADAABE : MissingMessage<DBGGDGFFAADAABE> { }
+public sealed class DBHACAGFBHHDFAH : MissingMessage<DBHACAGFBHHDFAH> { }
+public sealed class DBHDFGDBDECBACC : MissingMessage<DBHDFGDBDECBACC> { }
+public sealed class DBHEHHFHEBGHCGF : MissingMessage<DBHEHHFHEBGHCGF> { }
+public sealed class DCAHEHFCGDFAGEG : MissingMessage<DCAHEHFCGDFAGEG> { }
+public sealed class DCBAEBFEEAABGEG : MissingMessage<DCBAEBFEEAABGEG> { }
+public sealed class DCBCEEDFEDHDFGD : MissingMessage<DCBCEEDFEDHDFGD> { }
+public sealed class DCCEABDBFFAGEDC : MissingMessage<DCCEABDBFFAGEDC> { }
+public sealed class DCCGFCEGCGFEDHC : MissingMessage<DCCGFCEGCGFEDHC> { }
+public sealed class DCCHAECACGEFDBA : MissingMessage<DCCHAECACGEFDBA> { }
+public sealed class DCDHEGEGAEGGFHE : MissingMessage<DCDHEGEGAEGGFHE> { }
+public sealed class DCECBCDFECDBCED : MissingMessage<DCECBCDFECDBCED> { }
+public sealed class DCEEAFHAEDCEDFC : MissingMessage<DCEEAFHAEDCEDFC> { }
+public sealed class DCEEHGCACFGFCAB : MissingMessage<DCEEHGCACFGFCAB> { }
+public sealed class DCEGGFBGGGDCDBC : MissingMessage<DCEGGFBGGGDCDBC> { }
+public sealed class DCEHAGAGFHBFEAE : MissingMessage<DCEHAGAGFHBFEAE> { }
+public sealed class DCFDFAEFEGEFBHH : MissingMessage<DCFDFAEFEGEFBHH> { }
+public sealed class DCGGHEAABGAFBGA : MissingMessage<DCGGHEAABGAFBGA> { }
+public sealed class DCHECHBEBGHDHFE : MissingMessage<DCHECHBEBGHDHFE> { }
+public sealed class DCHECHGCGACACCC : MissingMessage<DCHECHGCGACACCC> { }
+public sealed class DCHGEDBECGGFHDD : MissingMessage<DCHGEDBECGGFHDD> { }
+public sealed class DCNGFFIBANL : MissingMessage<DCNGFFIBANL> { }
+public sealed class DDABBDEHDHHAEGH : MissingMessage<DDABBDEHDHHAEGH> { }
+public sealed class DDADFFFCGCDFEEF : MissingMessage<DDADFFFCGCDFEEF> { }
+public sealed class DDBCECAEDCFHCFB : MissingMessage<DDBCECAEDCFHCFB> { }
+public sealed class DDBEEHBBAECADEC : MissingMessage<DDBEEHBBAECADEC> { }
+public sealed class DDBHDBBCDGEECEC : MissingMessage<DDBHDBBCDGEECEC> { }
+public sealed class DDCAFDBCAEGEFEE : MissingMessage<DDCAFDBCAEGEFEE> { }
+public sealed class DDCDDBHBFBFAEDF : MissingMessage<DDCDDBHBFBFAEDF> { }
+public sealed class DDCDEDEEFGFFAGD : MissingMessage<DDCDEDEEFGFFAGD> { }
+public sealed class DDCFDDADGCBAEFG : MissingMessage<DDCFDDADGCBAEFG> { }
+public sealed class DDDGHGDDDBFDFGF : MissingMessage<DDDGHGDDDBFDFGF> { }
+public sealed class DDEAAEHCGAGEEBC : MissingMessage<DDEAAEHCGAGEEBC> { }
+public sealed class DDECCCAHFBEHDAA : MissingMessage<DDECCCAHFBEHDAA> { }
+public sealed class DDGCEHADDAFBEGF : MissingMessage<DDGCEHADDAFBEGF> { }
+public sealed class DDHGFCECDAAAEFD : MissingMessage<DDHGFCECDAAAEFD> { }
+public sealed class DEAAAHGABADCCCH : MissingMessage<DEAAAHGABADCCCH> { }
+public sealed class DEABFHCABBHFGBB : MissingMessage<DEABFHCABBHFGBB> { }
+public sealed class DEADAHDGGCGDHHG : MissingMessage<DEADAHDGGCGDHHG> { }
+public sealed class DEAFFBCFGABBFFE : MissingMessage<DEAFFBCFGABBFFE> { }
+public sealed class DEAGEBCHHEBHABE : MissingMessage<DEAGEBCHHEBHABE> { }
+public sealed class DEAHECBGDHAHBAG : MissingMessage<DEAHECBGDHAHBAG> { }
+public sealed class DEBAFEEGFFEGCBE : MissingMessage<DEBAFEEGFFEGCBE> { }
+public sealed class DEBBHFBGGBBCBBB : MissingMessage<DEBBHFBGGBBCBBB> { }
+public sealed class DECFEHFADGAFCCA : MissingMessage<DECFEHFADGAFCCA> { }
+public sealed class DECGGGCEFAEHGDC : MissingMessage<DECGGGCEFAEHGDC> { }
+public sealed class DEDBDFHHHGDAGBG : MissingMessage<DEDBDFHHHGDAGBG> { }
+public sealed class DEDGAECEFGBCDFH : MissingMessage<DEDGAECEFGBCDFH> { }
+public sealed class DEDHDBHCHCCHBCG : MissingMessage<DEDHDBHCHCCHBCG> { }
+public sealed class DEFDEFGGAHCHHAC : MissingMessage<DEFDEFGGAHCHHAC> { }
+public sealed class DEGEAFAHBDCFHDA : MissingMessage<DEGEAFAHBDCFHDA> { }
+public sealed class DEGGDEFAFFEBFCB : MissingMessage<DEGGDEFAFFEBFCB> { }
+public sealed class DEHAHAGAGFEBCDC : MissingMessage<DEHAHAGAGFEBCDC> { }
+public sealed class DEHFAFEBBHBFGAD : MissingMessage<DEHFAFEBBHBFGAD> { }
+public sealed class DEHHFAEHCBFEBCB : MissingMessage<DEHHFAEHCBFEBCB> { }
+public sealed class DFABAEDEHDEFHCG : MissingMessage<DFABAEDEHDEFHCG> { }
+public sealed class DFACBDCGHDHCCFB : MissingMessage<DFACBDCGHDHCCFB> { }
+public sealed class DFACDHCEFCDECAD : MissingMessage<DFACDHCEFCDECAD> { }
+public sealed class DFCCADBFAFCHCHB : MissingMessage<DFCCADBFAFCHCHB> { }
+public sealed class DFDBBEDGEDFEBEH : MissingMessage<DFDBBEDGEDFEBEH> { }
+public sealed class DFEGBDEDCDGHDDG : MissingMessage<DFEGBDEDCDGHDDG> { }
+public sealed class DFFCCADEFAFGCBB : MissingMessage<DFFCCADEFAFGCBB> { }
+public sealed class DFGCHBCDHCFDABD : MissingMessage<DFGCHBCDHCFDABD> { }
+public sealed class DFHCGGCHGACDFDA : MissingMessage<DFHCGGCHGACDFDA> { }
+public sealed class DFHEEAFHAEEAHAH : MissingMessage<DFHEEAFHAEEAHAH> { }
+public sealed class DGACGDHDDEDECEF : MissingMessage<DGACGDHDDEDECEF> { }
+public sealed class DGAFHBAEGGFGCGD : MissingMessage<DGAFHBAEGGFGCGD> { }
+public sealed class DGBGFCCBHGAEDGB : MissingMessage<DGBGFCCBHGAEDGB> { }
+public sealed class DGCEDFDHGGFAEDG : MissingMessage<DGCEDFDHGGFAEDG> { public static pb::MessageParser<DGCEDFDHGGFAEDG> BGGBECBBHDFBHGG => Parser; }
+public sealed class DGCHADHBBAEFEHE : MissingMessage<DGCHADHBBAEFEHE> { }
+public sealed class DGEACFEEDBEHCHD : MissingMessage<DGEACFEEDBEHCHD> { }
+public sealed class DGFGGAFBGCFHACF : MissingMessage<DGFGGAFBGCFHACF> { }
+public sealed class DGGHCECHDBHBEHF : MissingMessage<DGGHCECHDBHBEHF> { }
+public sealed class DGHACAADHCDFEDH : MissingMessage<DGHACAADHCDFEDH> { }
+public sealed class DGHBAGBHFHEGGCE : MissingMessage<DGHBAGBHFHEGGCE> { }
+public sealed class DGHEEHDCFAEHDAB : MissingMessage<DGHEEHDCFAEHDAB> { }
+public sealed class DHAEABAEGCEEFHG : MissingMessage<DHAEABAEGCEEFHG> { }
+public sealed class DHAHBHGGHBFDFDC : MissingMessage<DHAHBHGGHBFDFDC> { }
+public sealed class DHBFFEFBHDECHCG : MissingMessage<DHBFFEFBHDECHCG> { }
+public sealed class DHCAEBAEGAEFBGB : MissingMessage<DHCAEBAEGAEFBGB> { }
+public sealed class DHCDHGBCAFFCEDH : MissingMessage<DHCDHGBCAFFCEDH> { }
+public sealed class DHCFEEBEBBDGBGG : MissingMessage<DHCFEEBEBBDGBGG> { }
+public sealed class DHCGBAFBHHAEEHG : MissingMessage<DHCGBAFBHHAEEHG> { }
+public sealed class DHEFHGEADAFFFHA : MissingMessage<DHEFHGEADAFFFHA> { }
+public sealed class DHFCAHHCFGFHAAB : MissingMessage<DHFCAHHCFGFHAAB> { }
+public sealed class DHFGFFDBFCGCBEA : MissingMessage<DHFGFFDBFCGCBEA> { }
+public sealed class DHGEDCBAHFHHFDA : MissingMessage<DHGEDCBAHFHHFDA> { }
+public sealed class DHGGFGCEADEDGFH : MissingMessage<DHGGFGCEADEDGFH> { }
+public sealed class DHGHEFCAFAHFEED : MissingMessage<DHGHEFCAFAHFEED> { }
+public sealed class DHHFDFBBADDCGBC : MissingMessage<DHHFDFBBADDCGBC> { }
+public sealed class DHHGEBCGHECEAFB : MissingMessage<DHHGEBCGHECEAFB> { }
+public sealed class DailyBonusState : MissingMessage<DailyBonusState> { }
+public sealed class DeclineFriendRequestRequest : MissingMessage<DeclineFriendRequestRequest> { }
+public sealed class DeclineFriendRequestResponse : MissingMessage<DeclineFriendRequestResponse> { }
+public sealed class DeclineInviteRequest : MissingMessage<DeclineInviteRequest> { }
+public sealed class DeclineInviteResponse : MissingMessage<DeclineInviteResponse> { }
+public sealed class DeclineJoinRequestRequest : MissingMessage<DeclineJoinRequestRequest> { }
+public sealed class DeclineJoinRequestResponse : MissingMessage<DeclineJoinRequestResponse> { }
+public sealed class DeleteAccountGameObject : MissingMessage<DeleteAccountGameObject> { }
+public sealed class DeleteAccountRequest : MissingMessage<DeleteAccountRequest> { }
+public sealed class DeleteAccountResponceGameObject : MissingMessage<DeleteAccountResponceGameObject> { }
+public sealed class DeleteAccountResponse : MissingMessage<DeleteAccountResponse> { }
+public sealed class DeleteAttributesResponse : MissingMessage<DeleteAttributesResponse> { }
+public sealed class DontAskMeLaterGameObject : MissingMessage<DontAskMeLaterGameObject> { }
+public sealed class DontAskMeLaterResponceGameObject : MissingMessage<DontAskMeLaterResponceGameObject> { }
+public sealed class EABBGFEGADDGBAF : MissingMessage<EABBGFEGADDGBAF> { }
+public sealed class EABBGHHHBGBFEGB : MissingMessage<EABBGHHHBGBFEGB> { }
+public sealed class EABCDEGCFHEFGEE : MissingMessage<EABCDEGCFHEFGEE> { }
+public sealed class EABFCGCDFFCDDAC : MissingMessage<EABFCGCDFFCDDAC> { }
+public sealed class EACEFFBDDECGBAB : MissingMessage<EACEFFBDDECGBAB> { }
+public sealed class EADABBDAFBFFECF : MissingMessage<EADABBDAFBFFECF> { }
+public sealed class EADFAHECEBFGHED : MissingMessage<EADFAHECEBFGHED> { }
+public sealed class EADGABBADFCGDHC : MissingMessage<EADGABBADFCGDHC> { }
+public sealed class EAFCHGHHADGDHGG : MissingMessage<EAFCHGHHADGDHGG> { }
+public sealed class EAFGHECAFDDCEED : MissingMessage<EAFGHECAFDDCEED> { }
+public sealed class EAGBEFBGBEGFHCA : MissingMessage<EAGBEFBGBEGFHCA> { }
+public sealed class EAHAEDDHGEEBCHA : MissingMessage<EAHAEDDHGEEBCHA> { }
+public sealed class EAHCDGFFBDEEAGF : MissingMessage<EAHCDGFFBDEEAGF> { }
+public sealed class EAHEDBEAEBBCHEH : MissingMessage<EAHEDBEAEBBCHEH> { }
+public sealed class EBADHCFGAAFEDDH : MissingMessage<EBADHCFGAAFEDDH> { }
+public sealed class EBBGECEFECFEFEF : MissingMessage<EBBGECEFECFEFEF> { }
+public sealed class EBCADCBHEHACAEG : MissingMessage<EBCADCBHEHACAEG> { }
+public sealed class EBDACEGBHBCBAEA : MissingMessage<EBDACEGBHBCBAEA> { }
+public sealed class EBDCECHAHBBCFCC : MissingMessage<EBDCECHAHBBCFCC> { }
+public sealed class EBDHCFAACBCBHEF : MissingMessage<EBDHCFAACBCBHEF> { }
+public sealed class EBEEHECGCEFCFBC : MissingMessage<EBEEHECGCEFCFBC> { }
+public sealed class EBFCAGCHDHBFAFG : MissingMessage<EBFCAGCHDHBFAFG> { }
+public sealed class EBFCHGGAFEFABFG : MissingMessage<EBFCHGGAFEFABFG> { }
+public sealed class EBGDFCAAGCFDAFH : MissingMessage<EBGDFCAAGCFDAFH> { }
+public sealed class EBGEBDCFFDBCADB : MissingMessage<EBGEBDCFFDBCADB> { }
+public sealed class EBGFADCHCAAEAEE : MissingMessage<EBGFADCHCAAEAEE> { }
+public sealed class EBGFBCCHAGHFABF : MissingMessage<EBGFBCCHAGHFABF> { }
+public sealed class EBHGECDFCCDBCDE : MissingMessage<EBHGECDFCCDBCDE> { }
+public sealed class EBHHEHFCFBDGBHC : MissingMessage<EBHHEHFCFBDGBHC> { }
+public sealed class ECBEFGGIKEC : MissingMessage<ECBEFGGIKEC> { public static pb::MessageParser<ECBEFGGIKEC> BGGBECBBHDFBHGG => Parser; }
+public sealed class ECBGDDHHAGGHFDG : MissingMessage<ECBGDDHHAGGHFDG> { }
+public sealed class ECBGFHCCGBDEEDA : MissingMessage<ECBGFHCCGBDEEDA> { }
+public sealed class ECCEBAEGEHDCAHF : MissingMessage<ECCEBAEGEHDCAHF> { }
+public sealed class ECCGDDDDEGGDGHC : MissingMessage<ECCGDDDDEGGDGHC> { }
+public sealed class ECCGDHGGBEDDHFB : MissingMessage<ECCGDHGGBEDDHFB> { }
+public sealed class ECDBADEBHDHGBDA : MissingMessage<ECDBADEBHDHGBDA> { }
+public sealed class ECECCBFFFCFFFEF : MissingMessage<ECECCBFFFCFFFEF> { }
+public sealed class ECEGEFFACEAEFHC : MissingMessage<ECEGEFFACEAEFHC> { }
+public sealed class ECEHGFBDFFEHHHF : MissingMessage<ECEHGFBDFFEHHHF> { }
+public sealed class ECFAFDAAHGHHDEH : MissingMessage<ECFAFDAAHGHHDEH> { }
+public sealed class ECFFBAAEFGFBAGH : MissingMessage<ECFFBAAEFGFBAGH> { }
+public sealed class ECFHFACCEAHAGHD : MissingMessage<ECFHFACCEAHAGHD> { }
+public sealed class ECGBACFGFHAFDAE : MissingMessage<ECGBACFGFHAFDAE> { }
+public sealed class ECGEAHBBDAHGBGE : MissingMessage<ECGEAHBBDAHGBGE> { }
+public sealed class ECGFGFAGCBCCEGE : MissingMessage<ECGFGFAGCBCCEGE> { }
+public sealed class ECHACEAADHGEGEA : MissingMessage<ECHACEAADHGEGEA> { }
+public sealed class ECHCDBCFBHDDFAB : MissingMessage<ECHCDBCFBHDDFAB> { }
+public sealed class EDABEAAFGGAEAFH : MissingMessage<EDABEAAFGGAEAFH> { }
+public sealed class EDBCHGHHHDBDADD : MissingMessage<EDBCHGHHHDBDADD> { }
+public sealed class EDBFAGEHFAFAGHD : MissingMessage<EDBFAGEHFAFAGHD> { }
+public sealed class EDCHCBCDGEFEEDE : MissingMessage<EDCHCBCDGEFEEDE> { }
+public sealed class EDDBCCCCBAHAHGB : MissingMessage<EDDBCCCCBAHAHGB> { }
+public sealed class EDDDAGFEGAAAGCD : MissingMessage<EDDDAGFEGAAAGCD> { }
+public sealed class EDDDGFEGFHHEECG : MissingMessage<EDDDGFEGFHHEECG> { }
+public sealed class EDDGEGBEFGFGFGF : MissingMessage<EDDGEGBEFGFGFGF> { }
+public sealed class EDGBAEFGCGCCGGF : MissingMessage<EDGBAEFGCGCCGGF> { }
+public sealed class EDGGDFGAEBDDHGD : MissingMessage<EDGGDFGAEBDDHGD> { }
+public sealed class EEAAAHCECCGDHDG : MissingMessage<EEAAAHCECCGDHDG> { }
+public sealed class EEACDCADFGDFGGF : MissingMessage<EEACDCADFGDFGGF> { }
+public sealed class EEAFAHFCHHEBCBA : MissingMessage<EEAFAHFCHHEBCBA> { }
+public sealed class EEBAAEAFDGECAAE : MissingMessage<EEBAAEAFDGECAAE> { }
+public sealed class EEBABEDDABEDAEA : MissingMessage<EEBABEDDABEDAEA> { }
+public sealed class EECGAEAFBAHAFFG : MissingMessage<EECGAEAFBAHAFFG> { }
+public sealed class EEDAADBFGEAHGFG : MissingMessage<EEDAADBFGEAHGFG> { }
+public sealed class EEDAEBCFHFAAEEG : MissingMessage<EEDAEBCFHFAAEEG> { }
+public sealed class EEDGACCCAEEDEGH : MissingMessage<EEDGACCCAEEDEGH> { }
+public sealed class EEDHEDBDDAGDDED : MissingMessage<EEDHEDBDDAGDDED> { }
+public sealed class EEEEEDFDCDFDEDA : MissingMessage<EEEEEDFDCDFDEDA> { }
+public sealed class EEFCFCAFCDAGCHG : MissingMessage<EEFCFCAFCDAGCHG> { }
+public sealed class EEFGABHBBGEHHCB : MissingMessage<EEFGABHBBGEHHCB> { }
+public sealed class EEFHGFGBBDEAGBF : MissingMessage<EEFHGFGBBDEAGBF> { }
+public sealed class EEFHGGDGGECEAGC : MissingMessage<EEFHGGDGGECEAGC> { }
+public sealed class EEGBCFBGEBBEHAA : MissingMessage<EEGBCFBGEBBEHAA> { }
+public sealed class EEGBEBCECCCBFDH : MissingMessage<EEGBEBCECCCBFDH> { }
+public sealed class EEHCGEDGACCDFAD : MissingMessage<EEHCGEDGACCDFAD> { }
+public sealed class EEIGFCNHAMP : MissingMessage<EEIGFCNHAMP> { public static pb::MessageParser<EEIGFCNHAMP> BGGBECBBHDFBHGG => Parser; }
+public sealed class EFAEHCBHCCGHHEC : MissingMessage<EFAEHCBHCCGHHEC> { }
+public sealed class EFBDBBFBECDGDHD : MissingMessage<EFBDBBFBECDGDHD> { }
+public sealed class EFBECGFBCHFEDDD : MissingMessage<EFBECGFBCHFEDDD> { }
+public sealed class EFCBGCHEFBEDCEA : MissingMessage<EFCBGCHEFBEDCEA> { }
+public sealed class EFCCDDDCDFCBEDB : MissingMessage<EFCCDDDCDFCBEDB> { }
+public sealed class EFCEACBHGBBECFA : MissingMessage<EFCEACBHGBBECFA> { }
+public sealed class EFDEGABEBCAAADG : MissingMessage<EFDEGABEBCAAADG> { public static pb::MessageParser<EFDEGABEBCAAADG> BGGBECBBHDFBHGG => Parser; }
+public sealed class EFEFEAAGBCCAGEG : MissingMessage<EFEFEAAGBCCAGEG> { }
+public sealed class EFEGBHBACACHDDH : MissingMessage<EFEGBHBACACHDDH> { }
+public sealed class EFGBBFFHCADECHG : MissingMessage<EFGBBFFHCADECHG> { }
+public sealed class EFGBGHFEHGBEFBA : MissingMessage<EFGBGHFEHGBEFBA> { }
+public sealed class EFGEDBHFDEEEAEH : MissingMessage<EFGEDBHFDEEEAEH> { }
+public sealed class EFGFHDBHHCGFBCH : MissingMessage<EFGFHDBHHCGFBCH> { }
+public sealed class EFHDBDEEFHCGHAB : MissingMessage<EFHDBDEEFHCGHAB> { }
+public sealed class EFHDFBADBDHECGG : MissingMessage<EFHDFBADBDHECGG> { }
+public sealed class EFHFAGEGBAGBBGF : MissingMessage<EFHFAGEGBAGBBGF> { }
+public sealed class EFHGGHFHACCCBBC : MissingMessage<EFHGGHFHACCCBBC> { }
+public sealed class EGAFGEFAGAFADHD : MissingMessage<EGAFGEFAGAFADHD> { }
+public sealed class EGAGACEAFEDGGBA : MissingMessage<EGAGACEAFEDGGBA> { }
+public sealed class EGCGHGCFBACEABB : MissingMessage<EGCGHGCFBACEABB> { }
+public sealed class EGDGCHBBHCFBEAG : MissingMessage<EGDGCHBBHCFBEAG> { }
+public sealed class EGDHBGFAGDGABCD : MissingMessage<EGDHBGFAGDGABCD> { }
+public sealed class EGEBBHHBGHCEGDF : MissingMessage<EGEBBHHBGHCEGDF> { }
+public sealed class EGECDHDDHGBABAB : MissingMessage<EGECDHDDHGBABAB> { }
+public sealed class EGHAFBGHBDGCFDG : MissingMessage<EGHAFBGHBDGCFDG> { }
+public sealed class EHAGCEACFAHCDDA : MissingMessage<EHAGCEACFAHCDDA> { }
+public sealed class EHBFCDFGGHDEFEH : MissingMessage<EHBFCDFGGHDEFEH> { }
+public sealed class EHCHBAFFDEDFAHC : MissingMessage<EHCHBAFFDEDFAHC> { }
+public sealed class EHDFDGCBFADHEHC : MissingMessage<EHDFDGCBFADHEHC> { }
+public sealed class EHEDFEAGDGDBBCC : MissingMessage<EHEDFEAGDGDBBCC> { }
+public sealed class EHEEFGHDGCEDGFA : MissingMessage<EHEEFGHDGCEDGFA> { }
+public sealed class EHEFFGEGDEDEDDH : MissingMessage<EHEFFGEGDEDEDDH> { }
+public sealed class EHEGEBEACHADHEF : MissingMessage<EHEGEBEACHADHEF> { }
+public sealed class EHEGHABAGHDGDCB : MissingMessage<EHEGHABAGHDGDCB> { }
+public sealed class EHFEBHBDBAHGCGF : MissingMessage<EHFEBHBDBAHGCGF> { }
+public sealed class EHHHEBHGGFDABAC : MissingMessage<EHHHEBHGGFDABAC> { }
+public sealed class Empty : MissingMessage<Empty> { }
+public sealed class EmptyGameObject : MissingMessage<EmptyGameObject> { }
+public sealed class EncryptedAuthRequest : MissingMessage<EncryptedAuthRequest> { }
+public sealed class EncryptedAuthResponse : MissingMessage<EncryptedAuthResponse> { }
+public sealed class EncryptedAuthWithHuaweiIdRequest : MissingMessage<EncryptedAuthWithHuaweiIdRequest> { }
+public sealed class EncryptedAuthWithHuaweiIdResponse : MissingMessage<EncryptedAuthWithHuaweiIdResponse> { }
+public sealed class EntrySeasonalClanStats : MissingMessage<EntrySeasonalClanStats> { }
+public sealed class EntrySeasonalPlayerStats : MissingMessage<EntrySeasonalPlayerStats> { }
+public sealed class EventSubscriptionRequest : MissingMessage<EventSubscriptionRequest> { }
+public sealed class EventSubscriptionResponse : MissingMessage<EventSubscriptionResponse> { }
+public sealed class ExchangePublication : MissingMessage<ExchangePublication> { }
+public sealed class ExchangeStatus : MissingMessage<ExchangeStatus> { }
+public sealed class FAACGCGGCBFBHFC : MissingMessage<FAACGCGGCBFBHFC> { }
+public sealed class FAAFCFFHGBGEABB : MissingMessage<FAAFCFFHGBGEABB> { }
+public sealed class FABFEEBDAAFDDAA : MissingMessage<FABFEEBDAAFDDAA> { }
+public sealed class FACBAAAEHCBBEEE : MissingMessage<FACBAAAEHCBBEEE> { }
+public sealed class FACCGCFBAFBFDCH : MissingMessage<FACCGCFBAFBFDCH> { }
+public sealed class FACDGHBEBGCCHDB : MissingMessage<FACDGHBEBGCCHDB> { }
+public sealed class FACEHCCBBDCGHCE : MissingMessage<FACEHCCBBDCGHCE> { }
+public sealed class FADABABAGCCDGGD : MissingMessage<FADABABAGCCDGGD> { }
+public sealed class FADGDDGDBBCCGBD : MissingMessage<FADGDDGDBBCCGBD> { }
+public sealed class FAEHDDHFAAHDFDD : MissingMessage<FAEHDDHFAAHDFDD> { }
+public sealed class FAFHDGFDDABADBF : MissingMessage<FAFHDGFDDABADBF> { }
+public sealed class FAGBCCGBDDAHEFH : MissingMessage<FAGBCCGBDDAHEFH> { public static pb::MessageParser<FAGBCCGBDDAHEFH> GDHGGAACBBFCEHE => Parser; }
+public sealed class FAGBECBGCBGGFCF : MissingMessage<FAGBECBGCBGGFCF> { public static pb::MessageParser<FAGBECBGCBGGFCF> GDHGGAACBBFCEHE => Parser; }
+public sealed class FAHCFCEFEBGBHCG : MissingMessage<FAHCFCEFEBGBHCG> { }
+public sealed class FBBDDCHGHHDCHDE : MissingMessage<FBBDDCHGHHDCHDE> { public static pb::MessageParser<FBBDDCHGHHDCHDE> GDHGGAACBBFCEHE => Parser; }
+public sealed class FBBEGFDEDFDAAGH : MissingMessage<FBBEGFDEDFDAAGH> { }
+public sealed class FBBHFHCCEEAFAAC : MissingMessage<FBBHFHCCEEAFAAC> { }
+public sealed class FBCEGEDBBHAAAAF : MissingMessage<FBCEGEDBBHAAAAF> { }
+public sealed class FBEBHDGGHCACEGB : MissingMessage<FBEBHDGGHCACEGB> { }
+public sealed class FBFABBEGBFBHCDC : MissingMessage<FBFABBEGBFBHCDC> { }
+public sealed class FBFFGCCGCBAFFDH : MissingMessage<FBFFGCCGCBAFFDH> { }
+public sealed class FBFGDEGHAEEHGBH : MissingMessage<FBFGDEGHAEEHGBH> { }
+public sealed class FBGHBEGFACEHCHB : MissingMessage<FBGHBEGFACEHCHB> { }
+public sealed class FBHDFADACGHAGHA : MissingMessage<FBHDFADACGHAGHA> { }
+public sealed class FBHDHAABCHECCHH : MissingMessage<FBHDHAABCHECCHH> { }
+public sealed class FCACHBDFHCEFHFE : MissingMessage<FCACHBDFHCEFHFE> { }
+public sealed class FCAGFBADEBHGEHF : MissingMessage<FCAGFBADEBHGEHF> { }
+public sealed class FCBCABFDHGGFHBH : MissingMessage<FCBCABFDHGGFHBH> { }
+public sealed class FCBGADHFFAEBCFD : MissingMessage<FCBGADHFFAEBCFD> { }
+public sealed class FCBHGHDGEDBDGCH : MissingMessage<FCBHGHDGEDBDGCH> { }
+public sealed class FCDFBDEHHDGBEBB : MissingMessage<FCDFBDEHHDGBEBB> { }
+public sealed class FCDFGDHBBGHABGH : MissingMessage<FCDFGDHBBGHABGH> { }
+public sealed class FCDHBCBCHEDEHFG : MissingMessage<FCDHBCBCHEDEHFG> { }
+public sealed class FCEADGBDBGGEFCD : MissingMessage<FCEADGBDBGGEFCD> { }
+public sealed class FCFBCBCADBECFCB : MissingMessage<FCFBCBCADBECFCB> { }
+public sealed class FCFEEDAAGDAEFBF : MissingMessage<FCFEEDAAGDAEFBF> { }
+public sealed class FCGDHDEDDCGBGAB : MissingMessage<FCGDHDEDDCGBGAB> { }
+public sealed class FDACGFECFEBBBBE : MissingMessage<FDACGFECFEBBBBE> { }
+public sealed class FDAHGDGGHCAFCED : MissingMessage<FDAHGDGGHCAFCED> { }
+public sealed class FDBAEEABEFEFHGE : MissingMessage<FDBAEEABEFEFHGE> { }
+public sealed class FDCBEBHFEEEHBHC : MissingMessage<FDCBEBHFEEEHBHC> { }
+public sealed class FDCHBAHAGHGEDFH : MissingMessage<FDCHBAHAGHGEDFH> { }
+public sealed class FDDACHFGEFCFBHF : MissingMessage<FDDACHFGEFCFBHF> { }
+public sealed class FDDEHBABEBDDHHA : MissingMessage<FDDEHBABEBDDHHA> { }
+public sealed class FDEAEHHGGGGEBFG : MissingMessage<FDEAEHHGGGGEBFG> { }
+public sealed class FDFFAHCFAHFFCDA : MissingMessage<FDFFAHCFAHFFCDA> { }
+public sealed class FDGFFDEBDBAGBCC : MissingMessage<FDGFFDEBDBAGBCC> { }
+public sealed class FDGFFDEBFBGCDEB : MissingMessage<FDGFFDEBFBGCDEB> { }
+public sealed class FDGGDADCEDABDHH : MissingMessage<FDGGDADCEDABDHH> { }
+public sealed class FDHEDEFGCGAAGCG : MissingMessage<FDHEDEFGCGAAGCG> { }
+public sealed class FDHGABDFDBAGDAD : MissingMessage<FDHGABDFDBAGDAD> { }
+public sealed class FDHGHHEBDCHBAFB : MissingMessage<FDHGHHEBDCHBAFB> { }
+public sealed class FEAAEAHFABGFAGF : MissingMessage<FEAAEAHFABGFAGF> { }
+public sealed class FEAEACAEHGGAAEE : MissingMessage<FEAEACAEHGGAAEE> { }
+public sealed class FEAEEBFHCCHCAAF : MissingMessage<FEAEEBFHCCHCAAF> { }
+public sealed class FEBBGBFHEGCGBBG : MissingMessage<FEBBGBFHEGCGBBG> { }
+public sealed class FEBGDGEDDAAHAED : MissingMessage<FEBGDGEDDAAHAED> { public static pb::MessageParser<FEBGDGEDDAAHAED> BGGBECBBHDFBHGG => Parser; }
+public sealed class FECEGCCHGHGAEFE : MissingMessage<FECEGCCHGHGAEFE> { }
+public sealed class FEDEFBGFEEEDBBG : MissingMessage<FEDEFBGFEEEDBBG> { }
+public sealed class FEDGHAFAHGCBDAD : MissingMessage<FEDGHAFAHGCBDAD> { }
+public sealed class FEEDEHHBAHGCCGG : MissingMessage<FEEDEHHBAHGCCGG> { }
+public sealed class FEFCHFHFDFAFFBF : MissingMessage<FEFCHFHFDFAFFBF> { }
+public sealed class FEHABAFAGDGGHDE : MissingMessage<FEHABAFAGDGGHDE> { }
+public sealed class FEHAGBFGFECEGDH : MissingMessage<FEHAGBFGFECEGDH> { }
+public sealed class FEHEGEEAGDGABHG : MissingMessage<FEHEGEEAGDGABHG> { }
+public sealed class FFACGGCADFGGCFE : MissingMessage<FFACGGCADFGGCFE> { }
+public sealed class FFADDBCACGGCHCB : MissingMessage<FFADDBCACGGCHCB> { }
+public sealed class FFAHBFFGAHCBGAF : MissingMessage<FFAHBFFGAHCBGAF> { }
+public sealed class FFAHFEGFAADHFFB : MissingMessage<FFAHFEGFAADHFFB> { }
+public sealed class FFBDADAEEBFDGCA : MissingMessage<FFBDADAEEBFDGCA> { }
+public sealed class FFDEBEEHHDHDFAH : MissingMessage<FFDEBEEHHDHDFAH> { }
+public sealed class FFDGGGFBBFGDGFD : MissingMessage<FFDGGGFBBFGDGFD> { }
+public sealed class FFFCDEDAGFADGCH : MissingMessage<FFFCDEDAGFADGCH> { }
+public sealed class FFGDCBCGHGDHEDD : MissingMessage<FFGDCBCGHGDHEDD> { }
+public sealed class FFGEEAEHCBHEGFH : MissingMessage<FFGEEAEHCBHEGFH> { }
+public sealed class FFGFCEBGBACHDEB : MissingMessage<FFGFCEBGBACHDEB> { }
+public sealed class FFHCBBDFECGFDGF : MissingMessage<FFHCBBDFECGFDGF> { }
+public sealed class FFHDACADCBHDEDD : MissingMessage<FFHDACADCBHDEDD> { }
+public sealed class FFHEBDCBABBEHAD : MissingMessage<FFHEBDCBABBEHAD> { }
+public sealed class FGBCFHBGFDFGDEA : MissingMessage<FGBCFHBGFDFGDEA> { }
+public sealed class FGBFDCEGACGEFBH : MissingMessage<FGBFDCEGACGEFBH> { }
+public sealed class FGCGCAFEEBEBCFD : MissingMessage<FGCGCAFEEBEBCFD> { }
+public sealed class FGDDGAEHBCAFHAH : MissingMessage<FGDDGAEHBCAFHAH> { }
+public sealed class FGDFCBGDHCBCEBH : MissingMessage<FGDFCBGDHCBCEBH> { }
+public sealed class FGDFGDEDDGBAFCC : MissingMessage<FGDFGDEDDGBAFCC> { }
+public sealed class FGEAEDDGGFBCEFE : MissingMessage<FGEAEDDGGFBCEFE> { }
+public sealed class FGEEDBFEHEFDBDD : MissingMessage<FGEEDBFEHEFDBDD> { }
+public sealed class FGEGACCFGBECADC : MissingMessage<FGEGACCFGBECADC> { }
+public sealed class FGFEHDABHBHFCBF : MissingMessage<FGFEHDABHBHFCBF> { }
+public sealed class FGFFDDACFBAEDFA : MissingMessage<FGFFDDACFBAEDFA> { }
+public sealed class FGGBCAADFFCAGED : MissingMessage<FGGBCAADFFCAGED> { }
+public sealed class FGGEBFFDHGHDGFC : MissingMessage<FGGEBFFDHGHDGFC> { }
+public sealed class FGHDEDAGAEEDCHC : MissingMessage<FGHDEDAGAEEDCHC> { }
+public sealed class FHACCGHCBDBCDGE : MissingMessage<FHACCGHCBDBCDGE> { }
+public sealed class FHAFCFCBAFDEGAD : MissingMessage<FHAFCFCBAFDEGAD> { }
+public sealed class FHBHEDHDBDEGCHC : MissingMessage<FHBHEDHDBDEGCHC> { }
+public sealed class FHCDAGGFGBGCEHG : MissingMessage<FHCDAGGFGBGCEHG> { }
+public sealed class FHDHFGCFCGGDFAE : MissingMessage<FHDHFGCFCGGDFAE> { }
+public sealed class FHECHHDCHFGFDHD : MissingMessage<FHECHHDCHFGFDHD> { }
+public sealed class FHEHAEHGGDDHCAD : MissingMessage<FHEHAEHGGDDHCAD> { }
+public sealed class FHFBFBCCAGECABE : MissingMessage<FHFBFBCCAGECABE> { }
+public sealed class FHFBHEFGCAHAHBD : MissingMessage<FHFBHEFGCAHAHBD> { }
+public sealed class FHFFBDGAGDBCFEE : MissingMessage<FHFFBDGAGDBCFEE> { }
+public sealed class FHFGGFECBCGDCEF : MissingMessage<FHFGGFECBCGDCEF> { }
+public sealed class FHFHAGBCAECCHCD : MissingMessage<FHFHAGBCAECCHCD> { }
+public sealed class FHFHFEEHDGBHGHB : MissingMessage<FHFHFEEHDGBHGHB> { }
+public sealed class FHGFGBACAFAFHDG : MissingMessage<FHGFGBACAFAFHDG> { }
+public sealed class FHGHBEDCAGHHDDB : MissingMessage<FHGHBEDCAGHHDDB> { }
+public sealed class FHHFHHFAEHGDBHD : MissingMessage<FHHFHHFAEHGDBHD> { }
+public sealed class FHHGCGCCAFCFHHG : MissingMessage<FHHGCGCCAFCFHHG> { }
+public sealed class FacebookEncryptedAuthRequest : MissingMessage<FacebookEncryptedAuthRequest> { }
+public sealed class FacebookLinkAuthRequest : MissingMessage<FacebookLinkAuthRequest> { }
+public sealed class FindPlayersRequest : MissingMessage<FindPlayersRequest> { }
+public sealed class FindPlayersResponse : MissingMessage<FindPlayersResponse> { }
+public sealed class FriendAddedEvent : MissingMessage<FriendAddedEvent> { }
+public sealed class FriendAvatarChangedEvent : MissingMessage<FriendAvatarChangedEvent> { }
+public sealed class FriendInfo : MissingMessage<FriendInfo> { }
+public sealed class FriendNameChangedEvent : MissingMessage<FriendNameChangedEvent> { }
+public sealed class FriendOperationResponse : MissingMessage<FriendOperationResponse> { }
+public sealed class FriendRemovedEvent : MissingMessage<FriendRemovedEvent> { }
+public sealed class FriendRequestList : MissingMessage<FriendRequestList> { }
+public sealed class FriendsPlayerModel : MissingMessage<FriendsPlayerModel> { }
+public sealed class GAAAADHEBFAHBGE : MissingMessage<GAAAADHEBFAHBGE> { }
+public sealed class GAAHGFHDDEEFHAE : MissingMessage<GAAHGFHDDEEFHAE> { }
+public sealed class GABAHFHCADBAFAF : MissingMessage<GABAHFHCADBAFAF> { }
+public sealed class GABHDDDECBEFAEE : MissingMessage<GABHDDDECBEFAEE> { public static pb::MessageParser<GABHDDDECBEFAEE> BGGBECBBHDFBHGG => Parser; }
+public sealed class GABHDGAHDCFFCBF : MissingMessage<GABHDGAHDCFFCBF> { }
+public sealed class GADBABCEEEGFDHB : MissingMessage<GADBABCEEEGFDHB> { }
+public sealed class GADHHADEHBDBCBC : MissingMessage<GADHHADEHBDBCBC> { }
+public sealed class GAECGGABCDAAHAC : MissingMessage<GAECGGABCDAAHAC> { }
+public sealed class GAEHFABHBHHEAFB : MissingMessage<GAEHFABHBHHEAFB> { }
+public sealed class GAFAGHBBGBEAHFF : MissingMessage<GAFAGHBBGBEAHFF> { }
+public sealed class GAFHECHBHCFBFEF : MissingMessage<GAFHECHBHCFBFEF> { }
+public sealed class GAGCCFBBGBADACF : MissingMessage<GAGCCFBBGBADACF> { }
+public sealed class GAGCFHEGHEDFACG : MissingMessage<GAGCFHEGHEDFACG> { }
+public sealed class GAGECCDFAGBDGAE : MissingMessage<GAGECCDFAGBDGAE> { }
+public sealed class GAHACBBHGGBGADD : MissingMessage<GAHACBBHGGBGADD> { }
+public sealed class GBBDAGAEDHDFCAD : MissingMessage<GBBDAGAEDHDFCAD> { }
+public sealed class GBBDEFDDAAHHGFG : MissingMessage<GBBDEFDDAAHHGFG> { }
+public sealed class GBBGGFBFEDACHBF : MissingMessage<GBBGGFBFEDACHBF> { public static pb::MessageParser<GBBGGFBFEDACHBF> BGGBECBBHDFBHGG => Parser; }
+public sealed class GBBHFDAGEDFCGBB : MissingMessage<GBBHFDAGEDFCGBB> { }
+public sealed class GBCCABGBEEEHEAD : MissingMessage<GBCCABGBEEEHEAD> { }
+public sealed class GBCGEBHDGBHGHGE : MissingMessage<GBCGEBHDGBHGHGE> { }
+public sealed class GBDGCHDEDEEFFBF : MissingMessage<GBDGCHDEDEEFFBF> { }
+public sealed class GBEECHBCDGGCHHB : MissingMessage<GBEECHBCDGGCHHB> { }
+public sealed class GBFACBBBCHCHCAB : MissingMessage<GBFACBBBCHCHCAB> { public static pb::MessageParser<GBFACBBBCHCHCAB> BGGBECBBHDFBHGG => Parser; }
+public sealed class GBHCCAFGGCEBEDF : MissingMessage<GBHCCAFGGCEBEDF> { }
+public sealed class GBHGECDDAACDHFF : MissingMessage<GBHGECDDAACDHFF> { }
+public sealed class GCADEFFFBHCGBBE : MissingMessage<GCADEFFFBHCGBBE> { }
+public sealed class GCAHCBDDCHFDGCC : MissingMessage<GCAHCBDDCHFDGCC> { }
+public sealed class GCBAADFCBAABFFH : MissingMessage<GCBAADFCBAABFFH> { }
+public sealed class GCBDBFHEGEGBEAG : MissingMessage<GCBDBFHEGEGBEAG> { }
+public sealed class GCBDCEEHACEAFGE : MissingMessage<GCBDCEEHACEAFGE> { }
+public sealed class GCBEEEEDABHFGAE : MissingMessage<GCBEEEEDABHFGAE> { }
+public sealed class GCBEHGEHHGFDCFE : MissingMessage<GCBEHGEHHGFDCFE> { }
+public sealed class GCCECAACEHACHAE : MissingMessage<GCCECAACEHACHAE> { }
+public sealed class GCCGDFGHGEHGDAH : MissingMessage<GCCGDFGHGEHGDAH> { }
+public sealed class GCDBDCDAHFFDAAG : MissingMessage<GCDBDCDAHFFDAAG> { }
+public sealed class GCEGFHGAEGFDFAH : MissingMessage<GCEGFHGAEGFDFAH> { }
+public sealed class GCFFGBEGBEADHDC : MissingMessage<GCFFGBEGBEADHDC> { }
+public sealed class GCHCABCCBBEBBEA : MissingMessage<GCHCABCCBBEBBEA> { }
+public sealed class GCHHCEDGHHHEHAC : MissingMessage<GCHHCEDGHHHEHAC> { }
+public sealed class GDAAACEAABGDDHG : MissingMessage<GDAAACEAABGDDHG> { }
+public sealed class GDBBBGDEDGAFDFD : MissingMessage<GDBBBGDEDGAFDFD> { }
+public sealed class GDBHBACGGECGFEC : MissingMessage<GDBHBACGGECGFEC> { }
+public sealed class GDDCGGCFEBACAED : MissingMessage<GDDCGGCFEBACAED> { }
+public sealed class GDDDCCGDAAGBEDF : MissingMessage<GDDDCCGDAAGBEDF> { }
+public sealed class GDECFBDFDFDBCHD : MissingMessage<GDECFBDFDFDBCHD> { }
+public sealed class GDEGGCDAACGGDAE : MissingMessage<GDEGGCDAACGGDAE> { }
+public sealed class GDGAHDEBDBHEBBC : MissingMessage<GDGAHDEBDBHEBBC> { }
+public sealed class GDGHBAAFDGDABBA : MissingMessage<GDGHBAAFDGDABBA> { }
+public sealed class GEBBGDGDGBBEADA : MissingMessage<GEBBGDGDGBBEADA> { }
+public sealed class GEBBHABBAHABGEE : MissingMessage<GEBBHABBAHABGEE> { }
+public sealed class GEBFCHDCEFHAHAB : MissingMessage<GEBFCHDCEFHAHAB> { }
+public sealed class GECAACBFDCCHCCD : MissingMessage<GECAACBFDCCHCCD> { }
+public sealed class GECACCAAAACFEGA : MissingMessage<GECACCAAAACFEGA> { }
+public sealed class GECCBGAFFDFACDH : MissingMessage<GECCBGAFFDFACDH> { }
+public sealed class GECGCHDBFEGGFDF : MissingMessage<GECGCHDBFEGGFDF> { }
+public sealed class GECGGHFBEBBFHCE : MissingMessage<GECGGHFBEBBFHCE> { }
+public sealed class GEDADHABEFAHFBC : MissingMessage<GEDADHABEFAHFBC> { }
+public sealed class GEDBEFGHHFFHCEG : MissingMessage<GEDBEFGHHFFHCEG> { }
+public sealed class GEDEEEHDABBBFFH : MissingMessage<GEDEEEHDABBBFFH> { }
+public sealed class GEEDBHCEAAHHCDC : MissingMessage<GEEDBHCEAAHHCDC> { }
+public sealed class GEFAGFDDFDEFFHF : MissingMessage<GEFAGFDDFDEFFHF> { }
+public sealed class GEGBHFDACDEEFAA : MissingMessage<GEGBHFDACDEEFAA> { }
+public sealed class GEGHFDHABGFDAGH : MissingMessage<GEGHFDHABGFDAGH> { }
+public sealed class GEHEGABAFHBDEFD : MissingMessage<GEHEGABAFHBDEFD> { }
+public sealed class GEHFGDAHFAAHFDB : MissingMessage<GEHFGDAHFAAHFDB> { }
+public sealed class GFADDAHAABHCGCE : MissingMessage<GFADDAHAABHCGCE> { }
+public sealed class GFAGECFHBDDEHEE : MissingMessage<GFAGECFHBDDEHEE> { }
+public sealed class GFBFFCHCACFHBFD : MissingMessage<GFBFFCHCACFHBFD> { }
+public sealed class GFCAHCCAGBDDCAC : MissingMessage<GFCAHCCAGBDDCAC> { }
+public sealed class GFCDAFGBFGAFCEG : MissingMessage<GFCDAFGBFGAFCEG> { }
+public sealed class GFDDHFCBBGCBDHC : MissingMessage<GFDDHFCBBGCBDHC> { }
+public sealed class GFEFEGFECDGEDDF : MissingMessage<GFEFEGFECDGEDDF> { }
+public sealed class GFFACEFDHFBEAAB : MissingMessage<GFFACEFDHFBEAAB> { }
+public sealed class GFFBGECCAGHAEAG : MissingMessage<GFFBGECCAGHAEAG> { }
+public sealed class GFFGEFBBADEFFHD : MissingMessage<GFFGEFBBADEFFHD> { public static pb::MessageParser<GFFGEFBBADEFFHD> BGGBECBBHDFBHGG => Parser; }
+public sealed class GFGDFHCDFGHCEED : MissingMessage<GFGDFHCDFGHCEED> { }
+public sealed class GFHEDECECEAFEEB : MissingMessage<GFHEDECECEAFEEB> { }
+public sealed class GFHHGDFECBDGAGH : MissingMessage<GFHHGDFECBDGAGH> { }
+public sealed class GGACCBEBHEHFGHA : MissingMessage<GGACCBEBHEHFGHA> { }
+public sealed class GGBCFAFFDGBDDBB : MissingMessage<GGBCFAFFDGBDDBB> { }
+public sealed class GGBGFCHFCHEDDHF : MissingMessage<GGBGFCHFCHEDDHF> { }
+public sealed class GGBHDADHFGDFEEA : MissingMessage<GGBHDADHFGDFEEA> { }
+public sealed class GGCHHAGBBCGFGFH : MissingMessage<GGCHHAGBBCGFGFH> { }
+public sealed class GGDEBAHADEAFEEH : MissingMessage<GGDEBAHADEAFEEH> { }
+public sealed class GGFAAEDGGHEEAAF : MissingMessage<GGFAAEDGGHEEAAF> { }
+public sealed class GGFCEFCGACBDDEA : MissingMessage<GGFCEFCGACBDDEA> { }
+public sealed class GGFGCHBABDBHCEB : MissingMessage<GGFGCHBABDBHCEB> { }
+public sealed class GGGDFFGFAAHCDCH : MissingMessage<GGGDFFGFAAHCDCH> { }
+public sealed class GGHDBDDCEBADGED : MissingMessage<GGHDBDDCEBADGED> { }
+public sealed class GHAAAHDBFBGCAAE : MissingMessage<GHAAAHDBFBGCAAE> { }
+public sealed class GHAGAEGEGAHAFFC : MissingMessage<GHAGAEGEGAHAFFC> { }
+public sealed class GHBAHEBGAAGEHGH : MissingMessage<GHBAHEBGAAGEHGH> { }
+public sealed class GHBDDDBGFGCEEEA : MissingMessage<GHBDDDBGFGCEEEA> { }
+public sealed class GHBGFHBBAFEDDFB : MissingMessage<GHBGFHBBAFEDDFB> { }
+public sealed class GHCGGEEAFEFCAHG : MissingMessage<GHCGGEEAFEFCAHG> { }
+public sealed class GHDGEHCEBDDEDGD : MissingMessage<GHDGEHCEBDDEDGD> { public static pb::MessageParser<GHDGEHCEBDDEDGD> GDHGGAACBBFCEHE => Parser; }
+public sealed class GHEBCFEDACBBAAA : MissingMessage<GHEBCFEDACBBAAA> { }
+public sealed class GHEBEDBDDEGFFCE : MissingMessage<GHEBEDBDDEGFFCE> { }
+public sealed class GHECFHACHHHFGBC : MissingMessage<GHECFHACHHHFGBC> { }
+public sealed class GHEDBBGFBACDBGG : MissingMessage<GHEDBBGFBACDBGG> { }
+public sealed class GHEEAAGDGHDDAFB : MissingMessage<GHEEAAGDGHDDAFB> { }
+public sealed class GHGFCGDEEEABFGF : MissingMessage<GHGFCGDEEEABFGF> { }
+public sealed class GHGGFDHDFDDAHDB : MissingMessage<GHGGFDHDFDDAHDB> { }
+public sealed class GHGGHBGBABAEAEC : MissingMessage<GHGGHBGBABAEAEC> { }
+public sealed class GHHABHHFEHBAEDD : MissingMessage<GHHABHHFEHBAEDD> { }
+public sealed class GHHDHGCGAEAEDAB : MissingMessage<GHHDHGCGAEAEDAB> { }
+public sealed class GHHEEAFEFADDGBH : MissingMessage<GHHEEAFEFADDGBH> { }
+public sealed class GHHFBFBHHFFCBEC : MissingMessage<GHHFBFBHHFFCBEC> { }
+public sealed class GHHHBHBBBEDFHBE : MissingMessage<GHHHBHBBBEDFHBE> { }
+public sealed class GameCenterEncryptedAuthRequest : MissingMessage<GameCenterEncryptedAuthRequest> { }
+public sealed class GameCenterEncryptedResponse : MissingMessage<GameCenterEncryptedResponse> { }
+public sealed class GameCenterLinkAuthRequest : MissingMessage<GameCenterLinkAuthRequest> { }
+public sealed class GameCenterLinkAuthResponse : MissingMessage<GameCenterLinkAuthResponse> { }
+public sealed class GameClientModel : MissingMessage<GameClientModel> { }
+public sealed class GetAttributesRequest : MissingMessage<GetAttributesRequest> { }
+public sealed class GetAttributesResponse : MissingMessage<GetAttributesResponse> { }
+public sealed class GetChannelRequest : MissingMessage<GetChannelRequest> { }
+public sealed class GetChannelResponse : MissingMessage<GetChannelResponse> { }
+public sealed class GetClanInfoRequest : MissingMessage<GetClanInfoRequest> { }
+public sealed class GetClanInfoResponse : MissingMessage<GetClanInfoResponse> { }
+public sealed class GetClanMembersRequest : MissingMessage<GetClanMembersRequest> { }
+public sealed class GetClanMembersResponse : MissingMessage<GetClanMembersResponse> { }
+public sealed class GetClanMessagesRequest : MissingMessage<GetClanMessagesRequest> { }
+public sealed class GetClanMessagesResponse : MissingMessage<GetClanMessagesResponse> { }
+public sealed class GetClanRequestsRequest : MissingMessage<GetClanRequestsRequest> { }
+public sealed class GetClanRequestsResponse : MissingMessage<GetClanRequestsResponse> { }
+public sealed class GetClanSeasonPositionGameObject : MissingMessage<GetClanSeasonPositionGameObject> { }
+public sealed class GetClanStatsRequest : MissingMessage<GetClanStatsRequest> { }
+public sealed class GetClanStatsResponse : MissingMessage<GetClanStatsResponse> { }
+public sealed class GetCollectionsRequest : MissingMessage<GetCollectionsRequest> { }
+public sealed class GetCollectionsResponse : MissingMessage<GetCollectionsResponse> { }
+public sealed class GetConfigRequest : MissingMessage<GetConfigRequest> { }
+public sealed class GetConfigResponse : MissingMessage<GetConfigResponse> { }
+public sealed class GetCurrentClanSeasonPositionGameObject : MissingMessage<GetCurrentClanSeasonPositionGameObject> { }
+public sealed class GetCurrentClanStatsRequest : MissingMessage<GetCurrentClanStatsRequest> { }
+public sealed class GetCurrentClanStatsResponse : MissingMessage<GetCurrentClanStatsResponse> { }
+public sealed class GetCurrentStatsGameObject : MissingMessage<GetCurrentStatsGameObject> { }
+public sealed class GetCurrentStatsResponceGameObject : MissingMessage<GetCurrentStatsResponceGameObject> { }
+public sealed class GetDailyBonusRequest : MissingMessage<GetDailyBonusRequest> { }
+public sealed class GetFriendRequestsRequest : MissingMessage<GetFriendRequestsRequest> { }
+public sealed class GetFriendsRequest : MissingMessage<GetFriendsRequest> { }
+public sealed class GetFriendsResponse : MissingMessage<GetFriendsResponse> { }
+public sealed class GetGameSettingsRequest : MissingMessage<GetGameSettingsRequest> { }
+public sealed class GetGameSettingsResponse : MissingMessage<GetGameSettingsResponse> { }
+public sealed class GetGameSettingsResponse2 : MissingMessage<GetGameSettingsResponse2> { }
+public sealed class GetInventoryRequest : MissingMessage<GetInventoryRequest> { }
+public sealed class GetInventoryResponse : MissingMessage<GetInventoryResponse> { }
+public sealed class GetItemRequest : MissingMessage<GetItemRequest> { }
+public sealed class GetItemResponse : MissingMessage<GetItemResponse> { }
+public sealed class GetItemsRequest : MissingMessage<GetItemsRequest> { }
+public sealed class GetItemsResponse : MissingMessage<GetItemsResponse> { }
+public sealed class GetLastRateGameGameObject : MissingMessage<GetLastRateGameGameObject> { }
+public sealed class GetMyPanelListRequest : MissingMessage<GetMyPanelListRequest> { }
+public sealed class GetMyPanelListResponse : MissingMessage<GetMyPanelListResponse> { }
+public sealed class GetOnlineStatus2Request : MissingMessage<GetOnlineStatus2Request> { }
+public sealed class GetOnlineStatus2Response : MissingMessage<GetOnlineStatus2Response> { }
+public sealed class GetOnlineStatusGameObject : MissingMessage<GetOnlineStatusGameObject> { }
+public sealed class GetOnlineStatusResponce : MissingMessage<GetOnlineStatusResponce> { }
+public sealed class GetOnlineStatusResponceGameObject : MissingMessage<GetOnlineStatusResponceGameObject> { }
+public sealed class GetOnlineStatusResponse : MissingMessage<GetOnlineStatusResponse> { }
+public sealed class GetPanelRequest : MissingMessage<GetPanelRequest> { }
+public sealed class GetPanelResponse : MissingMessage<GetPanelResponse> { }
+public sealed class GetPlayerAttributesRequest : MissingMessage<GetPlayerAttributesRequest> { }
+public sealed class GetPlayerAttributesResponse : MissingMessage<GetPlayerAttributesResponse> { }
+public sealed class GetPlayerById2Request : MissingMessage<GetPlayerById2Request> { }
+public sealed class GetPlayerByIdResponse : MissingMessage<GetPlayerByIdResponse> { }
+public sealed class GetPlayerByUidGameObject : MissingMessage<GetPlayerByUidGameObject> { }
+public sealed class GetPlayerFriend2Request : MissingMessage<GetPlayerFriend2Request> { }
+public sealed class GetPlayerFriend2Response : MissingMessage<GetPlayerFriend2Response> { }
+public sealed class GetPlayerFriendByUid2Request : MissingMessage<GetPlayerFriendByUid2Request> { }
+public sealed class GetPlayerFriendByUid2Response : MissingMessage<GetPlayerFriendByUid2Response> { }
+public sealed class GetPlayerFriends2Request : MissingMessage<GetPlayerFriends2Request> { }
+public sealed class GetPlayerFriends2Response : MissingMessage<GetPlayerFriends2Response> { }
+public sealed class GetPlayerFriends3Response : MissingMessage<GetPlayerFriends3Response> { }
+public sealed class GetPlayerFriendsIds2Request : MissingMessage<GetPlayerFriendsIds2Request> { }
+public sealed class GetPlayerFriendsIds2Response : MissingMessage<GetPlayerFriendsIds2Response> { }
+public sealed class GetPlayerIdByUUIDGameObject : MissingMessage<GetPlayerIdByUUIDGameObject> { }
+public sealed class GetPlayerIdByUUIDResponceGameObject : MissingMessage<GetPlayerIdByUUIDResponceGameObject> { }
+public sealed class GetPlayerIdResponce : MissingMessage<GetPlayerIdResponce> { }
+public sealed class GetPlayerRequest : MissingMessage<GetPlayerRequest> { }
+public sealed class GetPlayerResponceGameModel : MissingMessage<GetPlayerResponceGameModel> { }
+public sealed class GetPlayerResponse : MissingMessage<GetPlayerResponse> { }
+public sealed class GetPlayerSeasonStatisticsGameObject : MissingMessage<GetPlayerSeasonStatisticsGameObject> { }
+public sealed class GetPlayerSettingsResponceGameModel : MissingMessage<GetPlayerSettingsResponceGameModel> { }
+public sealed class GetPlayerStatisticsGameObject : MissingMessage<GetPlayerStatisticsGameObject> { }
+public sealed class GetPlayerStatisticsResponceGameModel : MissingMessage<GetPlayerStatisticsResponceGameModel> { }
+public sealed class GetPlayerStatisticsResponceGameObject : MissingMessage<GetPlayerStatisticsResponceGameObject> { }
+public sealed class GetPlayerStatsResponceGameObject : MissingMessage<GetPlayerStatsResponceGameObject> { }
+public sealed class GetProductsRequest : MissingMessage<GetProductsRequest> { }
+public sealed class GetProductsResponse : MissingMessage<GetProductsResponse> { }
+public sealed class GetPurchaseHistoryRequest : MissingMessage<GetPurchaseHistoryRequest> { }
+public sealed class GetPurchaseHistoryResponse : MissingMessage<GetPurchaseHistoryResponse> { }
+public sealed class GetRecomendedPanelListRequest : MissingMessage<GetRecomendedPanelListRequest> { }
+public sealed class GetRecordsRequest : MissingMessage<GetRecordsRequest> { }
+public sealed class GetRecordsResponse : MissingMessage<GetRecordsResponse> { }
+public sealed class GetRequestsRequest : MissingMessage<GetRequestsRequest> { }
+public sealed class GetRequestsResponse : MissingMessage<GetRequestsResponse> { }
+public sealed class GetSeasonStatisticsGameObject : MissingMessage<GetSeasonStatisticsGameObject> { }
+public sealed class GetStatusRequest : MissingMessage<GetStatusRequest> { }
+public sealed class GetStatusResponse : MissingMessage<GetStatusResponse> { }
+public sealed class GetSubscribedCreatorRequest : MissingMessage<GetSubscribedCreatorRequest> { }
+public sealed class GetSubscribedCreatorResponse : MissingMessage<GetSubscribedCreatorResponse> { }
+public sealed class GetSubscribedPanelRequest : MissingMessage<GetSubscribedPanelRequest> { }
+public sealed class GetSubscribedPanelResponse : MissingMessage<GetSubscribedPanelResponse> { }
+public sealed class GlobalChatHistoryRequest : MissingMessage<GlobalChatHistoryRequest> { }
+public sealed class GlobalChatHistoryResponse : MissingMessage<GlobalChatHistoryResponse> { }
+public sealed class GlobalChatIncomingMessage : MissingMessage<GlobalChatIncomingMessage> { }
+public sealed class GlobalChatMessage : MissingMessage<GlobalChatMessage> { }
+public sealed class GlobalChatMessageEvent : MissingMessage<GlobalChatMessageEvent> { }
+public sealed class GlobalChatSubscriptionRequest : MissingMessage<GlobalChatSubscriptionRequest> { }
+public sealed class GlobalChatSubscriptionResponse : MissingMessage<GlobalChatSubscriptionResponse> { }
+public sealed class GlobalPlayerStatisticGameModel : MissingMessage<GlobalPlayerStatisticGameModel> { }
+public sealed class GlobalStatisticGameModel : MissingMessage<GlobalStatisticGameModel> { }
+public sealed class GroupListAPI : MissingMessage<GroupListAPI> { }
+public sealed class GroupListCallResponse : MissingMessage<GroupListCallResponse> { }
+public sealed class HAAAEGHACDCHGDD : MissingMessage<HAAAEGHACDCHGDD> { }
+public sealed class HAACBBGHFCDGDGG : MissingMessage<HAACBBGHFCDGDGG> { }
+public sealed class HAAFCEAAEBCEHHF : MissingMessage<HAAFCEAAEBCEHHF> { }
+public sealed class HABEGCECAFCEBBA : MissingMessage<HABEGCECAFCEBBA> { }
+public sealed class HACECDABGEEGDAA : MissingMessage<HACECDABGEEGDAA> { }
+public sealed class HADDDHBDGEFAHBH : MissingMessage<HADDDHBDGEFAHBH> { }
+public sealed class HADEEABDHDBAABB : MissingMessage<HADEEABDHDBAABB> { }
+public sealed class HAEEBDEDDAEHBFC : MissingMessage<HAEEBDEDDAEHBFC> { }
+public sealed class HAFABEGDBAGAEHC : MissingMessage<HAFABEGDBAGAEHC> { }
+public sealed class HAFHGAHACHHHFDA : MissingMessage<HAFHGAHACHHHFDA> { }
+public sealed class HAFKAMAHHBP : MissingMessage<HAFKAMAHHBP> { public static pb::MessageParser<HAFKAMAHHBP> BGGBECBBHDFBHGG => Parser; }
+public sealed class HAGBBHHGBEFCEGA : MissingMessage<HAGBBHHGBEFCEGA> { }
+public sealed class HAGBDGECGBHCABD : MissingMessage<HAGBDGECGBHCABD> { }
+public sealed class HAHEHHAFCCFFBDH : MissingMessage<HAHEHHAFCCFFBDH> { }
+public sealed class HAHHBCCFDBHEAEB : MissingMessage<HAHHBCCFDBHEAEB> { }
+public sealed class HBAACCGAFEHGAHE : MissingMessage<HBAACCGAFEHGAHE> { }
+public sealed class HBBADBGGFCAEAGD : MissingMessage<HBBADBGGFCAEAGD> { }
+public sealed class HBBAHEHCEHADDDD : MissingMessage<HBBAHEHCEHADDDD> { }
+public sealed class HBBCACHDCAEAAHE : MissingMessage<HBBCACHDCAEAAHE> { }
+public sealed class HBBDFGEDHFEEAFF : MissingMessage<HBBDFGEDHFEEAFF> { }
+public sealed class HBDADFDDEBHABBC : MissingMessage<HBDADFDDEBHABBC> { }
+public sealed class HBDECHDBFAFEDAE : MissingMessage<HBDECHDBFAFEDAE> { }
+public sealed class HBEBCHBEAFAHDHD : MissingMessage<HBEBCHBEAFAHDHD> { }
+public sealed class HBEDGEGCCHFCHGD : MissingMessage<HBEDGEGCCHFCHGD> { }
+public sealed class HBGABACEFCEADFC : MissingMessage<HBGABACEFCEADFC> { public static pb::MessageParser<HBGABACEFCEADFC> GDHGGAACBBFCEHE => Parser; }
+public sealed class HBGAHDCBGBGCDFF : MissingMessage<HBGAHDCBGBGCDFF> { }
+public sealed class HBHCEBFBHBDEDCC : MissingMessage<HBHCEBFBHBDEDCC> { }
+public sealed class HBHGEAAABBCBGAA : MissingMessage<HBHGEAAABBCBGAA> { }
+public sealed class HCACFADAGDADADF : MissingMessage<HCACFADAGDADADF> { }
+public sealed class HCACGDABAEHCDEH : MissingMessage<HCACGDABAEHCDEH> { }
+public sealed class HCAFFBDDDEEDFCE : MissingMessage<HCAFFBDDDEEDFCE> { }
+public sealed class HCAGBDEDEFHBHFB : MissingMessage<HCAGBDEDEFHBHFB> { }
+public sealed class HCAGCDHGBACADBF : MissingMessage<HCAGCDHGBACADBF> { }
+public sealed class HCBHHAGGCCAGGEC : MissingMessage<HCBHHAGGCCAGGEC> { }
+public sealed class HCEBGFBHDAACDEG : MissingMessage<HCEBGFBHDAACDEG> { }
+public sealed class HCEEDHAADBAGAFB : MissingMessage<HCEEDHAADBAGAFB> { }
+public sealed class HCEGGCDCBCEBDHC : MissingMessage<HCEGGCDCBCEBDHC> { }
+public sealed class HCEHHCEGBBGCEBG : MissingMessage<HCEHHCEGBBGCEBG> { }
+public sealed class HCFCGFCDGHBHEAF : MissingMessage<HCFCGFCDGHBHEAF> { }
+public sealed class HCFDDGGCGFDBEHG : MissingMessage<HCFDDGGCGFDBEHG> { }
+public sealed class HCFEABAFEEBHAGD : MissingMessage<HCFEABAFEEBHAGD> { }
+public sealed class HCFHFHBEGCEHEHB : MissingMessage<HCFHFHBEGCEHEHB> { }
+public sealed class HCHBFDFEDDGFDBG : MissingMessage<HCHBFDFEDDGFDBG> { }
+public sealed class HCHDDGBGDEAEBFA : MissingMessage<HCHDDGBGDEAEBFA> { }
+public sealed class HCHEFCFBCGCFCGH : MissingMessage<HCHEFCFBCGCFCGH> { }
+public sealed class HDAEFEDBBCDGDEG : MissingMessage<HDAEFEDBBCDGDEG> { }
+public sealed class HDBABBHEFCHBBHH : MissingMessage<HDBABBHEFCHBBHH> { }
+public sealed class HDBFEAEHCFEGFCH : MissingMessage<HDBFEAEHCFEGFCH> { }
+public sealed class HDCHEDDCAHACEDG : MissingMessage<HDCHEDDCAHACEDG> { }
+public sealed class HDDBCBAEBCCGGCE : MissingMessage<HDDBCBAEBCCGGCE> { }
+public sealed class HDEHFFBHDECBACA : MissingMessage<HDEHFFBHDECBACA> { }
+public sealed class HDFDHBEAHECBCHF : MissingMessage<HDFDHBEAHECBCHF> { }
+public sealed class HDFEBFGEDHADFGE : MissingMessage<HDFEBFGEDHADFGE> { }
+public sealed class HDFFEEAGBABHBCF : MissingMessage<HDFFEEAGBABHBCF> { }
+public sealed class HDGAGDEBHACFFGD : MissingMessage<HDGAGDEBHACFFGD> { }
+public sealed class HDGEBADDCEFFCBC : MissingMessage<HDGEBADDCEFFCBC> { public static pb::MessageParser<HDGEBADDCEFFCBC> GDHGGAACBBFCEHE => Parser; }
+public sealed class HDGECFHFADFAAHE : MissingMessage<HDGECFHFADFAAHE> { }
+public sealed class HDGFHGBBBHBCHFD : MissingMessage<HDGFHGBBBHBCHFD> { }
+public sealed class HDHDABCBGEBABGB : MissingMessage<HDHDABCBGEBABGB> { }
+public sealed class HEACEGDGCHBCCFD : MissingMessage<HEACEGDGCHBCCFD> { }
+public sealed class HEBBAEFCGGHGFEF : MissingMessage<HEBBAEFCGGHGFEF> { }
+public sealed class HEBEBHBBBBECDHD : MissingMessage<HEBEBHBBBBECDHD> { }
+public sealed class HEBECHBBADGHGEH : MissingMessage<HEBECHBBADGHGEH> { }
+public sealed class HEBFDBHHGCHGFEE : MissingMessage<HEBFDBHHGCHGFEE> { }
+public sealed class HECEDEHFDEGBHFB : MissingMessage<HECEDEHFDEGBHFB> { }
+public sealed class HECHDBDADGCGAAE : MissingMessage<HECHDBDADGCGAAE> { }
+public sealed class HEEBBHACGCHEDCF : MissingMessage<HEEBBHACGCHEDCF> { }
+public sealed class HEECFAEAFCDDBCC : MissingMessage<HEECFAEAFCDDBCC> { }
+public sealed class HEEDGAEAFBHGGFC : MissingMessage<HEEDGAEAFBHGGFC> { }
+public sealed class HEFAFHBCGGBCGBC : MissingMessage<HEFAFHBCGGBCGBC> { }
+public sealed class HEGBBAHCHBCHDFA : MissingMessage<HEGBBAHCHBCHDFA> { }
+public sealed class HEGHGGCHFBFHHDD : MissingMessage<HEGHGGCHFBFHHDD> { }
+public sealed class HEHCBBBCGDDHCDG : MissingMessage<HEHCBBBCGDDHCDG> { }
+public sealed class HEHCFABHFDFAHHH : MissingMessage<HEHCFABHFDFAHHH> { }
+public sealed class HEHHHBDAADBHAGG : MissingMessage<HEHHHBDAADBHAGG> { }
+public sealed class HFAEDGCACFDAFDF : MissingMessage<HFAEDGCACFDAFDF> { }
+public sealed class HFAFDGDAFEFDHCC : MissingMessage<HFAFDGDAFEFDHCC> { }
+public sealed class HFAHDDDAHGBEEEC : MissingMessage<HFAHDDDAHGBEEEC> { }
+public sealed class HFBBEDEAGDAHFHD : MissingMessage<HFBBEDEAGDAHFHD> { }
+public sealed class HFBFACFAFDEEABD : MissingMessage<HFBFACFAFDEEABD> { }
+public sealed class HFBFGBGDGGEBGHA : MissingMessage<HFBFGBGDGGEBGHA> { }
+public sealed class HFBFGCDDBGEGHBH : MissingMessage<HFBFGCDDBGEGHBH> { public static pb::MessageParser<HFBFGCDDBGEGHBH> BGGBECBBHDFBHGG => Parser; }
+public sealed class HFBGBGDDEBDDAAH : MissingMessage<HFBGBGDDEBDDAAH> { }
+public sealed class HFDCGEGEAHDGGCF : MissingMessage<HFDCGEGEAHDGGCF> { }
+public sealed class HFDEBCCABFEEADE : MissingMessage<HFDEBCCABFEEADE> { }
+public sealed class HFDFCACDCBDDDDG : MissingMessage<HFDFCACDCBDDDDG> { }
+public sealed class HFDFGFAGCHGHBBC : MissingMessage<HFDFGFAGCHGHBBC> { }
+public sealed class HFEEHFFEBFADHHG : MissingMessage<HFEEHFFEBFADHHG> { }
+public sealed class HFEFHDAHEHCDFGC : MissingMessage<HFEFHDAHEHCDFGC> { }
+public sealed class HFEHCDCFEEFGEFG : MissingMessage<HFEHCDCFEEFGEFG> { }
+public sealed class HFFAFAACEBGCGHH : MissingMessage<HFFAFAACEBGCGHH> { }
+public sealed class HFFCDEFEECACBFD : MissingMessage<HFFCDEFEECACBFD> { }
+public sealed class HFFHHHEECEFHEDA : MissingMessage<HFFHHHEECEFHEDA> { }
+public sealed class HFGGCEDHEGDHGEC : MissingMessage<HFGGCEDHEGDHGEC> { }
+public sealed class HFHDAGDEFCCAEAA : MissingMessage<HFHDAGDEFCCAEAA> { }
+public sealed class HFHGEDBBHBFDAAG : MissingMessage<HFHGEDBBHBFDAAG> { public static pb::MessageParser<HFHGEDBBHBFDAAG> GDHGGAACBBFCEHE => Parser; }
+public sealed class HGABFEBHFAHEBCE : MissingMessage<HGABFEBHFAHEBCE> { }
+public sealed class HGACFABCEADDGFG : MissingMessage<HGACFABCEADDGFG> { }
+public sealed class HGACGCBBGBEEFGA : MissingMessage<HGACGCBBGBEEFGA> { }
+public sealed class HGBEEGCEBFGEEBD : MissingMessage<HGBEEGCEBFGEEBD> { }
+public sealed class HGCCCAEDGFDFACF : MissingMessage<HGCCCAEDGFDFACF> { }
+public sealed class HGCDDHAGGBCEHCE : MissingMessage<HGCDDHAGGBCEHCE> { }
+public sealed class HGCEABEBBHFECGG : MissingMessage<HGCEABEBBHFECGG> { }
+public sealed class HGDBBEGBAEFDGGB : MissingMessage<HGDBBEGBAEFDGGB> { }
+public sealed class HGDGCBHCGCFACEB : MissingMessage<HGDGCBHCGCFACEB> { }
+public sealed class HGDGEGAEGAFCFHA : MissingMessage<HGDGEGAEGAFCFHA> { }
+public sealed class HGEGBFDCHECDEAC : MissingMessage<HGEGBFDCHECDEAC> { }
+public sealed class HGFABAGCDCDDDCE : MissingMessage<HGFABAGCDCDDDCE> { }
+public sealed class HGFBHBAHBHDCBDD : MissingMessage<HGFBHBAHBHDCBDD> { }
+public sealed class HGFHGCABFEDEBHB : MissingMessage<HGFHGCABFEDEBHB> { }
+public sealed class HGGAACGCHBGBAHA : MissingMessage<HGGAACGCHBGBAHA> { }
+public sealed class HGHAHECDDGHDCDD : MissingMessage<HGHAHECDDGHDCDD> { }
+public sealed class HGHGFFFFEHDEHGB : MissingMessage<HGHGFFFFEHDEHGB> { }
+public sealed class HHBCDHGFBBAFAEA : MissingMessage<HHBCDHGFBBAFAEA> { }
+public sealed class HHBHEAAGGFABCDG : MissingMessage<HHBHEAAGGFABCDG> { }
+public sealed class HHCCCHFEGDEFBFE : MissingMessage<HHCCCHFEGDEFBFE> { }
+public sealed class HHCFACCBCFBDCFG : MissingMessage<HHCFACCBCFBDCFG> { }
+public sealed class HHCHDAFEFGHFEEF : MissingMessage<HHCHDAFEFGHFEEF> { }
+public sealed class HHDEEHEGGEFDADC : MissingMessage<HHDEEHEGGEFDADC> { }
+public sealed class HHDGGGBFDEGCHDD : MissingMessage<HHDGGGBFDEGCHDD> { }
+public sealed class HHDHEFGFCAFEDBH : MissingMessage<HHDHEFGFCAFEDBH> { }
+public sealed class HHEBEHFGBEEGCCE : MissingMessage<HHEBEHFGBEEGCCE> { }
+public sealed class HHECBDFGEHAABEH : MissingMessage<HHECBDFGEHAABEH> { }
+public sealed class HHEFEEDACCGCHDG : MissingMessage<HHEFEEDACCGCHDG> { }
+public sealed class HHFCEFHHGDBCGFB : MissingMessage<HHFCEFHHGDBCGFB> { }
+public sealed class HHGGEHEHDGEHFGA : MissingMessage<HHGGEHEHDGEHFGA> { public static pb::MessageParser<HHGGEHEHDGEHFGA> BGGBECBBHDFBHGG => Parser; }
+public sealed class HHHCBBEGDECBDEG : MissingMessage<HHHCBBEGDECBDEG> { }
+public sealed class HHHGGHCEFGDEFFF : MissingMessage<HHHGGHCEFGDEFFF> { }
+public sealed class HHHHCACDGGAGGEC : MissingMessage<HHHHCACDGGAGGEC> { }
+public sealed class HandshakeRequest : MissingMessage<HandshakeRequest> { }
+public sealed class HandshakeResponse : MissingMessage<HandshakeResponse> { }
+public sealed class IAssignLeaderRoleRequest : MissingMessage<IAssignLeaderRoleRequest> { }
+public sealed class IAssignLeaderRoleResponse : MissingMessage<IAssignLeaderRoleResponse> { }
+public sealed class IAssignRoleToMemberRequest : MissingMessage<IAssignRoleToMemberRequest> { }
+public sealed class IAssignRoleToMemberResponse : MissingMessage<IAssignRoleToMemberResponse> { }
+public sealed class ICancelInviteRequestRequest : MissingMessage<ICancelInviteRequestRequest> { }
+public sealed class ICancelInviteRequestResponse : MissingMessage<ICancelInviteRequestResponse> { }
+public sealed class ICancelJoinRequestRequest : MissingMessage<ICancelJoinRequestRequest> { }
+public sealed class ICancelJoinRequestResponse : MissingMessage<ICancelJoinRequestResponse> { }
+public sealed class IChangeClanTypeRequest : MissingMessage<IChangeClanTypeRequest> { }
+public sealed class IChangeClanTypeResponse : MissingMessage<IChangeClanTypeResponse> { }
+public sealed class ICreateClanRequest : MissingMessage<ICreateClanRequest> { }
+public sealed class ICreateClanResponse : MissingMessage<ICreateClanResponse> { }
+public sealed class IDeclineInviteRequestRequest : MissingMessage<IDeclineInviteRequestRequest> { }
+public sealed class IDeclineInviteRequestResponse : MissingMessage<IDeclineInviteRequestResponse> { }
+public sealed class IDeclineJoinRequestRequest : MissingMessage<IDeclineJoinRequestRequest> { }
+public sealed class IDeclineJoinRequestResponse : MissingMessage<IDeclineJoinRequestResponse> { }
+public sealed class IDeleteClosedInviteRequestRequest : MissingMessage<IDeleteClosedInviteRequestRequest> { }
+public sealed class IDeleteClosedInviteRequestResponse : MissingMessage<IDeleteClosedInviteRequestResponse> { }
+public sealed class IDeleteClosedJoinRequestRequest : MissingMessage<IDeleteClosedJoinRequestRequest> { }
+public sealed class IDeleteClosedJoinRequestResponse : MissingMessage<IDeleteClosedJoinRequestResponse> { }
+public sealed class IFindClanRequest : MissingMessage<IFindClanRequest> { }
+public sealed class IFindClanResponse : MissingMessage<IFindClanResponse> { }
+public sealed class IGetClanByIdRequest : MissingMessage<IGetClanByIdRequest> { }
+public sealed class IGetClanByIdResponse : MissingMessage<IGetClanByIdResponse> { }
+public sealed class IGetClanByTagRequest : MissingMessage<IGetClanByTagRequest> { }
+public sealed class IGetClanByTagResponse : MissingMessage<IGetClanByTagResponse> { }
+public sealed class IGetClanClosedInviteRequestsCountRequest : MissingMessage<IGetClanClosedInviteRequestsCountRequest> { }
+public sealed class IGetClanClosedInviteRequestsCountResponse : MissingMessage<IGetClanClosedInviteRequestsCountResponse> { }
+public sealed class IGetClanInviteRequestsRequest : MissingMessage<IGetClanInviteRequestsRequest> { }
+public sealed class IGetClanInviteRequestsResponse : MissingMessage<IGetClanInviteRequestsResponse> { }
+public sealed class IGetClanJoinRequestsCountRequest : MissingMessage<IGetClanJoinRequestsCountRequest> { }
+public sealed class IGetClanJoinRequestsCountResponse : MissingMessage<IGetClanJoinRequestsCountResponse> { }
+public sealed class IGetClanJoinRequestsRequest : MissingMessage<IGetClanJoinRequestsRequest> { }
+public sealed class IGetClanJoinRequestsResponse : MissingMessage<IGetClanJoinRequestsResponse> { }
+public sealed class IGetClanRequest : MissingMessage<IGetClanRequest> { }
+public sealed class IGetClanResponse : MissingMessage<IGetClanResponse> { }
+public sealed class IGetClanSettingsRequest : MissingMessage<IGetClanSettingsRequest> { }
+public sealed class IGetClanSettingsResponse : MissingMessage<IGetClanSettingsResponse> { }
+public sealed class IGetPlayerClosedJoinRequestsCountRequest : MissingMessage<IGetPlayerClosedJoinRequestsCountRequest> { }
+public sealed class IGetPlayerClosedJoinRequestsCountResponse : MissingMessage<IGetPlayerClosedJoinRequestsCountResponse> { }
+public sealed class IGetPlayerInviteRequestsCountRequest : MissingMessage<IGetPlayerInviteRequestsCountRequest> { }
+public sealed class IGetPlayerInviteRequestsCountResponse : MissingMessage<IGetPlayerInviteRequestsCountResponse> { }
+public sealed class IGetPlayerInviteRequestsRequest : MissingMessage<IGetPlayerInviteRequestsRequest> { }
+public sealed class IGetPlayerInviteRequestsResponse : MissingMessage<IGetPlayerInviteRequestsResponse> { }
+public sealed class IGetPlayerJoinRequestsRequest : MissingMessage<IGetPlayerJoinRequestsRequest> { }
+public sealed class IGetPlayerJoinRequestsResponse : MissingMessage<IGetPlayerJoinRequestsResponse> { }
+public sealed class IGetRecommendedClansRequest : MissingMessage<IGetRecommendedClansRequest> { }
+public sealed class IGetRecommendedClansResponse : MissingMessage<IGetRecommendedClansResponse> { }
+public sealed class IGetRolesRequest : MissingMessage<IGetRolesRequest> { }
+public sealed class IGetRolesResponse : MissingMessage<IGetRolesResponse> { }
+public sealed class IIncreaseMaxMembersCountRequest : MissingMessage<IIncreaseMaxMembersCountRequest> { }
+public sealed class IIncreaseMaxMembersCountResponse : MissingMessage<IIncreaseMaxMembersCountResponse> { }
+public sealed class IInviteToClanRequest : MissingMessage<IInviteToClanRequest> { }
+public sealed class IInviteToClanResponse : MissingMessage<IInviteToClanResponse> { }
+public sealed class IKickMemberRequest : MissingMessage<IKickMemberRequest> { }
+public sealed class IKickMemberResponse : MissingMessage<IKickMemberResponse> { }
+public sealed class ILeaveClanRequest : MissingMessage<ILeaveClanRequest> { }
+public sealed class ILeaveClanResponse : MissingMessage<ILeaveClanResponse> { }
+public sealed class IListClanMembersByIdRequest : MissingMessage<IListClanMembersByIdRequest> { }
+public sealed class IListClanMembersByIdResponse : MissingMessage<IListClanMembersByIdResponse> { }
+public sealed class IListClanMembersRequest : MissingMessage<IListClanMembersRequest> { }
+public sealed class IListClanMembersResponse : MissingMessage<IListClanMembersResponse> { }
+public sealed class IRenameClanRequest : MissingMessage<IRenameClanRequest> { }
+public sealed class IRenameClanResponse : MissingMessage<IRenameClanResponse> { }
+public sealed class IRequestToJoinClanRequest : MissingMessage<IRequestToJoinClanRequest> { }
+public sealed class IRequestToJoinClanResponse : MissingMessage<IRequestToJoinClanResponse> { }
+public sealed class ISetClanAvatarRequest : MissingMessage<ISetClanAvatarRequest> { }
+public sealed class ISetClanAvatarResponse : MissingMessage<ISetClanAvatarResponse> { }
+public sealed class ISetClanDescriptionRequest : MissingMessage<ISetClanDescriptionRequest> { }
+public sealed class ISetClanDescriptionResponse : MissingMessage<ISetClanDescriptionResponse> { }
+public sealed class IValidateClanNameRequest : MissingMessage<IValidateClanNameRequest> { }
+public sealed class IValidateClanNameResponse : MissingMessage<IValidateClanNameResponse> { }
+public sealed class IValidateClanTagRequest : MissingMessage<IValidateClanTagRequest> { }
+public sealed class IValidateClanTagResponse : MissingMessage<IValidateClanTagResponse> { }
+public sealed class IgnoreFriendRequestRequest : MissingMessage<IgnoreFriendRequestRequest> { }
+public sealed class IgnoreFriendRequestResponse : MissingMessage<IgnoreFriendRequestResponse> { }
+public sealed class InAppEvent : MissingMessage<InAppEvent> { }
+public sealed class InAppReceived : MissingMessage<InAppReceived> { }
+public sealed class InAppReceived_Event : MissingMessage<InAppReceived_Event> { }
+public sealed class IncomingUserMessageResponse : MissingMessage<IncomingUserMessageResponse> { }
+public sealed class InventoryChangedEvent : MissingMessage<InventoryChangedEvent> { }
+public sealed class InventoryItem : MissingMessage<InventoryItem> { }
+public sealed class InventoryItemDetails : MissingMessage<InventoryItemDetails> { }
+public sealed class InventoryUpdated : MissingMessage<InventoryUpdated> { }
+public sealed class InvitePlayerLegacyResponse : MissingMessage<InvitePlayerLegacyResponse> { }
+public sealed class InvitePlayerRequest : MissingMessage<InvitePlayerRequest> { }
+public sealed class InvitePlayerResponse : MissingMessage<InvitePlayerResponse> { }
+public sealed class InviteRequestCancelledEvent : MissingMessage<InviteRequestCancelledEvent> { }
+public sealed class InviteRequestDeclinedEvent : MissingMessage<InviteRequestDeclinedEvent> { }
+public sealed class InviteRequestModel : MissingMessage<InviteRequestModel> { }
+public sealed class InvitedToClanEvent : MissingMessage<InvitedToClanEvent> { }
+public sealed class JoinChatRequest : MissingMessage<JoinChatRequest> { }
+public sealed class JoinChatResponse : MissingMessage<JoinChatResponse> { }
+public sealed class JoinClanRequest : MissingMessage<JoinClanRequest> { }
+public sealed class JoinClanResponse : MissingMessage<JoinClanResponse> { }
+public sealed class JoinGroupRequest : MissingMessage<JoinGroupRequest> { }
+public sealed class JoinRequest : MissingMessage<JoinRequest> { }
+public sealed class JoinRequestCancelledEvent : MissingMessage<JoinRequestCancelledEvent> { }
+public sealed class JoinRequestDeclinedEvent : MissingMessage<JoinRequestDeclinedEvent> { }
+public sealed class JoinRequestModel : MissingMessage<JoinRequestModel> { }
+public sealed class JoinRequestTakenEvent : MissingMessage<JoinRequestTakenEvent> { }
+public sealed class JoinedToClanEvent : MissingMessage<JoinedToClanEvent> { }
+public sealed class KHCPHADLLOF : MissingMessage<KHCPHADLLOF> { public static pb::MessageParser<KHCPHADLLOF> BGGBECBBHDFBHGG => Parser; }
+public sealed class KickMemberRequest : MissingMessage<KickMemberRequest> { }
+public sealed class KickMemberResponse : MissingMessage<KickMemberResponse> { }
+public sealed class KickedEvent : MissingMessage<KickedEvent> { }
+public sealed class KickedMemberEvent : MissingMessage<KickedMemberEvent> { }
+public sealed class LInkHuaweiAuthRequest : MissingMessage<LInkHuaweiAuthRequest> { }
+public sealed class LeaveClanRequest : MissingMessage<LeaveClanRequest> { }
+public sealed class LeaveClanResponse : MissingMessage<LeaveClanResponse> { }
+public sealed class LeaveGroupRequest : MissingMessage<LeaveGroupRequest> { }
+public sealed class LeaveResult : MissingMessage<LeaveResult> { }
+public sealed class LeftFromClanEvent : MissingMessage<LeftFromClanEvent> { }
+public sealed class LegacyConfig : MissingMessage<LegacyConfig> { }
+public sealed class LinkAuthRequest : MissingMessage<LinkAuthRequest> { }
+public sealed class LinkAuthResponse : MissingMessage<LinkAuthResponse> { }
+public sealed class LinkHuaweiAuthResponse : MissingMessage<LinkHuaweiAuthResponse> { }
+public sealed class LoginResult : MissingMessage<LoginResult> { }
+public sealed class LogoutRequest : MissingMessage<LogoutRequest> { }
+public sealed class LogoutResponse : MissingMessage<LogoutResponse> { }
+public sealed class MAOLLMFFLGA : MissingMessage<MAOLLMFFLGA> { public static pb::MessageParser<MAOLLMFFLGA> BGGBECBBHDFBHGG => Parser; }
+public sealed class MemberJoinedToClanEvent : MissingMessage<MemberJoinedToClanEvent> { }
+public sealed class ModifyAttributesResponse : MissingMessage<ModifyAttributesResponse> { }
+public sealed class MsgToggleNewbieGuideRsp : MissingMessage<MsgToggleNewbieGuideRsp> { }
+public sealed class MultiplayerDownlinkPublication : MissingMessage<MultiplayerDownlinkPublication> { }
+public sealed class NetworkId : MissingMessage<NetworkId> { }
+public sealed class NewFriendshipRequestEvent : MissingMessage<NewFriendshipRequestEvent> { }
+public sealed class NewsFeedRWWGetItemGameObject : MissingMessage<NewsFeedRWWGetItemGameObject> { }
+public sealed class NewsFeedRWWGetItemsResponceGameObject : MissingMessage<NewsFeedRWWGetItemsResponceGameObject> { }
+public sealed class NodeInstance : MissingMessage<NodeInstance> { }
+public sealed class ObjectProperties : MissingMessage<ObjectProperties> { }
+public sealed class OfferWallReward : MissingMessage<OfferWallReward> { }
+public sealed class OfferWallRewardedEvent : MissingMessage<OfferWallRewardedEvent> { }
+public sealed class OfferWallSubscriptionRequest : MissingMessage<OfferWallSubscriptionRequest> { }
+public sealed class OfferWallSubscriptionResponse : MissingMessage<OfferWallSubscriptionResponse> { }
+public sealed class OldPopularEventsRequest : MissingMessage<OldPopularEventsRequest> { }
+public sealed class OldPopularEventsResponse : MissingMessage<OldPopularEventsResponse> { }
+public sealed class OnlineStatus : MissingMessage<OnlineStatus> { }
+public sealed class OnlineStatusChange : MissingMessage<OnlineStatusChange> { }
+public sealed class OnlineStatusChangedEvent : MissingMessage<OnlineStatusChangedEvent> { }
+public sealed class OptionValue : MissingMessage<OptionValue> { }
+public sealed class PlayerAttribute : MissingMessage<PlayerAttribute> { }
+public sealed class PlayerAttributes : MissingMessage<PlayerAttributes> { }
+public sealed class PlayerAttributesChangedEvent : MissingMessage<PlayerAttributesChangedEvent> { }
+public sealed class PlayerAvatarChangedEvent : MissingMessage<PlayerAvatarChangedEvent> { }
+public sealed class PlayerClanInfo : MissingMessage<PlayerClanInfo> { }
+public sealed class PlayerFriendsCount2Request : MissingMessage<PlayerFriendsCount2Request> { }
+public sealed class PlayerFriendsCount2Response : MissingMessage<PlayerFriendsCount2Response> { }
+public sealed class PlayerGameModel : MissingMessage<PlayerGameModel> { }
+public sealed class PlayerNameChangedEvent : MissingMessage<PlayerNameChangedEvent> { }
+public sealed class PlayerSkypeIdGameModel : MissingMessage<PlayerSkypeIdGameModel> { }
+public sealed class PlayerStat : MissingMessage<PlayerStat> { }
+public sealed class PlayerStatisticGameModel : MissingMessage<PlayerStatisticGameModel> { }
+public sealed class PlayerStatus : MissingMessage<PlayerStatus> { }
+public sealed class PlayerStatusChangedEvent : MissingMessage<PlayerStatusChangedEvent> { }
+public sealed class PlayersCountRequest : MissingMessage<PlayersCountRequest> { }
+public sealed class PlayersCountResponse : MissingMessage<PlayersCountResponse> { }
+public sealed class PopularEventRewardRequest : MissingMessage<PopularEventRewardRequest> { }
+public sealed class PopularEventRewardResponse : MissingMessage<PopularEventRewardResponse> { }
+public sealed class PopularEventsStateRequest : MissingMessage<PopularEventsStateRequest> { }
+public sealed class PopularEventsStateResponse : MissingMessage<PopularEventsStateResponse> { }
+public sealed class PrivateTownInfo : MissingMessage<PrivateTownInfo> { }
+public sealed class ProtocolACall1Request : MissingMessage<ProtocolACall1Request> { }
+public sealed class ProtocolACall2Request : MissingMessage<ProtocolACall2Request> { }
+public sealed class ProtocolACall2Response : MissingMessage<ProtocolACall2Response> { }
+public sealed class ProtocolACall3Request : MissingMessage<ProtocolACall3Request> { }
+public sealed class ProtocolACall4Request : MissingMessage<ProtocolACall4Request> { }
+public sealed class ProtocolACall4Response : MissingMessage<ProtocolACall4Response> { }
+public sealed class ProtocolAResponse : MissingMessage<ProtocolAResponse> { }
+public sealed class ProtocolBCall1Request : MissingMessage<ProtocolBCall1Request> { }
+public sealed class ProtocolBCall1Response : MissingMessage<ProtocolBCall1Response> { }
+public sealed class ProtocolBCall2Request : MissingMessage<ProtocolBCall2Request> { }
+public sealed class ProtocolBCall2Response : MissingMessage<ProtocolBCall2Response> { }
+public sealed class ProtocolBCall3Request : MissingMessage<ProtocolBCall3Request> { }
+public sealed class ProtocolBCall3Response : MissingMessage<ProtocolBCall3Response> { }
+public sealed class ProtocolCCall1Request : MissingMessage<ProtocolCCall1Request> { }
+public sealed class ProtocolCCall1Response : MissingMessage<ProtocolCCall1Response> { }
+public sealed class ProtocolCCall2Request : MissingMessage<ProtocolCCall2Request> { }
+public sealed class ProtocolCCall2Response : MissingMessage<ProtocolCCall2Response> { }
+public sealed class ProtocolCCall3Request : MissingMessage<ProtocolCCall3Request> { }
+public sealed class ProtocolCCall3Response : MissingMessage<ProtocolCCall3Response> { }
+public sealed class ProtocolDCall1Request : MissingMessage<ProtocolDCall1Request> { }
+public sealed class ProtocolDCall1Response : MissingMessage<ProtocolDCall1Response> { }
+public sealed class PurchaseMetaRequest : MissingMessage<PurchaseMetaRequest> { }
+public sealed class PurchaseMetaResponse : MissingMessage<PurchaseMetaResponse> { }
+public sealed class PurchaseRequest : MissingMessage<PurchaseRequest> { }
+public sealed class PurchaseResponse : MissingMessage<PurchaseResponse> { }
+public sealed class QueryAttributesRequest : MissingMessage<QueryAttributesRequest> { }
+public sealed class QueryAttributesResponse : MissingMessage<QueryAttributesResponse> { }
+public sealed class QueryMessageInfo : MissingMessage<QueryMessageInfo> { }
+public sealed class RateGameGameObject : MissingMessage<RateGameGameObject> { }
+public sealed class RateGameResponceGameObject : MissingMessage<RateGameResponceGameObject> { }
+public sealed class ReadClosedInviteRequestEvent : MissingMessage<ReadClosedInviteRequestEvent> { }
+public sealed class ReadClosedInviteRequestRequest : MissingMessage<ReadClosedInviteRequestRequest> { }
+public sealed class ReadClosedInviteRequestResponse : MissingMessage<ReadClosedInviteRequestResponse> { }
+public sealed class ReadObserversRequest : MissingMessage<ReadObserversRequest> { }
+public sealed class ReadObserversResponse : MissingMessage<ReadObserversResponse> { }
+public sealed class ReadObserversStatsRequest : MissingMessage<ReadObserversStatsRequest> { }
+public sealed class ReadObserversStatsResponse : MissingMessage<ReadObserversStatsResponse> { }
+public sealed class RecordCollection : MissingMessage<RecordCollection> { }
+public sealed class RecoverAccountRequest : MissingMessage<RecoverAccountRequest> { }
+public sealed class RecoverAccountResponse : MissingMessage<RecoverAccountResponse> { }
+public sealed class RegisterPurchaseRequest : MissingMessage<RegisterPurchaseRequest> { }
+public sealed class RegisterPurchaseResponse : MissingMessage<RegisterPurchaseResponse> { }
+public sealed class RemoveAttributesRequest : MissingMessage<RemoveAttributesRequest> { }
+public sealed class RemoveFriendRequest : MissingMessage<RemoveFriendRequest> { }
+public sealed class RemoveFriendResponse : MissingMessage<RemoveFriendResponse> { }
+public sealed class RemovePlayerRequest : MissingMessage<RemovePlayerRequest> { }
+public sealed class RemovePlayerResponse : MissingMessage<RemovePlayerResponse> { }
+public sealed class ResetStatsGameObject : MissingMessage<ResetStatsGameObject> { }
+public sealed class ResetStatsResponceGameObject : MissingMessage<ResetStatsResponceGameObject> { }
+public sealed class RestGetRequest : MissingMessage<RestGetRequest> { }
+public sealed class RestGetResponse : MissingMessage<RestGetResponse> { }
+public sealed class RestPostRequest : MissingMessage<RestPostRequest> { }
+public sealed class RestPostResponse : MissingMessage<RestPostResponse> { }
+public sealed class RestorePurchasesRequest : MissingMessage<RestorePurchasesRequest> { }
+public sealed class RestorePurchasesResponse : MissingMessage<RestorePurchasesResponse> { }
+public sealed class ResultType : MissingMessage<ResultType> { }
+public sealed class RevokeFriendRequestRequest : MissingMessage<RevokeFriendRequestRequest> { }
+public sealed class RevokeFriendRequestResponse : MissingMessage<RevokeFriendRequestResponse> { }
+public sealed class RevokeFriendshipRequestEvent : MissingMessage<RevokeFriendshipRequestEvent> { }
+public sealed class RewardItem : MissingMessage<RewardItem> { }
+public sealed class Role : MissingMessage<Role> { }
+public sealed class RunCommandRequest : MissingMessage<RunCommandRequest> { }
+public sealed class RunCommandResponse : MissingMessage<RunCommandResponse> { }
+public sealed class RunScriptRequest : MissingMessage<RunScriptRequest> { }
+public sealed class RunScriptResponse : MissingMessage<RunScriptResponse> { }
+public sealed class SearchClansByNameResponse : MissingMessage<SearchClansByNameResponse> { }
+public sealed class SearchClansRequest : MissingMessage<SearchClansRequest> { }
+public sealed class SearchClansResponse : MissingMessage<SearchClansResponse> { }
+public sealed class SearchPlayersRequest : MissingMessage<SearchPlayersRequest> { }
+public sealed class SearchPlayersResponse : MissingMessage<SearchPlayersResponse> { }
+public sealed class SendChatMessageRequest : MissingMessage<SendChatMessageRequest> { }
+public sealed class SendChatMessageResponse : MissingMessage<SendChatMessageResponse> { }
+public sealed class SendFriendRequest : MissingMessage<SendFriendRequest> { }
+public sealed class SendFriendRequestRequest : MissingMessage<SendFriendRequestRequest> { }
+public sealed class SendFriendRequestResponse : MissingMessage<SendFriendRequestResponse> { }
+public sealed class SendGlobalChatMessageRequest : MissingMessage<SendGlobalChatMessageRequest> { }
+public sealed class SendGlobalChatMessageResponse : MissingMessage<SendGlobalChatMessageResponse> { }
+public sealed class SendNewsResponse : MissingMessage<SendNewsResponse> { }
+public sealed class SendReportRequest : MissingMessage<SendReportRequest> { }
+public sealed class SendReportResponse : MissingMessage<SendReportResponse> { }
+public sealed class SetAndGetPlayerNameGameObject : MissingMessage<SetAndGetPlayerNameGameObject> { }
+public sealed class SetAndGetPlayerNameResponceGameObject : MissingMessage<SetAndGetPlayerNameResponceGameObject> { }
+public sealed class SetAttributesRequest : MissingMessage<SetAttributesRequest> { }
+public sealed class SetAttributesResponse : MissingMessage<SetAttributesResponse> { }
+public sealed class SetFirebaseTokenGameObject : MissingMessage<SetFirebaseTokenGameObject> { }
+public sealed class SetFirebaseTokenResponceGameObject : MissingMessage<SetFirebaseTokenResponceGameObject> { }
+public sealed class SetOnlineStatusGameObject : MissingMessage<SetOnlineStatusGameObject> { }
+public sealed class SetOnlineStatusResponceGameObject : MissingMessage<SetOnlineStatusResponceGameObject> { }
+public sealed class SetPlayerAvatarGameObject : MissingMessage<SetPlayerAvatarGameObject> { }
+public sealed class SetPlayerAvatarResponceGameModel : MissingMessage<SetPlayerAvatarResponceGameModel> { }
+public sealed class SetPlayerIdGameObject : MissingMessage<SetPlayerIdGameObject> { }
+public sealed class SetPlayerNameGameObject : MissingMessage<SetPlayerNameGameObject> { }
+public sealed class SetPlayerNameResponceGameObject : MissingMessage<SetPlayerNameResponceGameObject> { }
+public sealed class SetPlayerSettingsGameObject : MissingMessage<SetPlayerSettingsGameObject> { }
+public sealed class SetPlayerSettingsResponceGameObject : MissingMessage<SetPlayerSettingsResponceGameObject> { }
+public sealed class ShowRateGameDialogGameObject : MissingMessage<ShowRateGameDialogGameObject> { }
+public sealed class StateReference : MissingMessage<StateReference> { }
+public sealed class StorePlayerStatisticsGameObject : MissingMessage<StorePlayerStatisticsGameObject> { }
+public sealed class StorePlayerStatisticsResponceGameObject : MissingMessage<StorePlayerStatisticsResponceGameObject> { }
+public sealed class SubmitRecordRequest : MissingMessage<SubmitRecordRequest> { }
+public sealed class SubmitRecordResponse : MissingMessage<SubmitRecordResponse> { }
+public sealed class SubscribeCreatorAPIResponse : MissingMessage<SubscribeCreatorAPIResponse> { }
+public sealed class SubscribeCreatorRequest : MissingMessage<SubscribeCreatorRequest> { }
+public sealed class TaskCall1Request : MissingMessage<TaskCall1Request> { }
+public sealed class TaskCall1Response : MissingMessage<TaskCall1Response> { }
+public sealed class TaskCall2Request : MissingMessage<TaskCall2Request> { }
+public sealed class TaskCall2Response : MissingMessage<TaskCall2Response> { }
+public sealed class TaskCall3Request : MissingMessage<TaskCall3Request> { }
+public sealed class TaskCall3Response : MissingMessage<TaskCall3Response> { }
+public sealed class TaskCall4Request : MissingMessage<TaskCall4Request> { }
+public sealed class TaskCall4Response : MissingMessage<TaskCall4Response> { }
+public sealed class TaskCall5Request : MissingMessage<TaskCall5Request> { }
+public sealed class TaskCall5Response : MissingMessage<TaskCall5Response> { }
+public sealed class TaskCall6LegacyData : MissingMessage<TaskCall6LegacyData> { }
+public sealed class TaskCall6Request : MissingMessage<TaskCall6Request> { }
+public sealed class TaskCall6Response : MissingMessage<TaskCall6Response> { }
+public sealed class TaskCall7Request : MissingMessage<TaskCall7Request> { }
+public sealed class TaskCall7Response : MissingMessage<TaskCall7Response> { }
+public sealed class TaskCall8Request : MissingMessage<TaskCall8Request> { }
+public sealed class TaskCall8Response : MissingMessage<TaskCall8Response> { }
+public sealed class TaskLegacyResult : MissingMessage<TaskLegacyResult> { }
+public sealed class TaskRemoteCall1Data : MissingMessage<TaskRemoteCall1Data> { }
+public sealed class TaskRemoteCall1Response : MissingMessage<TaskRemoteCall1Response> { }
+public sealed class TaskRemoteCall2Request : MissingMessage<TaskRemoteCall2Request> { }
+public sealed class TaskRemoteCall2Response : MissingMessage<TaskRemoteCall2Response> { }
+public sealed class TransformState : MissingMessage<TransformState> { }
+public sealed class UnLinkAuthRequest : MissingMessage<UnLinkAuthRequest> { }
+public sealed class UnLinkAuthResponse : MissingMessage<UnLinkAuthResponse> { }
+public sealed class UnLinkGameCenterAuthRequest : MissingMessage<UnLinkGameCenterAuthRequest> { }
+public sealed class UnLinkGameCenterAuthResponse : MissingMessage<UnLinkGameCenterAuthResponse> { }
+public sealed class UnLinkHuaweiAuthRequest : MissingMessage<UnLinkHuaweiAuthRequest> { }
+public sealed class UnLinkHuaweiAuthResponse : MissingMessage<UnLinkHuaweiAuthResponse> { }
+public sealed class UnSubscribeCreatorAPIResponse : MissingMessage<UnSubscribeCreatorAPIResponse> { }
+public sealed class UnSubscribeCreatorRequest : MissingMessage<UnSubscribeCreatorRequest> { }
+public sealed class UnblockFriendRequest : MissingMessage<UnblockFriendRequest> { }
+public sealed class UnblockFriendResponse : MissingMessage<UnblockFriendResponse> { }
+public sealed class UpdateAttributesRequest : MissingMessage<UpdateAttributesRequest> { }
+public sealed class UpdateItemsRequest : MissingMessage<UpdateItemsRequest> { }
+public sealed class UpdateItemsResponse : MissingMessage<UpdateItemsResponse> { }
+public sealed class UpdatePlayerRequest : MissingMessage<UpdatePlayerRequest> { }
+public sealed class UpdatePlayerResponse : MissingMessage<UpdatePlayerResponse> { }
+public sealed class UserMessageRequest : MissingMessage<UserMessageRequest> { }
+public sealed class ValidatePurchaseRequest : MissingMessage<ValidatePurchaseRequest> { }
+public sealed class ValidatePurchaseResponse : MissingMessage<ValidatePurchaseResponse> { }
+public sealed class ValueKeyValuePair : MissingMessage<ValueKeyValuePair> { }
+public sealed class VerReq : MissingMessage<VerReq> { }
+public sealed class VerReqMeta : MissingMessage<VerReqMeta> { }
+public sealed class VerResponse : MissingMessage<VerResponse> { }
+public sealed class VerResponseMeta : MissingMessage<VerResponseMeta> { }
+public sealed class active_ : MissingMessage<active_> { }
+public sealed class cm_stats : MissingMessage<cm_stats> { }
+public sealed class exchange_addressables_Request : MissingMessage<exchange_addressables_Request> { }
+public sealed class exchange_addressables_Response : MissingMessage<exchange_addressables_Response> { }
+public sealed class exchange_in_game_Request : MissingMessage<exchange_in_game_Request> { }
+public sealed class exchange_in_game_Response : MissingMessage<exchange_in_game_Response> { }
+public sealed class exchange_in_game_upload_Request : MissingMessage<exchange_in_game_upload_Request> { }
+public sealed class exchange_in_game_upload_Response : MissingMessage<exchange_in_game_upload_Response> { }
+public sealed class exchange_open_link_by_type_Request : MissingMessage<exchange_open_link_by_type_Request> { }
+public sealed class exchange_open_link_by_type_Response : MissingMessage<exchange_open_link_by_type_Response> { }
+public sealed class exchange_safe_link_bind_account_Request : MissingMessage<exchange_safe_link_bind_account_Request> { }
+public sealed class exchange_safe_link_bind_account_Response : MissingMessage<exchange_safe_link_bind_account_Response> { }
+public sealed class exchange_safe_link_confirm_Request : MissingMessage<exchange_safe_link_confirm_Request> { }
+public sealed class exchange_safe_link_confirm_Response : MissingMessage<exchange_safe_link_confirm_Response> { }
+public sealed class exchange_set_nickname_Request : MissingMessage<exchange_set_nickname_Request> { }
+public sealed class exchange_set_nickname_Response : MissingMessage<exchange_set_nickname_Response> { }
+public sealed class exchange_update_avatar_Request : MissingMessage<exchange_update_avatar_Request> { }
+public sealed class exchange_update_avatar_Response : MissingMessage<exchange_update_avatar_Response> { }
+public sealed class force_reload_Request : MissingMessage<force_reload_Request> { }
+public sealed class force_reload_Response : MissingMessage<force_reload_Response> { }
+public sealed class getBoltDlcRequest : MissingMessage<getBoltDlcRequest> { }
+public sealed class getBoltDlcResponse : MissingMessage<getBoltDlcResponse> { }
+public sealed class get_images_Request : MissingMessage<get_images_Request> { }
+public sealed class get_images_Response : MissingMessage<get_images_Response> { }
+public sealed class get_images_Response_Type : MissingMessage<get_images_Response_Type> { }
+public sealed class get_images_upload_Request : MissingMessage<get_images_upload_Request> { }
+public sealed class get_images_upload_Response : MissingMessage<get_images_upload_Response> { }
+public sealed class mark_images_as_read_by_id_request : MissingMessage<mark_images_as_read_by_id_request> { }
+public sealed class mark_images_as_read_by_id_response : MissingMessage<mark_images_as_read_by_id_response> { }
+public sealed class mark_images_as_read_v2_request : MissingMessage<mark_images_as_read_v2_request> { }
+public sealed class mark_images_as_read_v2_response : MissingMessage<mark_images_as_read_v2_response> { }
+public sealed class multiplayer_downlink_publication_ack_Request : MissingMessage<multiplayer_downlink_publication_ack_Request> { }
+public sealed class multiplayer_downlink_publication_ack_Response : MissingMessage<multiplayer_downlink_publication_ack_Response> { }
+public sealed class onIncomingGlobalChatMessage_Event : MissingMessage<onIncomingGlobalChatMessage_Event> { }
+public sealed class removeFriend2Request : MissingMessage<removeFriend2Request> { }
+public sealed class removeFriend2Response : MissingMessage<removeFriend2Response> { }
+public sealed class sendNewsRequest : MissingMessage<sendNewsRequest> { }
+public sealed class userStatsUpdated_Event : MissingMessage<userStatsUpdated_Event> { }
+
+namespace Bolt
+{
+	public sealed class ChangeLobbyOtherPlayerTypeInput : MissingMessage<ChangeLobbyOtherPlayerTypeInput> { }
+	public sealed class ChangeLobbyOtherPlayerTypeResult : MissingMessage<ChangeLobbyOtherPlayerTypeResult> { }
+	public sealed class ChangeLobbyPlayerTypeInput : MissingMessage<ChangeLobbyPlayerTypeInput> { }
+	public sealed class ChangeLobbyPlayerTypeResult : MissingMessage<ChangeLobbyPlayerTypeResult> { }
+	public sealed class CreateLobbyData : MissingMessage<CreateLobbyData> { }
+	public sealed class CreateLobbyResult : MissingMessage<CreateLobbyResult> { }
+	public sealed class CreateLobbyWithSpectatorsData : MissingMessage<CreateLobbyWithSpectatorsData> { }
+	public sealed class CreateLobbyWithSpectatorsResult : MissingMessage<CreateLobbyWithSpectatorsResult> { }
+	public sealed class DeleteLobbyDataData : MissingMessage<DeleteLobbyDataData> { }
+	public sealed class DeleteLobbyDataResult : MissingMessage<DeleteLobbyDataResult> { }
+	public sealed class GameServer : MissingMessage<GameServer> { }
+	public sealed class GetGameServerDetailsData : MissingMessage<GetGameServerDetailsData> { }
+	public sealed class GetGameServerDetailsResult : MissingMessage<GetGameServerDetailsResult> { }
+	public sealed class GetGameServerPlayersInput : MissingMessage<GetGameServerPlayersInput> { }
+	public sealed class GetGameServerPlayersResult : MissingMessage<GetGameServerPlayersResult> { }
+	public sealed class GetInvitesToLobbyData : MissingMessage<GetInvitesToLobbyData> { }
+	public sealed class GetInvitesToLobbyResult : MissingMessage<GetInvitesToLobbyResult> { }
+	public sealed class GetLobbyData : MissingMessage<GetLobbyData> { }
+	public sealed class GetLobbyGameServerData : MissingMessage<GetLobbyGameServerData> { }
+	public sealed class GetLobbyGameServerResult : MissingMessage<GetLobbyGameServerResult> { }
+	public sealed class GetLobbyMembersData : MissingMessage<GetLobbyMembersData> { }
+	public sealed class GetLobbyMembersResult : MissingMessage<GetLobbyMembersResult> { }
+	public sealed class GetLobbyOwnerData : MissingMessage<GetLobbyOwnerData> { }
+	public sealed class GetLobbyOwnerResult : MissingMessage<GetLobbyOwnerResult> { }
+	public sealed class GetLobbyPhotonGameData : MissingMessage<GetLobbyPhotonGameData> { }
+	public sealed class GetLobbyPhotonGameResult : MissingMessage<GetLobbyPhotonGameResult> { }
+	public sealed class GetLobbyResult : MissingMessage<GetLobbyResult> { }
+	public sealed class InternetGameServer : MissingMessage<InternetGameServer> { }
+	public sealed class InvitePlayerToLobbyAsData : MissingMessage<InvitePlayerToLobbyAsData> { }
+	public sealed class InvitePlayerToLobbyAsResult : MissingMessage<InvitePlayerToLobbyAsResult> { }
+	public sealed class InvitePlayerToLobbyData : MissingMessage<InvitePlayerToLobbyData> { }
+	public sealed class InvitePlayerToLobbyResult : MissingMessage<InvitePlayerToLobbyResult> { }
+	public sealed class InviteToLobby : MissingMessage<InviteToLobby> { }
+	public sealed class JoinLobbyAsData : MissingMessage<JoinLobbyAsData> { }
+	public sealed class JoinLobbyAsResult : MissingMessage<JoinLobbyAsResult> { }
+	public sealed class JoinLobbyData : MissingMessage<JoinLobbyData> { }
+	public sealed class JoinLobbyResult : MissingMessage<JoinLobbyResult> { }
+	public sealed class KickPlayerFromLobbyData : MissingMessage<KickPlayerFromLobbyData> { }
+	public sealed class KickPlayerFromLobbyResult : MissingMessage<KickPlayerFromLobbyResult> { }
+	public sealed class LeaveLobbyData : MissingMessage<LeaveLobbyData> { }
+	public sealed class LeaveLobbyResult : MissingMessage<LeaveLobbyResult> { }
+	public sealed class Lobby : MissingMessage<Lobby> { }
+	public sealed class LobbyChatMsgInput : MissingMessage<LobbyChatMsgInput> { }
+	public sealed class LobbyChatMsgResult : MissingMessage<LobbyChatMsgResult> { }
+	public sealed class LobbyFilter : MissingMessage<LobbyFilter> { }
+	public sealed class LobbyListQuery : MissingMessage<LobbyListQuery> { }
+	public sealed class LobbyPlayer : MissingMessage<LobbyPlayer> { }
+	public sealed class LobbyPlayerType : MissingMessage<LobbyPlayerType> { }
+	public sealed class LobbyType : MissingMessage<LobbyType> { }
+	public sealed class PhotonGame : MissingMessage<PhotonGame> { }
+	public sealed class RefuseInvitationToLobbyData : MissingMessage<RefuseInvitationToLobbyData> { }
+	public sealed class RefuseInvitationToLobbyResult : MissingMessage<RefuseInvitationToLobbyResult> { }
+	public sealed class RequestInternetServerListData : MissingMessage<RequestInternetServerListData> { }
+	public sealed class RequestInternetServerListResult : MissingMessage<RequestInternetServerListResult> { }
+	public sealed class RequestLobbyListData : MissingMessage<RequestLobbyListData> { }
+	public sealed class RequestLobbyListResult : MissingMessage<RequestLobbyListResult> { }
+	public sealed class RevokePlayerInvitationToLobbyData : MissingMessage<RevokePlayerInvitationToLobbyData> { }
+	public sealed class RevokePlayerInvitationToLobbyResult : MissingMessage<RevokePlayerInvitationToLobbyResult> { }
+	public sealed class SearchLobbyInput : MissingMessage<SearchLobbyInput> { }
+	public sealed class SearchLobbyResult : MissingMessage<SearchLobbyResult> { }
+	public sealed class SetLobbyDataData : MissingMessage<SetLobbyDataData> { }
+	public sealed class SetLobbyDataResult : MissingMessage<SetLobbyDataResult> { }
+	public sealed class SetLobbyGameServerData : MissingMessage<SetLobbyGameServerData> { }
+	public sealed class SetLobbyGameServerResult : MissingMessage<SetLobbyGameServerResult> { }
+	public sealed class SetLobbyJoinableData : MissingMessage<SetLobbyJoinableData> { }
+	public sealed class SetLobbyJoinableResult : MissingMessage<SetLobbyJoinableResult> { }
+	public sealed class SetLobbyMaxMembersData : MissingMessage<SetLobbyMaxMembersData> { }
+	public sealed class SetLobbyMaxMembersResult : MissingMessage<SetLobbyMaxMembersResult> { }
+	public sealed class SetLobbyMaxSpectatorsData : MissingMessage<SetLobbyMaxSpectatorsData> { }
+	public sealed class SetLobbyMaxSpectatorsResult : MissingMessage<SetLobbyMaxSpectatorsResult> { }
+	public sealed class SetLobbyNameData : MissingMessage<SetLobbyNameData> { }
+	public sealed class SetLobbyNameResult : MissingMessage<SetLobbyNameResult> { }
+	public sealed class SetLobbyOwnerData : MissingMessage<SetLobbyOwnerData> { }
+	public sealed class SetLobbyOwnerResult : MissingMessage<SetLobbyOwnerResult> { }
+	public sealed class SetLobbyPhotonGameInput : MissingMessage<SetLobbyPhotonGameInput> { }
+	public sealed class SetLobbyPhotonGameResult : MissingMessage<SetLobbyPhotonGameResult> { }
+	public sealed class SetLobbyTypeData : MissingMessage<SetLobbyTypeData> { }
+	public sealed class SetLobbyTypeResult : MissingMessage<SetLobbyTypeResult> { }
+}
+
+namespace Bolt.Api
+{
+	public sealed class ACCDFGEDCCEFFHA : MissingMessage<ACCDFGEDCCEFFHA> { }
+	public sealed class CAFGEHECFEEGGDG : MissingMessage<CAFGEHECFEEGGDG> { }
+	public sealed class CFCBBFBEHEAEEHA : MissingMessage<CFCBBFBEHEAEEHA> { }
+	public sealed class CHFFEADFFGEHDCH : MissingMessage<CHFFEADFFGEHDCH> { }
+	public sealed class DEAFDACHAFDHDBD : MissingMessage<DEAFDACHAFDHDBD> { }
+	public sealed class DFGFEFBBAFADBCG : MissingMessage<DFGFEFBBAFADBCG> { }
+	public sealed class DHHFDFBBADDCGBC : MissingMessage<DHHFDFBBADDCGBC> { }
+	public sealed class DailyQuestData : MissingMessage<DailyQuestData> { }
+	public sealed class GFCCDECFFCACACG : MissingMessage<GFCCDECFFCACACG> { public static pb::MessageParser<GFCCDECFFCACACG> BGGBECBBHDFBHGG => Parser; }
+	public sealed class GHBCFBECEEFFFEH : MissingMessage<GHBCFBECEEFFFEH> { public static pb::MessageParser<GHBCFBECEEFFFEH> GDHGGAACBBFCEHE => Parser; }
+	public sealed class NoneUrBeaconConfig : MissingMessage<NoneUrBeaconConfig> { }
+	public sealed class NoneUrBeaconConfigData : MissingMessage<NoneUrBeaconConfigData> { }
+	public sealed class PlayerIdList : MissingMessage<PlayerIdList> { }
+	public sealed class SetLobbyDataRequest : MissingMessage<SetLobbyDataRequest> { }
+}
+
+namespace Bolt.Api.Shared
+{
+	public sealed class EventId : MissingMessage<EventId> { }
+}
+
+namespace GalvaTix
+{
+	public sealed class RequestLogin : MissingMessage<RequestLogin> { }
+}
+
+namespace Game.Logic.RpcAction
+{
+	public sealed class GroupInfo : MissingMessage<GroupInfo> { }
+	public sealed class UnitDetailInfo : MissingMessage<UnitDetailInfo> { }
+}
+
+namespace NOOCFPAKAHC
+{
+	public sealed class HDGEBADDCEFFCBC : MissingMessage<HDGEBADDCEFFCBC> { public static pb::MessageParser<HDGEBADDCEFFCBC> GDHGGAACBBFCEHE => Parser; }
+}
+
+namespace Shared
+{
+	public sealed class LobbyReferenceDataItem : MissingMessage<LobbyReferenceDataItem> { }
+}
+
+namespace Z.Protocol
+{
+	public sealed class RoomServerId : MissingMessage<RoomServerId> { }
+	public sealed class ServerId : MissingMessage<ServerId> { }
+}
