@@ -79,7 +79,7 @@ public interface PlayerStatsRemoteEventListener
 	[RemoteEvent("onStatsUpdated")]
 	void onStatsUpdated(PlayerStat[] stats);
 	[RemoteEvent("onStatsUpdatedEvent")]
-	void onStatsUpdatedEvent(userStatsUpdated_Event statsEvent);
+	void onStatsUpdatedEvent(AGBCCFADGDBEGAB statsEvent);
 }
 public interface PanelService : RpcService
 {

@@ -253,7 +253,7 @@ namespace Bolt
 		}
 
 		[global::Bolt.Net.RpcMethod("getPlayerFriendsIds2")]
-		public Task<GetPlayerFriendsIds2Response> getPlayerFriendsIds(GetPlayerFriendsIds2Request request, [Optional] CancellationToken ct)
+		public Task<GetPlayerFriendsIds2Response> getPlayerFriendsIds(global::ACABHFGEEEDHHFD request, [Optional] CancellationToken ct)
 		{
 			return null;
 		}
@@ -304,7 +304,7 @@ namespace Bolt
 		}
 
 		[global::Bolt.Net.RpcMethod("getPlayerFriendsCount2")]
-		public Task<PlayerFriendsCount2Response> getPlayerFriendsCount(PlayerFriendsCount2Request request, [Optional] CancellationToken ct)
+		public Task<global::GGBBHAFHBFBDCBE> getPlayerFriendsCount(global::GGGAGGAEECFDFHD request, [Optional] CancellationToken ct)
 		{
 			return null;
 		}

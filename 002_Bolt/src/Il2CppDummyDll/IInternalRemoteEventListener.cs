@@ -10,7 +10,7 @@ public interface IInternalRemoteEventListener
 	/// them unchanged.
 	/// </summary>
 	[DFHBGFBAFHCDFEH("onDeviceBanned")]
-	void OnDeviceBanned(DHCDHGBCAFFCEDH eventData);
+	void OnDeviceBanned(GACDCAABGBFCEBC eventData);
 
 	[DFHBGFBAFHCDFEH("onPlayerBanned")]
 	void OnPlayerBanned(BCAAECFBFDDFGEB eventData);

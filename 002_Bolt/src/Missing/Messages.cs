@@ -538,7 +538,6 @@ public sealed class DHAEABAEGCEEFHG : MissingMessage<DHAEABAEGCEEFHG> { }
 public sealed class DHAHBHGGHBFDFDC : MissingMessage<DHAHBHGGHBFDFDC> { }
 public sealed class DHBFFEFBHDECHCG : MissingMessage<DHBFFEFBHDECHCG> { }
 public sealed class DHCAEBAEGAEFBGB : MissingMessage<DHCAEBAEGAEFBGB> { }
-public sealed class DHCDHGBCAFFCEDH : MissingMessage<DHCDHGBCAFFCEDH> { }
 public sealed class DHCFEEBEBBDGBGG : MissingMessage<DHCFEEBEBBDGBGG> { }
 public sealed class DHCGBAFBHHAEEHG : MissingMessage<DHCGBAFBHHAEEHG> { }
 public sealed class DHEFHGEADAFFFHA : MissingMessage<DHEFHGEADAFFFHA> { }
@@ -984,7 +983,6 @@ public sealed class GetPlayerFriendByUid2Response : MissingMessage<GetPlayerFrie
 public sealed class GetPlayerFriends2Request : MissingMessage<GetPlayerFriends2Request> { }
 public sealed class GetPlayerFriends2Response : MissingMessage<GetPlayerFriends2Response> { }
 public sealed class GetPlayerFriends3Response : MissingMessage<GetPlayerFriends3Response> { }
-public sealed class GetPlayerFriendsIds2Request : MissingMessage<GetPlayerFriendsIds2Request> { }
 public sealed class GetPlayerFriendsIds2Response : MissingMessage<GetPlayerFriendsIds2Response> { }
 public sealed class GetPlayerIdByUUIDGameObject : MissingMessage<GetPlayerIdByUUIDGameObject> { }
 public sealed class GetPlayerIdByUUIDResponceGameObject : MissingMessage<GetPlayerIdByUUIDResponceGameObject> { }
@@ -1299,11 +1297,8 @@ public sealed class OnlineStatusChangedEvent : MissingMessage<OnlineStatusChange
 public sealed class OptionValue : MissingMessage<OptionValue> { }
 public sealed class PlayerAttribute : MissingMessage<PlayerAttribute> { }
 public sealed class PlayerAttributes : MissingMessage<PlayerAttributes> { }
-public sealed class PlayerAttributesChangedEvent : MissingMessage<PlayerAttributesChangedEvent> { }
 public sealed class PlayerAvatarChangedEvent : MissingMessage<PlayerAvatarChangedEvent> { }
 public sealed class PlayerClanInfo : MissingMessage<PlayerClanInfo> { }
-public sealed class PlayerFriendsCount2Request : MissingMessage<PlayerFriendsCount2Request> { }
-public sealed class PlayerFriendsCount2Response : MissingMessage<PlayerFriendsCount2Response> { }
 public sealed class PlayerGameModel : MissingMessage<PlayerGameModel> { }
 public sealed class PlayerNameChangedEvent : MissingMessage<PlayerNameChangedEvent> { }
 public sealed class PlayerSkypeIdGameModel : MissingMessage<PlayerSkypeIdGameModel> { }
@@ -1504,7 +1499,6 @@ public sealed class onIncomingGlobalChatMessage_Event : MissingMessage<onIncomin
 public sealed class removeFriend2Request : MissingMessage<removeFriend2Request> { }
 public sealed class removeFriend2Response : MissingMessage<removeFriend2Response> { }
 public sealed class sendNewsRequest : MissingMessage<sendNewsRequest> { }
-public sealed class userStatsUpdated_Event : MissingMessage<userStatsUpdated_Event> { }
 
 namespace Bolt
 {
@@ -1517,7 +1511,6 @@ namespace Bolt
 	public sealed class CreateLobbyWithSpectatorsData : MissingMessage<CreateLobbyWithSpectatorsData> { }
 	public sealed class CreateLobbyWithSpectatorsResult : MissingMessage<CreateLobbyWithSpectatorsResult> { }
 	public sealed class DeleteLobbyDataData : MissingMessage<DeleteLobbyDataData> { }
-	public sealed class DeleteLobbyDataResult : MissingMessage<DeleteLobbyDataResult> { }
 	public sealed class GameServer : MissingMessage<GameServer> { }
 	public sealed class GetGameServerDetailsData : MissingMessage<GetGameServerDetailsData> { }
 	public sealed class GetGameServerDetailsResult : MissingMessage<GetGameServerDetailsResult> { }
@@ -1530,8 +1523,6 @@ namespace Bolt
 	public sealed class GetLobbyGameServerResult : MissingMessage<GetLobbyGameServerResult> { }
 	public sealed class GetLobbyMembersData : MissingMessage<GetLobbyMembersData> { }
 	public sealed class GetLobbyMembersResult : MissingMessage<GetLobbyMembersResult> { }
-	public sealed class GetLobbyOwnerData : MissingMessage<GetLobbyOwnerData> { }
-	public sealed class GetLobbyOwnerResult : MissingMessage<GetLobbyOwnerResult> { }
 	public sealed class GetLobbyPhotonGameData : MissingMessage<GetLobbyPhotonGameData> { }
 	public sealed class GetLobbyPhotonGameResult : MissingMessage<GetLobbyPhotonGameResult> { }
 	public sealed class GetLobbyResult : MissingMessage<GetLobbyResult> { }
@@ -1550,8 +1541,6 @@ namespace Bolt
 	public sealed class LeaveLobbyData : MissingMessage<LeaveLobbyData> { }
 	public sealed class LeaveLobbyResult : MissingMessage<LeaveLobbyResult> { }
 	public sealed class Lobby : MissingMessage<Lobby> { }
-	public sealed class LobbyChatMsgInput : MissingMessage<LobbyChatMsgInput> { }
-	public sealed class LobbyChatMsgResult : MissingMessage<LobbyChatMsgResult> { }
 	public sealed class LobbyFilter : MissingMessage<LobbyFilter> { }
 	public sealed class LobbyListQuery : MissingMessage<LobbyListQuery> { }
 	public sealed class LobbyPlayer : MissingMessage<LobbyPlayer> { }
@@ -1570,15 +1559,9 @@ namespace Bolt
 	public sealed class SearchLobbyResult : MissingMessage<SearchLobbyResult> { }
 	public sealed class SetLobbyDataData : MissingMessage<SetLobbyDataData> { }
 	public sealed class SetLobbyDataResult : MissingMessage<SetLobbyDataResult> { }
-	public sealed class SetLobbyGameServerData : MissingMessage<SetLobbyGameServerData> { }
 	public sealed class SetLobbyGameServerResult : MissingMessage<SetLobbyGameServerResult> { }
-	public sealed class SetLobbyJoinableData : MissingMessage<SetLobbyJoinableData> { }
 	public sealed class SetLobbyJoinableResult : MissingMessage<SetLobbyJoinableResult> { }
 	public sealed class SetLobbyMaxMembersData : MissingMessage<SetLobbyMaxMembersData> { }
-	public sealed class SetLobbyMaxMembersResult : MissingMessage<SetLobbyMaxMembersResult> { }
-	public sealed class SetLobbyMaxSpectatorsData : MissingMessage<SetLobbyMaxSpectatorsData> { }
-	public sealed class SetLobbyMaxSpectatorsResult : MissingMessage<SetLobbyMaxSpectatorsResult> { }
-	public sealed class SetLobbyNameData : MissingMessage<SetLobbyNameData> { }
 	public sealed class SetLobbyNameResult : MissingMessage<SetLobbyNameResult> { }
 	public sealed class SetLobbyOwnerData : MissingMessage<SetLobbyOwnerData> { }
 	public sealed class SetLobbyOwnerResult : MissingMessage<SetLobbyOwnerResult> { }

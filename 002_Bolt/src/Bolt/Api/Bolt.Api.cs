@@ -22,7 +22,7 @@ namespace Bolt.Api {
     /// Вызов sendLobbyChatMsg2
     /// </summary>
     [GrpcMethodAttribute("sendLobbyChatMsg2")]
-    public Task<global::Bolt.LobbyChatMsgResult> sendLobbyChatMsg2(global::Bolt.LobbyChatMsgInput input, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.LobbyChatMsgResult>); }
+    public Task<global::ABGEBDCDGCBHBFH> sendLobbyChatMsg2(global::EHBBCHBGGGDCDEG input, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::ABGEBDCDGCBHBFH>); }
     /// <summary>
     /// Вызов setLobbyJoinable
     /// </summary>
@@ -61,12 +61,12 @@ namespace Bolt.Api {
     /// Вызов setLobbyMaxMembers2
     /// </summary>
     [GrpcMethodAttribute("setLobbyMaxMembers2")]
-    public Task<global::Bolt.SetLobbyMaxMembersResult> setLobbyMaxMembers2(global::Bolt.SetLobbyMaxMembersData data, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.SetLobbyMaxMembersResult>); }
+    public Task<global::GAGGAFFGGADDHBD> setLobbyMaxMembers2(global::Bolt.SetLobbyMaxMembersData data, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::GAGGAFFGGADDHBD>); }
     /// <summary>
     /// Вызов setLobbyJoinable2
     /// </summary>
     [GrpcMethodAttribute("setLobbyJoinable2")]
-    public Task<global::Bolt.SetLobbyJoinableResult> setLobbyJoinable2(global::Bolt.SetLobbyJoinableData data, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.SetLobbyJoinableResult>); }
+    public Task<global::Bolt.SetLobbyJoinableResult> setLobbyJoinable2(global::EACCDGEDHGBGGAE data, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.SetLobbyJoinableResult>); }
     /// <summary>
     /// Вызов getLobby2
     /// </summary>
@@ -182,7 +182,7 @@ namespace Bolt.Api {
     /// Вызов setLobbyName2
     /// </summary>
     [GrpcMethodAttribute("setLobbyName2")]
-    public Task<global::Bolt.SetLobbyNameResult> setLobbyName2(global::Bolt.SetLobbyNameData data, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.SetLobbyNameResult>); }
+    public Task<global::Bolt.SetLobbyNameResult> setLobbyName2(global::Bolt.Api.DGDEAECGDHDBBDE data, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.SetLobbyNameResult>); }
     /// <summary>
     /// Вызов getGameServerDetails2
     /// </summary>
@@ -202,7 +202,7 @@ namespace Bolt.Api {
     /// Вызов setLobbyMaxSpectators2
     /// </summary>
     [GrpcMethodAttribute("setLobbyMaxSpectators2")]
-    public Task<global::Bolt.SetLobbyMaxSpectatorsResult> setLobbyMaxSpectators2(global::Bolt.SetLobbyMaxSpectatorsData data, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.SetLobbyMaxSpectatorsResult>); }
+    public Task<global::HDAGCBEEFBBHCDG> setLobbyMaxSpectators2(global::FFAGBEAGEAFDHBH data, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::HDAGCBEEFBBHCDG>); }
     /// <summary>
     /// Вызов getLobbyGameServer
     /// </summary>
@@ -230,7 +230,7 @@ namespace Bolt.Api {
     /// Вызов getLobbyOwner2
     /// </summary>
     [GrpcMethodAttribute("getLobbyOwner2")]
-    public Task<global::Bolt.GetLobbyOwnerResult> getLobbyOwner2(global::Bolt.GetLobbyOwnerData data, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.GetLobbyOwnerResult>); }
+    public Task<global::Bolt.Api.FGDBBBBCBFHECCD> getLobbyOwner2(global::Bolt.Api.DFGBAAAABEABEAH data, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.Api.FGDBBBBCBFHECCD>); }
     /// <summary>
     /// Вызов getInvitesToLobby2
     /// </summary>
@@ -257,7 +257,7 @@ namespace Bolt.Api {
     /// Вызов setLobbyGameServer2
     /// </summary>
     [GrpcMethodAttribute("setLobbyGameServer2")]
-    public Task<global::Bolt.SetLobbyGameServerResult> setLobbyGameServer2(global::Bolt.SetLobbyGameServerData input, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.SetLobbyGameServerResult>); }
+    public Task<global::Bolt.SetLobbyGameServerResult> setLobbyGameServer2(global::ACGDEHCBDABDDAF input, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.SetLobbyGameServerResult>); }
     /// <summary>
     /// Вызов joinLobby2
     /// </summary>
@@ -283,7 +283,7 @@ namespace Bolt.Api {
     /// Вызов deleteLobbyData2
     /// </summary>
     [GrpcMethodAttribute("deleteLobbyData2")]
-    public Task<global::Bolt.DeleteLobbyDataResult> deleteLobbyData2(global::Bolt.DeleteLobbyDataData data, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::Bolt.DeleteLobbyDataResult>); }
+    public Task<global::FACFCCDHCBCECCA> deleteLobbyData2(global::Bolt.DeleteLobbyDataData data, CancellationToken cancellationToken = default(CancellationToken)) { return default(Task<global::FACFCCDHCBCECCA>); }
     /// <summary>
     /// Вызов invitePlayerToLobbyAs
     /// </summary>

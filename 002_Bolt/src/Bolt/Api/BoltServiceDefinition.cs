@@ -33,7 +33,7 @@ namespace Bolt.Api
         /// suffix. The string must stay exactly as written.
         /// </summary>
         [RemoteMethod("onPlayerAttributesChanged")]
-        void OnPlayerAttributesChanged(PlayerAttributesChangedEvent playerAttributesChangedEvent);
+        void OnPlayerAttributesChanged(global::DFABCHAAHBDDHHG playerAttributesChangedEvent);
         [RemoteMethod("onPlayerStatusChangedEvent")]
         void OnPlayerStatusChangedEvent(PlayerStatusChangedEvent playerStatusChangedEvent);
         [RemoteMethod("onNewFriendshipRequest")]

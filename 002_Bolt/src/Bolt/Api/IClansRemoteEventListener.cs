@@ -68,7 +68,7 @@ namespace Bolt.Api {
 		/// single-message handler.
 		/// </summary>
 		[RpcName("onPlayerAttributesChanged")]
-		void OnPlayerAttributesChanged(PlayerAttributesChangedEvent eventData);
+		void OnPlayerAttributesChanged(global::DFABCHAAHBDDHHG eventData);
 		/// Published every time when the player's status changes
 		[Obsolete]
 		[RpcName("onOnlineStatusChanged")]

@@ -1,0 +1,88 @@
+using Google.Protobuf;
+using Xunit;
+
+namespace Bolt.Tests.BoltApi
+{
+	public class MessageTests
+	{
+		static MatchmakingSession Session()
+		{
+			MatchmakingSession session = new MatchmakingSession { SessionID = 42, CreatorHost = "10.0.0.5", CreatorNATPort = "27015", MatchID = 9001, IsOpen = true, Version = 7 };
+			session.Sockets.Add(new EDCBGADHEFEGFGF { AABGAFDBEDEDACC = "udp", FEHGEGEEHGAEGCC = "27016" });
+			session.Sockets.Add(new EDCBGADHEFEGFGF { AABGAFDBEDEDACC = "tcp", FEHGEGEEHGAEGCC = "27017" });
+			return session;
+		}
+
+		[Fact]
+		public void SessionSerializesParsesMergesClonesAndCompares()
+		{
+			MatchmakingSession session = Session();
+			MatchmakingSession back = MatchmakingSession.Parser.ParseFrom(session.ToByteArray());
+			Assert.Equal(session, back);
+
+			MatchmakingSession clone = back.Clone();
+			clone.MergeFrom(new MatchmakingSession { Version = 8, CreatorNATHost = "nat.host" }.ToByteArray());
+			Assert.Equal(8, clone.Version);
+			Assert.Equal("nat.host", clone.CreatorNATHost);
+			Assert.Equal("10.0.0.5", clone.CreatorHost);
+			Assert.Equal(7, back.Version);
+		}
+
+		[Fact]
+		public void DefaultValuesAreNotWritten()
+		{
+			Assert.Empty(new Entry().ToByteArray());
+			Entry withZero = new Entry { FCDHGEFFAFBBDGE = "a", ACHAHCHAGDFHBAE = 0, HGFEHGDBAHGDGEH = 0 };
+			Assert.Equal(new Entry { FCDHGEFFAFBBDGE = "a" }.ToByteArray(), withZero.ToByteArray());
+		}
+
+		[Fact]
+		public void UnknownFieldsSurviveARoundTrip()
+		{
+			// CCEGDDBABHGAHBD is defined by no file of the first commit: it knows no field and keeps what it reads.
+			byte[] entryBytes = new Entry { FCDHGEFFAFBBDGE = "sword", ACHAHCHAGDFHBAE = 3, HGFEHGDBAHGDGEH = 1500 }.ToByteArray();
+			MatchmakingSession session = Session();
+			session.MatchIDGenerator = CCEGDDBABHGAHBD.Parser.ParseFrom(entryBytes);
+
+			MatchmakingSession back = MatchmakingSession.Parser.ParseFrom(session.ToByteArray());
+			Assert.Equal(entryBytes, back.MatchIDGenerator.ToByteArray());
+			Assert.Equal(1500, Entry.Parser.ParseFrom(back.MatchIDGenerator.ToByteArray()).HGFEHGDBAHGDGEH);
+			Assert.Equal(session.MatchIDGenerator, back.MatchIDGenerator.Clone());
+		}
+
+		[Fact]
+		public void RepeatedAndNestedFieldsParseBack()
+		{
+			MatchmakingSession session = Session();
+			session.MatchIDGenerator = new CCEGDDBABHGAHBD();
+			MatchmakingSession back = MatchmakingSession.Parser.ParseFrom(session.ToByteArray());
+			Assert.Equal(2, back.Sockets.Count);
+			Assert.Equal("tcp", back.Sockets[1].AABGAFDBEDEDACC);
+			Assert.Equal("27017", back.Sockets[1].FEHGEGEEHGAEGCC);
+			Assert.NotNull(back.MatchIDGenerator);
+		}
+
+		[Fact]
+		public void EqualsTellsAChangedFieldApart()
+		{
+			MatchmakingSession changed = Session();
+			changed.Sockets[0].FEHGEGEEHGAEGCC = "1";
+			Assert.NotEqual(Session(), changed);
+
+			LoginRequest login = new LoginRequest { Token = 77, Platform = "android" };
+			LoginRequest copy = login.Clone();
+			Assert.Equal(login, copy);
+			copy.Platform = "ios";
+			Assert.NotEqual(login, copy);
+		}
+
+		[Fact]
+		public void TruncatedBufferThrows()
+		{
+			byte[] bytes = Session().ToByteArray();
+			Assert.Throws<InvalidProtocolBufferException>(() => MatchmakingSession.Parser.ParseFrom(bytes[..(bytes.Length - 3)]));
+			byte[] unknown = new Entry { FCDHGEFFAFBBDGE = "sword" }.ToByteArray();
+			Assert.Throws<InvalidProtocolBufferException>(() => CCEGDDBABHGAHBD.Parser.ParseFrom(unknown[..(unknown.Length - 1)]));
+		}
+	}
+}
