@@ -5,7 +5,6 @@ using pbr = global::Google.Protobuf.Reflection;
 public sealed class AAACBEBECGHGEFB : MissingMessage<AAACBEBECGHGEFB> { }
 public sealed class AAADGFHFDACFEEF : MissingMessage<AAADGFHFDACFEEF> { }
 public sealed class AAAFEGBFCCFFHED : MissingMessage<AAAFEGBFCCFFHED> { }
-public sealed class AAAFHCHDDEBDAED : MissingMessage<AAAFHCHDDEBDAED> { }
 public sealed class AABACCFECHFACDC : MissingMessage<AABACCFECHFACDC> { }
 public sealed class AADCGBEBHFEHGEF : MissingMessage<AADCGBEBHFEHGEF> { }
 public sealed class AADFECFFBGCHADE : MissingMessage<AADFECFFBGCHADE> { }
@@ -21,7 +20,6 @@ public sealed class ABBEDBCHBBEFABB : MissingMessage<ABBEDBCHBBEFABB> { }
 public sealed class ABBHCFCDGCDFACB : MissingMessage<ABBHCFCDGCDFACB> { }
 public sealed class ABDAAAABCFFEBAB : MissingMessage<ABDAAAABCFFEBAB> { public static pb::MessageParser<ABDAAAABCFFEBAB> BGGBECBBHDFBHGG => Parser; }
 public sealed class ABDEEFGADHCAFGH : MissingMessage<ABDEEFGADHCAFGH> { }
-public sealed class ABDGGHCBFGBAAEG : MissingMessage<ABDGGHCBFGBAAEG> { }
 public sealed class ABEBHAFGCDHFDDG : MissingMessage<ABEBHAFGCDHFDDG> { }
 public sealed class ABEEHGCGHBHBAGE : MissingMessage<ABEEHGCGHBHBAGE> { }
 public sealed class ABEGBDHFDGAHEBG : MissingMessage<ABEGBDHFDGAHEBG> { }
@@ -32,14 +30,12 @@ public sealed class ABGEBDHBFHDAFGD : MissingMessage<ABGEBDHBFHDAFGD> { }
 public sealed class ABGECGEBBFFGBDH : MissingMessage<ABGECGEBBFFGBDH> { }
 public sealed class ABGGEFBEBGAHFEE : MissingMessage<ABGGEFBEBGAHFEE> { }
 public sealed class ABHFECDBDGDAHEC : MissingMessage<ABHFECDBDGDAHEC> { }
-public sealed class ABHGFEAFEFFGHFC : MissingMessage<ABHGFEAFEFFGHFC> { }
 public sealed class ACABCEEECGBGFBC : MissingMessage<ACABCEEECGBGFBC> { }
 public sealed class ACAGGCADEAAHEFA : MissingMessage<ACAGGCADEAAHEFA> { }
 public sealed class ACCDFGEDCCEFFHA : MissingMessage<ACCDFGEDCCEFFHA> { }
 public sealed class ACFFAABGFDAFDBE : MissingMessage<ACFFAABGFDAFDBE> { }
 public sealed class ACGEEFEBEDHAEHA : MissingMessage<ACGEEFEBEDHAEHA> { public static pb::MessageParser<ACGEEFEBEDHAEHA> GDHGGAACBBFCEHE => Parser; }
 public sealed class ACGHGGDDGHEBGCE : MissingMessage<ACGHGGDDGHEBGCE> { }
-public sealed class ACHDDFBHAGEFCHH : MissingMessage<ACHDDFBHAGEFCHH> { }
 public sealed class ADBHCCEHAGDHGDH : MissingMessage<ADBHCCEHAGDHGDH> { }
 public sealed class ADDAHBHCEEADFFH : MissingMessage<ADDAHBHCEEADFFH> { }
 public sealed class ADEEDADDBACDCAH : MissingMessage<ADEEDADDBACDCAH> { }
@@ -47,7 +43,6 @@ public sealed class ADEFBDFEGADEFAA : MissingMessage<ADEFBDFEGADEFAA> { }
 public sealed class ADFBGAADCEDFGEA : MissingMessage<ADFBGAADCEDFGEA> { }
 public sealed class ADGEBEHHHCFGCCG : MissingMessage<ADGEBEHHHCFGCCG> { }
 public sealed class ADHAEHECCCCEHBG : MissingMessage<ADHAEHECCCCEHBG> { }
-public sealed class ADHHBFAADCGAFEA : MissingMessage<ADHHBFAADCGAFEA> { }
 public sealed class AEAAEGGFADEBGBA : MissingMessage<AEAAEGGFADEBGBA> { }
 public sealed class AEACGFBBCCCABBA : MissingMessage<AEACGFBBCCCABBA> { }
 public sealed class AEAGHDEFHCFEEHC : MissingMessage<AEAGHDEFHCFEEHC> { }
@@ -76,7 +71,6 @@ public sealed class AFHGEBEEDHHAGCD : MissingMessage<AFHGEBEEDHHAGCD> { }
 public sealed class AGAECGDGBAEFGDE : MissingMessage<AGAECGDGBAEFGDE> { }
 public sealed class AGAEDGDFHFHFABG : MissingMessage<AGAEDGDFHFHFABG> { }
 public sealed class AGBFHABFDAEGDBD : MissingMessage<AGBFHABFDAEGDBD> { }
-public sealed class AGBGCCGBHFDGEDG : MissingMessage<AGBGCCGBHFDGEDG> { }
 public sealed class AGDFHAGHEEDHDHD : MissingMessage<AGDFHAGHEEDHDHD> { }
 public sealed class AGFCAFCFDHADDCE : MissingMessage<AGFCAFCFDHADDCE> { }
 public sealed class AGFFCABFBABCHBC : MissingMessage<AGFFCABFBABCHBC> { }
@@ -147,7 +141,6 @@ public sealed class BBGEDAFECBCHCAC : MissingMessage<BBGEDAFECBCHCAC> { }
 public sealed class BBGGACFAADDDECG : MissingMessage<BBGGACFAADDDECG> { }
 public sealed class BBHAGAGHFHHFFCH : MissingMessage<BBHAGAGHFHHFFCH> { }
 public sealed class BCAAECFBFDDFGEB : MissingMessage<BCAAECFBFDDFGEB> { }
-public sealed class BCAFDHACGCDCEDF : MissingMessage<BCAFDHACGCDCEDF> { }
 public sealed class BCCBFAGBDAAGDEB : MissingMessage<BCCBFAGBDAAGDEB> { }
 public sealed class BCCDHDCEAFGHFBF : MissingMessage<BCCDHDCEAFGHFBF> { public static pb::MessageParser<BCCDHDCEAFGHFBF> BGGBECBBHDFBHGG => Parser; }
 public sealed class BCCEEHGDEBEAHCD : MissingMessage<BCCEEHGDEBEAHCD> { }
@@ -159,7 +152,6 @@ public sealed class BCEFFDGHECCEHCF : MissingMessage<BCEFFDGHECCEHCF> { }
 public sealed class BCFBABGCHGABBEF : MissingMessage<BCFBABGCHGABBEF> { }
 public sealed class BCFBGFDGCFEGBDB : MissingMessage<BCFBGFDGCFEGBDB> { }
 public sealed class BCFHCHDGEHEFAGE : MissingMessage<BCFHCHDGEHEFAGE> { public static pb::MessageParser<BCFHCHDGEHEFAGE> GDHGGAACBBFCEHE => Parser; }
-public sealed class BCGCABGFAEADBGB : MissingMessage<BCGCABGFAEADBGB> { }
 public sealed class BCGFGDEGGHEECGG : MissingMessage<BCGFGDEGGHEECGG> { }
 public sealed class BCGHBAFCAFBFEHE : MissingMessage<BCGHBAFCAFBFEHE> { }
 public sealed class BDBCGEEBEBCFHBE : MissingMessage<BDBCGEEBEBCFHBE> { }
@@ -183,11 +175,8 @@ public sealed class BEDCFDBBBEDCGHB : MissingMessage<BEDCFDBBBEDCGHB> { }
 public sealed class BEDECAFAEDFAFAC : MissingMessage<BEDECAFAEDFAFAC> { }
 public sealed class BEEBBFBCGFDBBHF : MissingMessage<BEEBBFBCGFDBBHF> { }
 public sealed class BEEDDGECFBDHFGB : MissingMessage<BEEDDGECFBDHFGB> { }
-public sealed class BEEEEABABCCDBBH : MissingMessage<BEEEEABABCCDBBH> { }
-public sealed class BEEGBDFEECDEFCG : MissingMessage<BEEGBDFEECDEFCG> { }
 public sealed class BEEHHCDDEHBFBAA : MissingMessage<BEEHHCDDEHBFBAA> { }
 public sealed class BEFBGFGHEDDFHFD : MissingMessage<BEFBGFGHEDDFHFD> { }
-public sealed class BEFFCGGBAACADDC : MissingMessage<BEFFCGGBAACADDC> { }
 public sealed class BEGABGFGDDGBGFD : MissingMessage<BEGABGFGDDGBGFD> { }
 public sealed class BFAEEFBDAHDEAHG : MissingMessage<BFAEEFBDAHDEAHG> { }
 public sealed class BFCDHFBGDECDDEB : MissingMessage<BFCDHFBGDECDDEB> { }
@@ -201,7 +190,6 @@ public sealed class BGACDBAHBEDHFED : MissingMessage<BGACDBAHBEDHFED> { }
 public sealed class BGBBFBCGDHADFFG : MissingMessage<BGBBFBCGDHADFFG> { }
 public sealed class BGBBFDBDCDBGHDD : MissingMessage<BGBBFDBDCDBGHDD> { }
 public sealed class BGBDGAFDFGDHGAH : MissingMessage<BGBDGAFDFGDHGAH> { }
-public sealed class BGDACEEAEGAEFBA : MissingMessage<BGDACEEAEGAEFBA> { }
 public sealed class BGDDGBADEBCGABC : MissingMessage<BGDDGBADEBCGABC> { }
 public sealed class BGEEAGBCFFAABHF : MissingMessage<BGEEAGBCFFAABHF> { }
 public sealed class BGFHDEHGDCAGHDE : MissingMessage<BGFHDEHGDCAGHDE> { }
@@ -209,7 +197,6 @@ public sealed class BGGGCDBCDFCFDFA : MissingMessage<BGGGCDBCDFCFDFA> { }
 public sealed class BGHDCBBAAEBCGBF : MissingMessage<BGHDCBBAAEBCGBF> { }
 public sealed class BHADCDCAFAADACE : MissingMessage<BHADCDCAFAADACE> { }
 public sealed class BHAEFHEGDCEBHAG : MissingMessage<BHAEFHEGDCEBHAG> { }
-public sealed class BHAEHEEFCDHBEGG : MissingMessage<BHAEHEEFCDHBEGG> { }
 public sealed class BHBHDEGCEHFHFBA : MissingMessage<BHBHDEGCEHFHFBA> { }
 public sealed class BHCBEGBBFHBFGGB : MissingMessage<BHCBEGBBFHBFGGB> { }
 public sealed class BHCDBEHHDGFAEBB : MissingMessage<BHCDBEHHDGFAEBB> { }
@@ -240,9 +227,7 @@ public sealed class CAFGEHECFEEGGDG : MissingMessage<CAFGEHECFEEGGDG> { }
 public sealed class CAGDFEGAGADHBFD : MissingMessage<CAGDFEGAGADHBFD> { }
 public sealed class CAHHFGAFDEFGFAG : MissingMessage<CAHHFGAFDEFGFAG> { }
 public sealed class CBAAEBABFADFEGH : MissingMessage<CBAAEBABFADFEGH> { }
-public sealed class CBAFGGEEHEHACHG : MissingMessage<CBAFGGEEHEHACHG> { }
 public sealed class CBAHDFFDCGBHGCH : MissingMessage<CBAHDFFDCGBHGCH> { }
-public sealed class CBCHFEAFFBBDHBG : MissingMessage<CBCHFEAFFBBDHBG> { }
 public sealed class CBDCAHDHEBHCDBC : MissingMessage<CBDCAHDHEBHCDBC> { }
 public sealed class CBDDAHBBGDCAFHD : MissingMessage<CBDDAHBBGDCAFHD> { }
 public sealed class CBFCFCGFDCFEBHD : MissingMessage<CBFCFCGFDCFEBHD> { }
@@ -260,20 +245,16 @@ public sealed class CCCHHADBEDHHGHH : MissingMessage<CCCHHADBEDHHGHH> { }
 public sealed class CCDFFCCAEDCCAAB : MissingMessage<CCDFFCCAEDCCAAB> { }
 public sealed class CCDGEBEEDBAFBED : MissingMessage<CCDGEBEEDBAFBED> { }
 public sealed class CCDHCFEAGADDGAC : MissingMessage<CCDHCFEAGADDGAC> { }
-public sealed class CCDHGFEBFEHDDEE : MissingMessage<CCDHGFEBFEHDDEE> { }
 public sealed class CCEGDCGGGCFFFCA : MissingMessage<CCEGDCGGGCFFFCA> { }
 public sealed class CCEGDDBABHGAHBD : MissingMessage<CCEGDDBABHGAHBD> { }
-public sealed class CCGFBFHAAFBFBCB : MissingMessage<CCGFBFHAAFBFBCB> { }
 public sealed class CDAFGDHEEEBEFFG : MissingMessage<CDAFGDHEEEBEFFG> { }
 public sealed class CDBEFEFFEAGHHGD : MissingMessage<CDBEFEFFEAGHHGD> { }
 public sealed class CDBGACDEHGAFGFA : MissingMessage<CDBGACDEHGAFGFA> { }
 public sealed class CDCAGHHBHBEEFBG : MissingMessage<CDCAGHHBHBEEFBG> { }
 public sealed class CDCCDCEHAECCEAE : MissingMessage<CDCCDCEHAECCEAE> { }
 public sealed class CDDCEGGCAEGFDEB : MissingMessage<CDDCEGGCAEGFDEB> { }
-public sealed class CDDDABGBFHBBBAC : MissingMessage<CDDDABGBFHBBBAC> { }
 public sealed class CDDEGECFGAEDGBD : MissingMessage<CDDEGECFGAEDGBD> { }
 public sealed class CDDHDHABDECEEFB : MissingMessage<CDDHDHABDECEEFB> { }
-public sealed class CDEHFABFCFCCDAG : MissingMessage<CDEHFABFCFCCDAG> { }
 public sealed class CDFGFFFDCEDGDDD : MissingMessage<CDFGFFFDCEDGDDD> { }
 public sealed class CDGCEBDHFCAGEAA : MissingMessage<CDGCEBDHFCAGEAA> { }
 public sealed class CDHBFGAFACCHFEC : MissingMessage<CDHBFGAFACCHFEC> { }
@@ -285,12 +266,10 @@ public sealed class CDHECBBFFHDECBE : MissingMessage<CDHECBBFFHDECBE> { }
 public sealed class CDHGAEHEBEGHFFG : MissingMessage<CDHGAEHEBEGHFFG> { }
 public sealed class CEBHFCCGDFBCDAG : MissingMessage<CEBHFCCGDFBCDAG> { }
 public sealed class CEBHGHHHDEAHADE : MissingMessage<CEBHGHHHDEAHADE> { }
-public sealed class CECAACHGFBGBAFF : MissingMessage<CECAACHGFBGBAFF> { }
 public sealed class CECDHCBHBDGAEHE : MissingMessage<CECDHCBHBDGAEHE> { }
 public sealed class CECEBAFFCBBDECB : MissingMessage<CECEBAFFCBBDECB> { }
 public sealed class CECEBGDDAHGDGGD : MissingMessage<CECEBGDDAHGDGGD> { }
 public sealed class CECGCDDAGDDGBFB : MissingMessage<CECGCDDAGDDGBFB> { }
-public sealed class CEDBHDCBFDDDCDE : MissingMessage<CEDBHDCBFDDDCDE> { }
 public sealed class CEDDCACAAEHGGDF : MissingMessage<CEDDCACAAEHGGDF> { }
 public sealed class CEDFFGGHGECGDEB : MissingMessage<CEDFFGGHGECGDEB> { }
 public sealed class CEFABHHBABEBBBG : MissingMessage<CEFABHHBABEBBBG> { }
@@ -314,21 +293,16 @@ public sealed class CGADDAFGHEFABBC : MissingMessage<CGADDAFGHEFABBC> { }
 public sealed class CGAEDFCCECGACGA : MissingMessage<CGAEDFCCECGACGA> { }
 public sealed class CGBAACDHHCGECHD : MissingMessage<CGBAACDHHCGECHD> { }
 public sealed class CGBCDBHBDFFBDEG : MissingMessage<CGBCDBHBDFFBDEG> { }
-public sealed class CGCHAECBFADHBBE : MissingMessage<CGCHAECBFADHBBE> { }
-public sealed class CGEFCCAEDDEDHHA : MissingMessage<CGEFCCAEDDEDHHA> { }
 public sealed class CGFDHDHFGEHHEDE : MissingMessage<CGFDHDHFGEHHEDE> { }
 public sealed class CGFHBFGFHDBGBAE : MissingMessage<CGFHBFGFHDBGBAE> { }
 public sealed class CGGAEDAGAHHCEFF : MissingMessage<CGGAEDAGAHHCEFF> { }
-public sealed class CGGBCAFGDEGCBGF : MissingMessage<CGGBCAFGDEGCBGF> { }
 public sealed class CGGHEHDBFDHEGEA : MissingMessage<CGGHEHDBFDHEGEA> { }
 public sealed class CGHDEBEHFCDGEEE : MissingMessage<CGHDEBEHFCDGEEE> { }
 public sealed class CGHEBDCBBEGAACG : MissingMessage<CGHEBDCBBEGAACG> { }
 public sealed class CHBDGDDHHDHCGGD : MissingMessage<CHBDGDDHHDHCGGD> { }
 public sealed class CHBEHADBDCAGBEA : MissingMessage<CHBEHADBDCAGBEA> { }
-public sealed class CHBFBGCCHCDBGCH : MissingMessage<CHBFBGCCHCDBGCH> { }
 public sealed class CHDABBBBFDDCEAC : MissingMessage<CHDABBBBFDDCEAC> { }
 public sealed class CHDAHDBCGFEFHBG : MissingMessage<CHDAHDBCGFEFHBG> { }
-public sealed class CHFADDBAFAHHBED : MissingMessage<CHFADDBAFAHHBED> { }
 public sealed class CHFFEADFFGEHDCH : MissingMessage<CHFFEADFFGEHDCH> { }
 public sealed class CHGBGHFHDFCGCBD : MissingMessage<CHGBGHFHDFCGCBD> { }
 public sealed class CHHBCFAEHACBGCE : MissingMessage<CHHBCFAEHACBGCE> { public static pb::MessageParser<CHHBCFAEHACBGCE> GDHGGAACBBFCEHE => Parser; }
@@ -426,20 +400,15 @@ public sealed class CurrentSeasonalClanStats : MissingMessage<CurrentSeasonalCla
 public sealed class DAAABEBFCGBDGDH : MissingMessage<DAAABEBFCGBDGDH> { }
 public sealed class DAABHFDCGHHAHGF : MissingMessage<DAABHFDCGHHAHGF> { }
 public sealed class DAAHBDDBHCAAHAD : MissingMessage<DAAHBDDBHCAAHAD> { public static pb::MessageParser<DAAHBDDBHCAAHAD> BGGBECBBHDFBHGG => Parser; }
-public sealed class DABAGHFEGCAGEHE : MissingMessage<DABAGHFEGCAGEHE> { }
 public sealed class DABEFFEAGEFFGEB : MissingMessage<DABEFFEAGEFFGEB> { }
-public sealed class DABFFDBEDHCBHFB : MissingMessage<DABFFDBEDHCBHFB> { }
 public sealed class DADCCADBAHECCEG : MissingMessage<DADCCADBAHECCEG> { }
 public sealed class DADEDBCBBHEHAHD : MissingMessage<DADEDBCBBHEHAHD> { }
 public sealed class DAEHEHHEGECDECA : MissingMessage<DAEHEHHEGECDECA> { }
 public sealed class DAFCEDADABBHDEB : MissingMessage<DAFCEDADABBHDEB> { }
 public sealed class DAGCCHFEBFBDDFD : MissingMessage<DAGCCHFEBFBDDFD> { }
 public sealed class DAGEDCFGEGGEAAA : MissingMessage<DAGEDCFGEGGEAAA> { }
-public sealed class DAGFDFCGBBDEEBF : MissingMessage<DAGFDFCGBBDEEBF> { }
-public sealed class DAHEDHADHFDDACD : MissingMessage<DAHEDHADHFDDACD> { }
 public sealed class DAHHGFEHDFHEBHB : MissingMessage<DAHHGFEHDFHEBHB> { public static pb::MessageParser<DAHHGFEHDFHEBHB> BGGBECBBHDFBHGG => Parser; }
 public sealed class DBACGDDFGBHDABF : MissingMessage<DBACGDDFGBHDABF> { }
-public sealed class DBADGDEHFBDFHAG : MissingMessage<DBADGDEHFBDFHAG> { }
 public sealed class DBAFGHFBGECGCGC : MissingMessage<DBAFGHFBGECGCGC> { }
 public sealed class DBBADFAADDHECFB : MissingMessage<DBBADFAADDHECFB> { }
 public sealed class DBBAEDHAGADDFHA : MissingMessage<DBBAEDHAGADDFHA> { }
@@ -449,7 +418,6 @@ public sealed class DBCHBBDECACDAHE : MissingMessage<DBCHBBDECACDAHE> { }
 public sealed class DBCHFBECAGHFHDB : MissingMessage<DBCHFBECAGHFHDB> { }
 public sealed class DBDHCHHBGDDAFAH : MissingMessage<DBDHCHHBGDDAFAH> { }
 public sealed class DBEAEEFBHADACBE : MissingMessage<DBEAEEFBHADACBE> { }
-public sealed class DBEDEDBGCHDGFGG : MissingMessage<DBEDEDBGCHDGFGG> { }
 public sealed class DBEDFEHBBBCHECH : MissingMessage<DBEDFEHBBBCHECH> { }
 public sealed class DBEDHACBHEFBGBE : MissingMessage<DBEDHACBHEFBGBE> { }
 public sealed class DBEEFCFGCDBBGBH : MissingMessage<DBEEFCFGCDBBGBH> { }
@@ -460,7 +428,6 @@ public sealed class DBGBDEBCADCAACE : MissingMessage<DBGBDEBCADCAACE> { }
 public sealed class DBGFGFABFAEFGDA : MissingMessage<DBGFGFABFAEFGDA> { }
 public sealed class DBGGDGFFAADAABE : MissingMessage<DBGGDGFFAADAABE> { }
 public sealed class DBHACAGFBHHDFAH : MissingMessage<DBHACAGFBHHDFAH> { }
-public sealed class DBHDFGDBDECBACC : MissingMessage<DBHDFGDBDECBACC> { }
 public sealed class DBHEHHFHEBGHCGF : MissingMessage<DBHEHHFHEBGHCGF> { }
 public sealed class DCAHEHFCGDFAGEG : MissingMessage<DCAHEHFCGDFAGEG> { }
 public sealed class DCBAEBFEEAABGEG : MissingMessage<DCBAEBFEEAABGEG> { }
@@ -479,7 +446,6 @@ public sealed class DCGGHEAABGAFBGA : MissingMessage<DCGGHEAABGAFBGA> { }
 public sealed class DCHECHBEBGHDHFE : MissingMessage<DCHECHBEBGHDHFE> { }
 public sealed class DCHECHGCGACACCC : MissingMessage<DCHECHGCGACACCC> { }
 public sealed class DCHGEDBECGGFHDD : MissingMessage<DCHGEDBECGGFHDD> { }
-public sealed class DCNGFFIBANL : MissingMessage<DCNGFFIBANL> { }
 public sealed class DDABBDEHDHHAEGH : MissingMessage<DDABBDEHDHHAEGH> { }
 public sealed class DDADFFFCGCDFEEF : MissingMessage<DDADFFFCGCDFEEF> { }
 public sealed class DDBCECAEDCFHCFB : MissingMessage<DDBCECAEDCFHCFB> { }
@@ -497,21 +463,16 @@ public sealed class DDHGFCECDAAAEFD : MissingMessage<DDHGFCECDAAAEFD> { }
 public sealed class DEAAAHGABADCCCH : MissingMessage<DEAAAHGABADCCCH> { }
 public sealed class DEABFHCABBHFGBB : MissingMessage<DEABFHCABBHFGBB> { }
 public sealed class DEADAHDGGCGDHHG : MissingMessage<DEADAHDGGCGDHHG> { }
-public sealed class DEAFFBCFGABBFFE : MissingMessage<DEAFFBCFGABBFFE> { }
 public sealed class DEAGEBCHHEBHABE : MissingMessage<DEAGEBCHHEBHABE> { }
 public sealed class DEAHECBGDHAHBAG : MissingMessage<DEAHECBGDHAHBAG> { }
 public sealed class DEBAFEEGFFEGCBE : MissingMessage<DEBAFEEGFFEGCBE> { }
 public sealed class DEBBHFBGGBBCBBB : MissingMessage<DEBBHFBGGBBCBBB> { }
-public sealed class DECFEHFADGAFCCA : MissingMessage<DECFEHFADGAFCCA> { }
 public sealed class DECGGGCEFAEHGDC : MissingMessage<DECGGGCEFAEHGDC> { }
-public sealed class DEDBDFHHHGDAGBG : MissingMessage<DEDBDFHHHGDAGBG> { }
 public sealed class DEDGAECEFGBCDFH : MissingMessage<DEDGAECEFGBCDFH> { }
 public sealed class DEDHDBHCHCCHBCG : MissingMessage<DEDHDBHCHCCHBCG> { }
 public sealed class DEFDEFGGAHCHHAC : MissingMessage<DEFDEFGGAHCHHAC> { }
 public sealed class DEGEAFAHBDCFHDA : MissingMessage<DEGEAFAHBDCFHDA> { }
-public sealed class DEGGDEFAFFEBFCB : MissingMessage<DEGGDEFAFFEBFCB> { }
 public sealed class DEHAHAGAGFEBCDC : MissingMessage<DEHAHAGAGFEBCDC> { }
-public sealed class DEHFAFEBBHBFGAD : MissingMessage<DEHFAFEBBHBFGAD> { }
 public sealed class DEHHFAEHCBFEBCB : MissingMessage<DEHHFAEHCBFEBCB> { }
 public sealed class DFABAEDEHDEFHCG : MissingMessage<DFABAEDEHDEFHCG> { }
 public sealed class DFACBDCGHDHCCFB : MissingMessage<DFACBDCGHDHCCFB> { }
@@ -520,7 +481,6 @@ public sealed class DFCCADBFAFCHCHB : MissingMessage<DFCCADBFAFCHCHB> { }
 public sealed class DFDBBEDGEDFEBEH : MissingMessage<DFDBBEDGEDFEBEH> { }
 public sealed class DFEGBDEDCDGHDDG : MissingMessage<DFEGBDEDCDGHDDG> { }
 public sealed class DFFCCADEFAFGCBB : MissingMessage<DFFCCADEFAFGCBB> { }
-public sealed class DFGCHBCDHCFDABD : MissingMessage<DFGCHBCDHCFDABD> { }
 public sealed class DFHCGGCHGACDFDA : MissingMessage<DFHCGGCHGACDFDA> { }
 public sealed class DFHEEAFHAEEAHAH : MissingMessage<DFHEEAFHAEEAHAH> { }
 public sealed class DGACGDHDDEDECEF : MissingMessage<DGACGDHDDEDECEF> { }
@@ -545,7 +505,6 @@ public sealed class DHFCAHHCFGFHAAB : MissingMessage<DHFCAHHCFGFHAAB> { }
 public sealed class DHFGFFDBFCGCBEA : MissingMessage<DHFGFFDBFCGCBEA> { }
 public sealed class DHGEDCBAHFHHFDA : MissingMessage<DHGEDCBAHFHHFDA> { }
 public sealed class DHGGFGCEADEDGFH : MissingMessage<DHGGFGCEADEDGFH> { }
-public sealed class DHGHEFCAFAHFEED : MissingMessage<DHGHEFCAFAHFEED> { }
 public sealed class DHHFDFBBADDCGBC : MissingMessage<DHHFDFBBADDCGBC> { }
 public sealed class DHHGEBCGHECEAFB : MissingMessage<DHHGEBCGHECEAFB> { }
 public sealed class DailyBonusState : MissingMessage<DailyBonusState> { }
@@ -562,11 +521,9 @@ public sealed class DeleteAccountResponse : MissingMessage<DeleteAccountResponse
 public sealed class DeleteAttributesResponse : MissingMessage<DeleteAttributesResponse> { }
 public sealed class DontAskMeLaterGameObject : MissingMessage<DontAskMeLaterGameObject> { }
 public sealed class DontAskMeLaterResponceGameObject : MissingMessage<DontAskMeLaterResponceGameObject> { }
-public sealed class EABBGFEGADDGBAF : MissingMessage<EABBGFEGADDGBAF> { }
 public sealed class EABBGHHHBGBFEGB : MissingMessage<EABBGHHHBGBFEGB> { }
 public sealed class EABCDEGCFHEFGEE : MissingMessage<EABCDEGCFHEFGEE> { }
 public sealed class EABFCGCDFFCDDAC : MissingMessage<EABFCGCDFFCDDAC> { }
-public sealed class EACEFFBDDECGBAB : MissingMessage<EACEFFBDDECGBAB> { }
 public sealed class EADABBDAFBFFECF : MissingMessage<EADABBDAFBFFECF> { }
 public sealed class EADFAHECEBFGHED : MissingMessage<EADFAHECEBFGHED> { }
 public sealed class EADGABBADFCGDHC : MissingMessage<EADGABBADFCGDHC> { }
@@ -574,23 +531,18 @@ public sealed class EAFCHGHHADGDHGG : MissingMessage<EAFCHGHHADGDHGG> { }
 public sealed class EAFGHECAFDDCEED : MissingMessage<EAFGHECAFDDCEED> { }
 public sealed class EAGBEFBGBEGFHCA : MissingMessage<EAGBEFBGBEGFHCA> { }
 public sealed class EAHAEDDHGEEBCHA : MissingMessage<EAHAEDDHGEEBCHA> { }
-public sealed class EAHCDGFFBDEEAGF : MissingMessage<EAHCDGFFBDEEAGF> { }
 public sealed class EAHEDBEAEBBCHEH : MissingMessage<EAHEDBEAEBBCHEH> { }
 public sealed class EBADHCFGAAFEDDH : MissingMessage<EBADHCFGAAFEDDH> { }
 public sealed class EBBGECEFECFEFEF : MissingMessage<EBBGECEFECFEFEF> { }
 public sealed class EBCADCBHEHACAEG : MissingMessage<EBCADCBHEHACAEG> { }
-public sealed class EBDACEGBHBCBAEA : MissingMessage<EBDACEGBHBCBAEA> { }
 public sealed class EBDCECHAHBBCFCC : MissingMessage<EBDCECHAHBBCFCC> { }
 public sealed class EBDHCFAACBCBHEF : MissingMessage<EBDHCFAACBCBHEF> { }
 public sealed class EBEEHECGCEFCFBC : MissingMessage<EBEEHECGCEFCFBC> { }
 public sealed class EBFCAGCHDHBFAFG : MissingMessage<EBFCAGCHDHBFAFG> { }
-public sealed class EBFCHGGAFEFABFG : MissingMessage<EBFCHGGAFEFABFG> { }
 public sealed class EBGDFCAAGCFDAFH : MissingMessage<EBGDFCAAGCFDAFH> { }
 public sealed class EBGEBDCFFDBCADB : MissingMessage<EBGEBDCFFDBCADB> { }
-public sealed class EBGFADCHCAAEAEE : MissingMessage<EBGFADCHCAAEAEE> { }
 public sealed class EBGFBCCHAGHFABF : MissingMessage<EBGFBCCHAGHFABF> { }
 public sealed class EBHGECDFCCDBCDE : MissingMessage<EBHGECDFCCDBCDE> { }
-public sealed class EBHHEHFCFBDGBHC : MissingMessage<EBHHEHFCFBDGBHC> { }
 public sealed class ECBEFGGIKEC : MissingMessage<ECBEFGGIKEC> { public static pb::MessageParser<ECBEFGGIKEC> BGGBECBBHDFBHGG => Parser; }
 public sealed class ECBGDDHHAGGHFDG : MissingMessage<ECBGDDHHAGGHFDG> { }
 public sealed class ECBGFHCCGBDEEDA : MissingMessage<ECBGFHCCGBDEEDA> { }
@@ -609,13 +561,10 @@ public sealed class ECGEAHBBDAHGBGE : MissingMessage<ECGEAHBBDAHGBGE> { }
 public sealed class ECGFGFAGCBCCEGE : MissingMessage<ECGFGFAGCBCCEGE> { }
 public sealed class ECHACEAADHGEGEA : MissingMessage<ECHACEAADHGEGEA> { }
 public sealed class ECHCDBCFBHDDFAB : MissingMessage<ECHCDBCFBHDDFAB> { }
-public sealed class EDABEAAFGGAEAFH : MissingMessage<EDABEAAFGGAEAFH> { }
 public sealed class EDBCHGHHHDBDADD : MissingMessage<EDBCHGHHHDBDADD> { }
-public sealed class EDBFAGEHFAFAGHD : MissingMessage<EDBFAGEHFAFAGHD> { }
 public sealed class EDCHCBCDGEFEEDE : MissingMessage<EDCHCBCDGEFEEDE> { }
 public sealed class EDDBCCCCBAHAHGB : MissingMessage<EDDBCCCCBAHAHGB> { }
 public sealed class EDDDAGFEGAAAGCD : MissingMessage<EDDDAGFEGAAAGCD> { }
-public sealed class EDDDGFEGFHHEECG : MissingMessage<EDDDGFEGFHHEECG> { }
 public sealed class EDDGEGBEFGFGFGF : MissingMessage<EDDGEGBEFGFGFGF> { }
 public sealed class EDGBAEFGCGCCGGF : MissingMessage<EDGBAEFGCGCCGGF> { }
 public sealed class EDGGDFGAEBDDHGD : MissingMessage<EDGGDFGAEBDDHGD> { }
@@ -639,7 +588,6 @@ public sealed class EEGBEBCECCCBFDH : MissingMessage<EEGBEBCECCCBFDH> { }
 public sealed class EEHCGEDGACCDFAD : MissingMessage<EEHCGEDGACCDFAD> { }
 public sealed class EEIGFCNHAMP : MissingMessage<EEIGFCNHAMP> { public static pb::MessageParser<EEIGFCNHAMP> BGGBECBBHDFBHGG => Parser; }
 public sealed class EFAEHCBHCCGHHEC : MissingMessage<EFAEHCBHCCGHHEC> { }
-public sealed class EFBDBBFBECDGDHD : MissingMessage<EFBDBBFBECDGDHD> { }
 public sealed class EFBECGFBCHFEDDD : MissingMessage<EFBECGFBCHFEDDD> { }
 public sealed class EFCBGCHEFBEDCEA : MissingMessage<EFCBGCHEFBEDCEA> { }
 public sealed class EFCCDDDCDFCBEDB : MissingMessage<EFCCDDDCDFCBEDB> { }
@@ -647,7 +595,6 @@ public sealed class EFCEACBHGBBECFA : MissingMessage<EFCEACBHGBBECFA> { }
 public sealed class EFDEGABEBCAAADG : MissingMessage<EFDEGABEBCAAADG> { public static pb::MessageParser<EFDEGABEBCAAADG> BGGBECBBHDFBHGG => Parser; }
 public sealed class EFEFEAAGBCCAGEG : MissingMessage<EFEFEAAGBCCAGEG> { }
 public sealed class EFEGBHBACACHDDH : MissingMessage<EFEGBHBACACHDDH> { }
-public sealed class EFGBBFFHCADECHG : MissingMessage<EFGBBFFHCADECHG> { }
 public sealed class EFGBGHFEHGBEFBA : MissingMessage<EFGBGHFEHGBEFBA> { }
 public sealed class EFGEDBHFDEEEAEH : MissingMessage<EFGEDBHFDEEEAEH> { }
 public sealed class EFGFHDBHHCGFBCH : MissingMessage<EFGFHDBHHCGFBCH> { }
@@ -659,7 +606,6 @@ public sealed class EGAFGEFAGAFADHD : MissingMessage<EGAFGEFAGAFADHD> { }
 public sealed class EGAGACEAFEDGGBA : MissingMessage<EGAGACEAFEDGGBA> { }
 public sealed class EGCGHGCFBACEABB : MissingMessage<EGCGHGCFBACEABB> { }
 public sealed class EGDGCHBBHCFBEAG : MissingMessage<EGDGCHBBHCFBEAG> { }
-public sealed class EGDHBGFAGDGABCD : MissingMessage<EGDHBGFAGDGABCD> { }
 public sealed class EGEBBHHBGHCEGDF : MissingMessage<EGEBBHHBGHCEGDF> { }
 public sealed class EGECDHDDHGBABAB : MissingMessage<EGECDHDDHGBABAB> { }
 public sealed class EGHAFBGHBDGCFDG : MissingMessage<EGHAFBGHBDGCFDG> { }
@@ -668,10 +614,8 @@ public sealed class EHBFCDFGGHDEFEH : MissingMessage<EHBFCDFGGHDEFEH> { }
 public sealed class EHCHBAFFDEDFAHC : MissingMessage<EHCHBAFFDEDFAHC> { }
 public sealed class EHDFDGCBFADHEHC : MissingMessage<EHDFDGCBFADHEHC> { }
 public sealed class EHEDFEAGDGDBBCC : MissingMessage<EHEDFEAGDGDBBCC> { }
-public sealed class EHEEFGHDGCEDGFA : MissingMessage<EHEEFGHDGCEDGFA> { }
 public sealed class EHEFFGEGDEDEDDH : MissingMessage<EHEFFGEGDEDEDDH> { }
 public sealed class EHEGEBEACHADHEF : MissingMessage<EHEGEBEACHADHEF> { }
-public sealed class EHEGHABAGHDGDCB : MissingMessage<EHEGHABAGHDGDCB> { }
 public sealed class EHFEBHBDBAHGCGF : MissingMessage<EHFEBHBDBAHGCGF> { }
 public sealed class EHHHEBHGGFDABAC : MissingMessage<EHHHEBHGGFDABAC> { }
 public sealed class Empty : MissingMessage<Empty> { }
@@ -704,7 +648,6 @@ public sealed class FBBDDCHGHHDCHDE : MissingMessage<FBBDDCHGHHDCHDE> { public s
 public sealed class FBBEGFDEDFDAAGH : MissingMessage<FBBEGFDEDFDAAGH> { }
 public sealed class FBBHFHCCEEAFAAC : MissingMessage<FBBHFHCCEEAFAAC> { }
 public sealed class FBCEGEDBBHAAAAF : MissingMessage<FBCEGEDBBHAAAAF> { }
-public sealed class FBEBHDGGHCACEGB : MissingMessage<FBEBHDGGHCACEGB> { }
 public sealed class FBFABBEGBFBHCDC : MissingMessage<FBFABBEGBFBHCDC> { }
 public sealed class FBFFGCCGCBAFFDH : MissingMessage<FBFFGCCGCBAFFDH> { }
 public sealed class FBFGDEGHAEEHGBH : MissingMessage<FBFGDEGHAEEHGBH> { }
@@ -748,7 +691,6 @@ public sealed class FEDEFBGFEEEDBBG : MissingMessage<FEDEFBGFEEEDBBG> { }
 public sealed class FEDGHAFAHGCBDAD : MissingMessage<FEDGHAFAHGCBDAD> { }
 public sealed class FEEDEHHBAHGCCGG : MissingMessage<FEEDEHHBAHGCCGG> { }
 public sealed class FEFCHFHFDFAFFBF : MissingMessage<FEFCHFHFDFAFFBF> { }
-public sealed class FEHABAFAGDGGHDE : MissingMessage<FEHABAFAGDGGHDE> { }
 public sealed class FEHAGBFGFECEGDH : MissingMessage<FEHAGBFGFECEGDH> { }
 public sealed class FEHEGEEAGDGABHG : MissingMessage<FEHEGEEAGDGABHG> { }
 public sealed class FFACGGCADFGGCFE : MissingMessage<FFACGGCADFGGCFE> { }
@@ -759,7 +701,6 @@ public sealed class FFBDADAEEBFDGCA : MissingMessage<FFBDADAEEBFDGCA> { }
 public sealed class FFDEBEEHHDHDFAH : MissingMessage<FFDEBEEHHDHDFAH> { }
 public sealed class FFDGGGFBBFGDGFD : MissingMessage<FFDGGGFBBFGDGFD> { }
 public sealed class FFFCDEDAGFADGCH : MissingMessage<FFFCDEDAGFADGCH> { }
-public sealed class FFGDCBCGHGDHEDD : MissingMessage<FFGDCBCGHGDHEDD> { }
 public sealed class FFGEEAEHCBHEGFH : MissingMessage<FFGEEAEHCBHEGFH> { }
 public sealed class FFGFCEBGBACHDEB : MissingMessage<FFGFCEBGBACHDEB> { }
 public sealed class FFHCBBDFECGFDGF : MissingMessage<FFHCBBDFECGFDGF> { }
@@ -771,26 +712,20 @@ public sealed class FGCGCAFEEBEBCFD : MissingMessage<FGCGCAFEEBEBCFD> { }
 public sealed class FGDDGAEHBCAFHAH : MissingMessage<FGDDGAEHBCAFHAH> { }
 public sealed class FGDFCBGDHCBCEBH : MissingMessage<FGDFCBGDHCBCEBH> { }
 public sealed class FGDFGDEDDGBAFCC : MissingMessage<FGDFGDEDDGBAFCC> { }
-public sealed class FGEAEDDGGFBCEFE : MissingMessage<FGEAEDDGGFBCEFE> { }
 public sealed class FGEEDBFEHEFDBDD : MissingMessage<FGEEDBFEHEFDBDD> { }
 public sealed class FGEGACCFGBECADC : MissingMessage<FGEGACCFGBECADC> { }
 public sealed class FGFEHDABHBHFCBF : MissingMessage<FGFEHDABHBHFCBF> { }
 public sealed class FGFFDDACFBAEDFA : MissingMessage<FGFFDDACFBAEDFA> { }
 public sealed class FGGBCAADFFCAGED : MissingMessage<FGGBCAADFFCAGED> { }
 public sealed class FGGEBFFDHGHDGFC : MissingMessage<FGGEBFFDHGHDGFC> { }
-public sealed class FGHDEDAGAEEDCHC : MissingMessage<FGHDEDAGAEEDCHC> { }
 public sealed class FHACCGHCBDBCDGE : MissingMessage<FHACCGHCBDBCDGE> { }
 public sealed class FHAFCFCBAFDEGAD : MissingMessage<FHAFCFCBAFDEGAD> { }
 public sealed class FHBHEDHDBDEGCHC : MissingMessage<FHBHEDHDBDEGCHC> { }
-public sealed class FHCDAGGFGBGCEHG : MissingMessage<FHCDAGGFGBGCEHG> { }
 public sealed class FHDHFGCFCGGDFAE : MissingMessage<FHDHFGCFCGGDFAE> { }
-public sealed class FHECHHDCHFGFDHD : MissingMessage<FHECHHDCHFGFDHD> { }
 public sealed class FHEHAEHGGDDHCAD : MissingMessage<FHEHAEHGGDDHCAD> { }
 public sealed class FHFBFBCCAGECABE : MissingMessage<FHFBFBCCAGECABE> { }
 public sealed class FHFBHEFGCAHAHBD : MissingMessage<FHFBHEFGCAHAHBD> { }
-public sealed class FHFFBDGAGDBCFEE : MissingMessage<FHFFBDGAGDBCFEE> { }
 public sealed class FHFGGFECBCGDCEF : MissingMessage<FHFGGFECBCGDCEF> { }
-public sealed class FHFHAGBCAECCHCD : MissingMessage<FHFHAGBCAECCHCD> { }
 public sealed class FHFHFEEHDGBHGHB : MissingMessage<FHFHFEEHDGBHGHB> { }
 public sealed class FHGFGBACAFAFHDG : MissingMessage<FHGFGBACAFAFHDG> { }
 public sealed class FHGHBEDCAGHHDDB : MissingMessage<FHGHBEDCAGHHDDB> { }
@@ -828,7 +763,6 @@ public sealed class GBBDEFDDAAHHGFG : MissingMessage<GBBDEFDDAAHHGFG> { }
 public sealed class GBBGGFBFEDACHBF : MissingMessage<GBBGGFBFEDACHBF> { public static pb::MessageParser<GBBGGFBFEDACHBF> BGGBECBBHDFBHGG => Parser; }
 public sealed class GBBHFDAGEDFCGBB : MissingMessage<GBBHFDAGEDFCGBB> { }
 public sealed class GBCCABGBEEEHEAD : MissingMessage<GBCCABGBEEEHEAD> { }
-public sealed class GBCGEBHDGBHGHGE : MissingMessage<GBCGEBHDGBHGHGE> { }
 public sealed class GBDGCHDEDEEFFBF : MissingMessage<GBDGCHDEDEEFFBF> { }
 public sealed class GBEECHBCDGGCHHB : MissingMessage<GBEECHBCDGGCHHB> { }
 public sealed class GBFACBBBCHCHCAB : MissingMessage<GBFACBBBCHCHCAB> { public static pb::MessageParser<GBFACBBBCHCHCAB> BGGBECBBHDFBHGG => Parser; }
@@ -844,24 +778,19 @@ public sealed class GCBEHGEHHGFDCFE : MissingMessage<GCBEHGEHHGFDCFE> { }
 public sealed class GCCECAACEHACHAE : MissingMessage<GCCECAACEHACHAE> { }
 public sealed class GCCGDFGHGEHGDAH : MissingMessage<GCCGDFGHGEHGDAH> { }
 public sealed class GCDBDCDAHFFDAAG : MissingMessage<GCDBDCDAHFFDAAG> { }
-public sealed class GCEGFHGAEGFDFAH : MissingMessage<GCEGFHGAEGFDFAH> { }
 public sealed class GCFFGBEGBEADHDC : MissingMessage<GCFFGBEGBEADHDC> { }
 public sealed class GCHCABCCBBEBBEA : MissingMessage<GCHCABCCBBEBBEA> { }
 public sealed class GCHHCEDGHHHEHAC : MissingMessage<GCHHCEDGHHHEHAC> { }
 public sealed class GDAAACEAABGDDHG : MissingMessage<GDAAACEAABGDDHG> { }
 public sealed class GDBBBGDEDGAFDFD : MissingMessage<GDBBBGDEDGAFDFD> { }
-public sealed class GDBHBACGGECGFEC : MissingMessage<GDBHBACGGECGFEC> { }
 public sealed class GDDCGGCFEBACAED : MissingMessage<GDDCGGCFEBACAED> { }
 public sealed class GDDDCCGDAAGBEDF : MissingMessage<GDDDCCGDAAGBEDF> { }
 public sealed class GDECFBDFDFDBCHD : MissingMessage<GDECFBDFDFDBCHD> { }
 public sealed class GDEGGCDAACGGDAE : MissingMessage<GDEGGCDAACGGDAE> { }
-public sealed class GDGAHDEBDBHEBBC : MissingMessage<GDGAHDEBDBHEBBC> { }
 public sealed class GDGHBAAFDGDABBA : MissingMessage<GDGHBAAFDGDABBA> { }
 public sealed class GEBBGDGDGBBEADA : MissingMessage<GEBBGDGDGBBEADA> { }
 public sealed class GEBBHABBAHABGEE : MissingMessage<GEBBHABBAHABGEE> { }
 public sealed class GEBFCHDCEFHAHAB : MissingMessage<GEBFCHDCEFHAHAB> { }
-public sealed class GECAACBFDCCHCCD : MissingMessage<GECAACBFDCCHCCD> { }
-public sealed class GECACCAAAACFEGA : MissingMessage<GECACCAAAACFEGA> { }
 public sealed class GECCBGAFFDFACDH : MissingMessage<GECCBGAFFDFACDH> { }
 public sealed class GECGCHDBFEGGFDF : MissingMessage<GECGCHDBFEGGFDF> { }
 public sealed class GECGGHFBEBBFHCE : MissingMessage<GECGGHFBEBBFHCE> { }
@@ -878,7 +807,6 @@ public sealed class GFADDAHAABHCGCE : MissingMessage<GFADDAHAABHCGCE> { }
 public sealed class GFAGECFHBDDEHEE : MissingMessage<GFAGECFHBDDEHEE> { }
 public sealed class GFBFFCHCACFHBFD : MissingMessage<GFBFFCHCACFHBFD> { }
 public sealed class GFCAHCCAGBDDCAC : MissingMessage<GFCAHCCAGBDDCAC> { }
-public sealed class GFCDAFGBFGAFCEG : MissingMessage<GFCDAFGBFGAFCEG> { }
 public sealed class GFDDHFCBBGCBDHC : MissingMessage<GFDDHFCBBGCBDHC> { }
 public sealed class GFEFEGFECDGEDDF : MissingMessage<GFEFEGFECDGEDDF> { }
 public sealed class GFFACEFDHFBEAAB : MissingMessage<GFFACEFDHFBEAAB> { }
@@ -888,7 +816,6 @@ public sealed class GFGDFHCDFGHCEED : MissingMessage<GFGDFHCDFGHCEED> { }
 public sealed class GFHEDECECEAFEEB : MissingMessage<GFHEDECECEAFEEB> { }
 public sealed class GFHHGDFECBDGAGH : MissingMessage<GFHHGDFECBDGAGH> { }
 public sealed class GGACCBEBHEHFGHA : MissingMessage<GGACCBEBHEHFGHA> { }
-public sealed class GGBCFAFFDGBDDBB : MissingMessage<GGBCFAFFDGBDDBB> { }
 public sealed class GGBGFCHFCHEDDHF : MissingMessage<GGBGFCHFCHEDDHF> { }
 public sealed class GGBHDADHFGDFEEA : MissingMessage<GGBHDADHFGDFEEA> { }
 public sealed class GGCHHAGBBCGFGFH : MissingMessage<GGCHHAGBBCGFGFH> { }
@@ -896,11 +823,9 @@ public sealed class GGDEBAHADEAFEEH : MissingMessage<GGDEBAHADEAFEEH> { }
 public sealed class GGFAAEDGGHEEAAF : MissingMessage<GGFAAEDGGHEEAAF> { }
 public sealed class GGFCEFCGACBDDEA : MissingMessage<GGFCEFCGACBDDEA> { }
 public sealed class GGFGCHBABDBHCEB : MissingMessage<GGFGCHBABDBHCEB> { }
-public sealed class GGGDFFGFAAHCDCH : MissingMessage<GGGDFFGFAAHCDCH> { }
 public sealed class GGHDBDDCEBADGED : MissingMessage<GGHDBDDCEBADGED> { }
 public sealed class GHAAAHDBFBGCAAE : MissingMessage<GHAAAHDBFBGCAAE> { }
 public sealed class GHAGAEGEGAHAFFC : MissingMessage<GHAGAEGEGAHAFFC> { }
-public sealed class GHBAHEBGAAGEHGH : MissingMessage<GHBAHEBGAAGEHGH> { }
 public sealed class GHBDDDBGFGCEEEA : MissingMessage<GHBDDDBGFGCEEEA> { }
 public sealed class GHBGFHBBAFEDDFB : MissingMessage<GHBGFHBBAFEDDFB> { }
 public sealed class GHCGGEEAFEFCAHG : MissingMessage<GHCGGEEAFEFCAHG> { }
@@ -1041,7 +966,6 @@ public sealed class HAHHBCCFDBHEAEB : MissingMessage<HAHHBCCFDBHEAEB> { }
 public sealed class HBAACCGAFEHGAHE : MissingMessage<HBAACCGAFEHGAHE> { }
 public sealed class HBBADBGGFCAEAGD : MissingMessage<HBBADBGGFCAEAGD> { }
 public sealed class HBBAHEHCEHADDDD : MissingMessage<HBBAHEHCEHADDDD> { }
-public sealed class HBBCACHDCAEAAHE : MissingMessage<HBBCACHDCAEAAHE> { }
 public sealed class HBBDFGEDHFEEAFF : MissingMessage<HBBDFGEDHFEEAFF> { }
 public sealed class HBDADFDDEBHABBC : MissingMessage<HBDADFDDEBHABBC> { }
 public sealed class HBDECHDBFAFEDAE : MissingMessage<HBDECHDBFAFEDAE> { }
@@ -1054,9 +978,7 @@ public sealed class HBHGEAAABBCBGAA : MissingMessage<HBHGEAAABBCBGAA> { }
 public sealed class HCACFADAGDADADF : MissingMessage<HCACFADAGDADADF> { }
 public sealed class HCACGDABAEHCDEH : MissingMessage<HCACGDABAEHCDEH> { }
 public sealed class HCAFFBDDDEEDFCE : MissingMessage<HCAFFBDDDEEDFCE> { }
-public sealed class HCAGBDEDEFHBHFB : MissingMessage<HCAGBDEDEFHBHFB> { }
 public sealed class HCAGCDHGBACADBF : MissingMessage<HCAGCDHGBACADBF> { }
-public sealed class HCBHHAGGCCAGGEC : MissingMessage<HCBHHAGGCCAGGEC> { }
 public sealed class HCEBGFBHDAACDEG : MissingMessage<HCEBGFBHDAACDEG> { }
 public sealed class HCEEDHAADBAGAFB : MissingMessage<HCEEDHAADBAGAFB> { }
 public sealed class HCEGGCDCBCEBDHC : MissingMessage<HCEGGCDCBCEBDHC> { }
@@ -1074,7 +996,6 @@ public sealed class HDBFEAEHCFEGFCH : MissingMessage<HDBFEAEHCFEGFCH> { }
 public sealed class HDCHEDDCAHACEDG : MissingMessage<HDCHEDDCAHACEDG> { }
 public sealed class HDDBCBAEBCCGGCE : MissingMessage<HDDBCBAEBCCGGCE> { }
 public sealed class HDEHFFBHDECBACA : MissingMessage<HDEHFFBHDECBACA> { }
-public sealed class HDFDHBEAHECBCHF : MissingMessage<HDFDHBEAHECBCHF> { }
 public sealed class HDFEBFGEDHADFGE : MissingMessage<HDFEBFGEDHADFGE> { }
 public sealed class HDFFEEAGBABHBCF : MissingMessage<HDFFEEAGBABHBCF> { }
 public sealed class HDGAGDEBHACFFGD : MissingMessage<HDGAGDEBHACFFGD> { }
