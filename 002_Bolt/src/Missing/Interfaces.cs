@@ -1,11 +1,13 @@
 // Bolt.Api's service interfaces that its clients name as bases but no file defines (no member is called on them); written from this project's calls.
 
+public interface ACFBEHEGEFBGHAF { }
 public interface AEEHFFBEEEACBGG { }
 public interface DEAFECDGEBCEDAC { }
 public interface DEDGDEEHDAADFFF { }
 public interface EEDFGGFGCACCAFE { }
 public interface EFAHFDHGFDBCAFC { }
 public interface FFDDBECABEHHBBH { }
+public interface FFGHEHEGDDDBABG { }
 public interface HAFHAEBFFFFCAHE { }
 public interface IClanStatsRemoteService { }
 public interface IDlcRemoteService { }
@@ -26,7 +28,10 @@ public interface INewsFeedRemoteService { }
 public interface IPlayerRemoteService { }
 public interface IPlayerStatsRemoteService { }
 public interface IRateGameRemoteService { }
+public interface IRemoteService { }
+public interface IRemoteServiceClient { }
 public interface IRpcClient { }
+public interface IRpcService { }
 public interface ISeasonalStatsRemoteService { }
 
 namespace Bolt.Api
