@@ -12,17 +12,7 @@ public class AbstractRpcClient : BoltClient { }
 
 public class RpcClientBase : BoltClient { }
 
-public interface IRpcService { }
-
-public interface FFGHEHEGDDDBABG : IRpcService { }
-
-public interface ACFBEHEGEFBGHAF : IRpcService { }
-
-public interface IRemoteService : IRpcService { }
-
 public interface IBoltRemoteApi : IRpcService { }
-
-public interface IRemoteServiceClient : IRpcService { }
 
 public interface RpcService : IRpcService { }
 
