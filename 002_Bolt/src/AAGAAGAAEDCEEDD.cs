@@ -22,7 +22,8 @@ public sealed partial class AAGAAGAAEDCEEDD : pb::IMessage<AAGAAGAAEDCEEDD> {
   }
 
   public AAGAAGAAEDCEEDD(AAGAAGAAEDCEEDD other) : this() {
-    MergeFrom(other);
+    brightness_ = other.brightness_;
+    palette_ = other.palette_;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

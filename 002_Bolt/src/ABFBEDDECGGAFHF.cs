@@ -29,7 +29,7 @@ public sealed partial class ABFBEDDECGGAFHF : pb::IMessage<ABFBEDDECGGAFHF> {
     }
 
     public ABFBEDDECGGAFHF(ABFBEDDECGGAFHF other) : this() {
-      MergeFrom(other);
+      field1_ = other.field1_.Clone();
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

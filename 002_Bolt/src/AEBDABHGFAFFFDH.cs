@@ -18,7 +18,8 @@ public sealed partial class AEBDABHGFAFFFDH : pb::IMessage<AEBDABHGFAFFFDH> {
   }
 
   public AEBDABHGFAFFFDH(AEBDABHGFAFFFDH other) : this() {
-    MergeFrom(other);
+    text_ = other.text_;
+    data_ = other.data_;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

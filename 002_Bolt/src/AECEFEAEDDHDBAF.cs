@@ -49,7 +49,12 @@ public sealed partial class AECEFEAEDDHDBAF : pb::IMessage<AECEFEAEDDHDBAF>, pb:
     }
 
     public AECEFEAEDDHDBAF(AECEFEAEDDHDBAF other) : this() {
-      MergeFrom(other);
+      mode_ = other.mode_;
+      sessionId_ = other.sessionId_;
+      players_ = other.players_ != null ? other.players_.Clone() : null;
+      placement_ = other.placement_;
+      scores_ = other.scores_.Clone();
+      playersOrder_ = other.playersOrder_ != null ? other.playersOrder_.Clone() : null;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]

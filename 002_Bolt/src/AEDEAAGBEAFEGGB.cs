@@ -31,7 +31,8 @@ public sealed partial class AEDEAAGBEAFEGGB : pb::IMessage<AEDEAAGBEAFEGGB>, pb:
     }
 
     public AEDEAAGBEAFEGGB(AEDEAAGBEAFEGGB other) : this() {
-      MergeFrom(other);
+      nickname_ = other.nickname_;
+      battleId_ = other.battleId_;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]

@@ -26,7 +26,8 @@ public sealed partial class AHEECHCADGFEBFF : pb::IMessage<AHEECHCADGFEBFF> {
     }
 
     public AHEECHCADGFEBFF(AHEECHCADGFEBFF other) : this() {
-      MergeFrom(other);
+      field1_ = other.field1_;
+      field2_ = other.field2_ != null ? other.field2_.Clone() : null;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

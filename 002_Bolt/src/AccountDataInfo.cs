@@ -23,7 +23,7 @@ public sealed partial class AccountDataInfo : pb::IMessage<AccountDataInfo> {
   }
 
   public AccountDataInfo(AccountDataInfo other) : this() {
-    MergeFrom(other);
+    accountData_ = other.accountData_;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -41,7 +41,7 @@ public sealed partial class ChatGroupReq : pb::IMessage<ChatGroupReq>
   }
 
   public ChatGroupReq(ChatGroupReq other) : this() {
-    MergeFrom(other);
+    serverid_ = other.serverid_ != null ? other.serverid_.Clone() : null;
   }
 
   [global::Il2CppDummyDll.TokenAttribute(Token = "0x6003164")]
@@ -190,7 +190,7 @@ public sealed partial class ChatGroupRoom : pb::IMessage<ChatGroupRoom>
   }
 
   public ChatGroupRoom(ChatGroupRoom other) : this() {
-    MergeFrom(other);
+    roomSid_ = other.roomSid_ != null ? other.roomSid_.Clone() : null;
   }
 
   [global::Il2CppDummyDll.TokenAttribute(Token = "0x6003178")]

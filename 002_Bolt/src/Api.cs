@@ -123,7 +123,7 @@ public sealed partial class AEBBCGFGFBGDBBH : pb::IMessage<AEBBCGFGFBGDBBH>
   }
 
   public AEBBCGFGFBGDBBH(AEBBCGFGFBGDBBH other) : this() {
-    MergeFrom(other);
+    value_ = other.value_;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -248,7 +248,11 @@ public sealed partial class CDHAGGCCGBBDHDG : pb::IMessage<CDHAGGCCGBBDHDG>
   }
 
   public CDHAGGCCGBBDHDG(CDHAGGCCGBBDHDG other) : this() {
-    MergeFrom(other);
+    enumValue_ = other.enumValue_;
+    intValue_ = other.intValue_;
+    floatValue_ = other.floatValue_;
+    longValue_ = other.longValue_;
+    stringValue_ = other.stringValue_;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -18,7 +18,7 @@ public sealed partial class BAAEFBGBCEEABEH : pb::IMessage<BAAEFBGBCEEABEH> {
   }
 
   public BAAEFBGBCEEABEH(BAAEFBGBCEEABEH other) : this() {
-    MergeFrom(other);
+    text_ = other.text_;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -37,7 +37,7 @@ public sealed partial class BBDFHCEECFDDHBD : pb::IMessage<BBDFHCEECFDDHBD> {
   }
 
   public BBDFHCEECFDDHBD(BBDFHCEECFDDHBD other) : this() {
-    MergeFrom(other);
+    field1_ = other.field1_.Clone();
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

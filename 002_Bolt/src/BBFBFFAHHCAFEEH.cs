@@ -25,7 +25,8 @@ public sealed partial class BBFBFFAHHCAFEEH : pb::IMessage<BBFBFFAHHCAFEEH>
     }
 
     public BBFBFFAHHCAFEEH(BBFBFFAHHCAFEEH other) : this() {
-      MergeFrom(other);
+      id_ = other.id_.Clone();
+      unsigned_ = other.unsigned_.Clone();
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

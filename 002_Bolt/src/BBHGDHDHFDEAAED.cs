@@ -32,7 +32,18 @@ public sealed partial class BBHGDHDHFDEAAED : pb::IMessage<BBHGDHDHFDEAAED> {
   }
 
   public BBHGDHDHFDEAAED(BBHGDHDHFDEAAED other) : this() {
-    MergeFrom(other);
+    field1_ = other.field1_;
+    field2_ = other.field2_;
+    field3_ = other.field3_;
+    field4_ = other.field4_;
+    field5_ = other.field5_;
+    field6_ = other.field6_;
+    field7_ = other.field7_;
+    field8_ = other.field8_;
+    field9_ = other.field9_;
+    field10_ = other.field10_;
+    field11_ = other.field11_;
+    field12_ = other.field12_;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -38,7 +38,7 @@ public sealed partial class BFHBGCFBBFDGGFG : pb::IMessage<BFHBGCFBBFDGGFG>
   }
 
   public BFHBGCFBBFDGGFG(BFHBGCFBBFDGGFG other) : this() {
-    MergeFrom(other);
+    _matchingTime = other._matchingTime;
   }
 
   [DebuggerNonUserCode]

@@ -36,7 +36,8 @@ public sealed partial class GDDAFEBDHCBEAEB : pb::IMessage<GDDAFEBDHCBEAEB>
   }
 
   public GDDAFEBDHCBEAEB(GDDAFEBDHCBEAEB other) : this() {
-    MergeFrom(other);
+    firstValue_ = other.firstValue_;
+    secondValue_ = other.secondValue_;
   }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -181,7 +182,8 @@ public sealed partial class HBBDEBFHHEBEDBA : pb::IMessage<HBBDEBFHHEBEDBA>
   }
 
   public HBBDEBFHHEBEDBA(HBBDEBFHHEBEDBA other) : this() {
-    MergeFrom(other);
+    firstValue_ = other.firstValue_;
+    secondValue_ = other.secondValue_;
   }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -324,7 +326,7 @@ public sealed partial class CHHEGEAHEHEHDBH : pb::IMessage<CHHEGEAHEHEHDBH>
   }
 
   public CHHEGEAHEHEHDBH(CHHEGEAHEHEHDBH other) : this() {
-    MergeFrom(other);
+    items_ = other.items_.Clone();
   }
 
     [global::System.Diagnostics.DebuggerNonUserCode]

@@ -25,7 +25,13 @@ public sealed partial class LoginRequest : pb::IMessage<LoginRequest>
   }
 
   public LoginRequest(LoginRequest other) : this() {
-    MergeFrom(other);
+    token_ = other.token_;
+    platform_ = other.platform_;
+    props_ = other.props_.Clone();
+    accessRoles_ = other.accessRoles_.Clone();
+    messageTypes_ = other.messageTypes_.Clone();
+    isDevelopment_ = other.isDevelopment_;
+    referenceData_ = other.referenceData_.Clone();
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -288,7 +294,8 @@ public sealed partial class LoginResponse : pb::IMessage<LoginResponse>
   }
 
   public LoginResponse(LoginResponse other) : this() {
-    MergeFrom(other);
+    result_ = other.result_;
+    referenceData_ = other.referenceData_.Clone();
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

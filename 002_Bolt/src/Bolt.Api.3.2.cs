@@ -34,7 +34,8 @@ public sealed partial class HGGFDBGGCEDCGDE : pb::IMessage<HGGFDBGGCEDCGDE> {
     }
 
     public HGGFDBGGCEDCGDE(HGGFDBGGCEDCGDE other) : this() {
-      MergeFrom(other);
+      payload_ = other.payload_ != null ? other.payload_.Clone() : null;
+      kind_ = other.kind_;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -214,7 +215,8 @@ public sealed partial class HAAAACHGFBGGFDE : pb::IMessage<HAAAACHGFBGGFDE> {
     }
 
     public HAAAACHGFBGGFDE(HAAAACHGFBGGFDE other) : this() {
-      MergeFrom(other);
+      firstList_ = other.firstList_.Clone();
+      secondList_ = other.secondList_.Clone();
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

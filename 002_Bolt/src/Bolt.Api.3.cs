@@ -26,7 +26,17 @@ public sealed partial class RecordMessage : pb::IMessage<RecordMessage> {
   }
 
   public RecordMessage(RecordMessage other) : this() {
-    MergeFrom(other);
+    firstText_ = other.firstText_;
+    secondText_ = other.secondText_;
+    thirdText_ = other.thirdText_;
+    fourthText_ = other.fourthText_;
+    firstNumber_ = other.firstNumber_;
+    entries_ = other.entries_.Clone();
+    tags_ = other.tags_.Clone();
+    flag_ = other.flag_;
+    details_ = other.details_.Clone();
+    fifthText_ = other.fifthText_;
+    secondNumber_ = other.secondNumber_;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -405,7 +415,8 @@ public sealed partial class RecordEntry : pb::IMessage<RecordEntry> {
   }
 
   public RecordEntry(RecordEntry other) : this() {
-    MergeFrom(other);
+    kind_ = other.kind_ != null ? other.kind_.Clone() : null;
+    value_ = other.value_;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -36,7 +36,7 @@ public sealed partial class ListPrivateTownsRequest : pb::IMessage<ListPrivateTo
   }
 
   public ListPrivateTownsRequest(ListPrivateTownsRequest other) : this() {
-    MergeFrom(other);
+    page_ = other.page_;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -166,7 +166,7 @@ public sealed partial class ListPrivateTownsResponse : pb::IMessage<ListPrivateT
   }
 
   public ListPrivateTownsResponse(ListPrivateTownsResponse other) : this() {
-    MergeFrom(other);
+    towns_ = other.towns_.Clone();
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -274,7 +274,7 @@ public sealed partial class LeaveTownInviteRequest : pb::IMessage<LeaveTownInvit
   }
 
   public LeaveTownInviteRequest(LeaveTownInviteRequest other) : this() {
-    MergeFrom(other);
+    confirm_ = other.confirm_;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

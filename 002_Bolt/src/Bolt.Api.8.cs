@@ -29,7 +29,12 @@ public sealed partial class NodeState : pb::IMessage<NodeState>
     }
 
     public NodeState(NodeState other) : this() {
-      MergeFrom(other);
+      _hasChildren = other._hasChildren;
+      _count = other._count;
+      _nextState = other._nextState != null ? other._nextState.Clone() : null;
+      _status = other._status;
+      _nextStates = other._nextStates.Clone();
+      _restorePoint = other._restorePoint != null ? other._restorePoint.Clone() : null;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -315,7 +320,9 @@ public sealed partial class CurrentNodesInstance : pb::IMessage<CurrentNodesInst
     }
 
     public CurrentNodesInstance(CurrentNodesInstance other) : this() {
-      MergeFrom(other);
+      _nodeName = other._nodeName;
+      _isActive = other._isActive;
+      _state = other._state != null ? other._state.Clone() : null;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -495,7 +502,7 @@ public sealed partial class NodeSequence : pb::IMessage<NodeSequence>
     }
 
     public NodeSequence(NodeSequence other) : this() {
-      MergeFrom(other);
+      _nodes = other._nodes.Clone();
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

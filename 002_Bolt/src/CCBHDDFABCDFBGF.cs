@@ -47,7 +47,7 @@ public sealed partial class CCBHDDFABCDFBGF : IMessage<CCBHDDFABCDFBGF>, IMessag
 
 	public CCBHDDFABCDFBGF(CCBHDDFABCDFBGF other) : this()
 	{
-		MergeFrom(other);
+		payload_ = other.payload_ != null ? other.payload_.Clone() : null;
 	}
 
 	[DebuggerNonUserCode]

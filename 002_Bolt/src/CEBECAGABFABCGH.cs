@@ -36,7 +36,10 @@ public sealed partial class CEBECAGABFABCGH : pb::IMessage<CEBECAGABFABCGH> {
   }
 
   public CEBECAGABFABCGH(CEBECAGABFABCGH other) : this() {
-    MergeFrom(other);
+    field1_ = other.field1_;
+    field2_ = other.field2_;
+    field3_ = other.field3_;
+    field5_ = other.field5_;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

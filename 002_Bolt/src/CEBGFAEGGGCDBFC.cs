@@ -47,7 +47,7 @@ public sealed partial class CEBGFAEGGGCDBFC : IMessage<CEBGFAEGGGCDBFC>, IMessag
 
 	public CEBGFAEGGGCDBFC(CEBGFAEGGGCDBFC other) : this()
 	{
-		MergeFrom(other);
+		text_ = other.text_;
 	}
 
 	[DebuggerNonUserCode]

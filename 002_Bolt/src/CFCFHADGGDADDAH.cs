@@ -25,7 +25,8 @@ public sealed partial class CFCFHADGGDADDAH : pb::IMessage<CFCFHADGGDADDAH>
   }
 
   public CFCFHADGGDADDAH(CFCFHADGGDADDAH other) : this() {
-    MergeFrom(other);
+    entries_ = other.entries_.Clone();
+    cacheKey_ = other.cacheKey_;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

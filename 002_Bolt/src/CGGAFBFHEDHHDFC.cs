@@ -33,7 +33,7 @@ public sealed partial class CGGAFBFHEDHHDFC : pb::IMessage<CGGAFBFHEDHHDFC> {
   }
 
   public CGGAFBFHEDHHDFC(CGGAFBFHEDHHDFC other) : this() {
-    MergeFrom(other);
+    entry_ = other.entry_ != null ? other.entry_.Clone() : null;
   }
 
   [DebuggerNonUserCode]

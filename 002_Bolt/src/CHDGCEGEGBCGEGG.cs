@@ -29,7 +29,7 @@ public sealed partial class CHDGCEGEGBCGEGG : pb::IMessage<CHDGCEGEGBCGEGG>, pb:
     }
 
     public CHDGCEGEGBCGEGG(CHDGCEGEGBCGEGG other) : this() {
-      MergeFrom(other);
+      _value = other._value;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

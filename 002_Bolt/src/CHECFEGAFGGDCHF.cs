@@ -30,7 +30,9 @@ using scg = global::System.Collections.Generic;
       }
 
       public CHECFEGAFGGDCHF(CHECFEGAFGGDCHF other) : this() {
-        MergeFrom(other);
+        apiToken_ = other.apiToken_;
+        clientVersion_ = other.clientVersion_;
+        time_ = other.time_;
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

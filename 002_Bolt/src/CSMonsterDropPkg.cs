@@ -30,7 +30,11 @@ public sealed partial class CSMonsterDropPkg : pb::IMessage<CSMonsterDropPkg>
     }
 
     public CSMonsterDropPkg(CSMonsterDropPkg other) : this() {
-      MergeFrom(other);
+      dropId_ = other.dropId_;
+      triggerBuff_ = other.triggerBuff_;
+      probability_ = other.probability_;
+      hpMin_ = other.hpMin_;
+      hpMax_ = other.hpMax_;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]

@@ -31,7 +31,15 @@ public sealed partial class CSMonsterPkg : pb::IMessage<CSMonsterPkg>
     }
 
     public CSMonsterPkg(CSMonsterPkg other) : this() {
-      MergeFrom(other);
+      id_ = other.id_;
+      level_ = other.level_;
+      expBase_ = other.expBase_;
+      createTime_ = other.createTime_;
+      regionType_ = other.regionType_;
+      actorId_ = other.actorId_;
+      gmType_ = other.gmType_;
+      notTriggerBuff_ = other.notTriggerBuff_;
+      userData_ = other.userData_.Clone();
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]

@@ -28,7 +28,7 @@ public sealed partial class CcuCount : pb::IMessage<CcuCount> {
   }
 
   public CcuCount(CcuCount other) : this() {
-    MergeFrom(other);
+    sessions_ = other.sessions_.Clone();
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

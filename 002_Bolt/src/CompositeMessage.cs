@@ -23,7 +23,9 @@ public sealed partial class CompositeMessage : pb::IMessage<CompositeMessage> {
   }
 
   public CompositeMessage(CompositeMessage other) : this() {
-    MergeFrom(other);
+    firstPart_ = other.firstPart_ != null ? other.firstPart_.Clone() : null;
+    secondPart_ = other.secondPart_ != null ? other.secondPart_.Clone() : null;
+    thirdPart_ = other.thirdPart_ != null ? other.thirdPart_.Clone() : null;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -35,7 +35,7 @@ using scg = global::System.Collections.Generic;
     }
 
     public ContentReply(ContentReply other) : this() {
-      MergeFrom(other);
+      content_ = other.content_ != null ? other.content_.Clone() : null;
     }
 
     /// <summary>Creates a deep clone of this object.</summary>

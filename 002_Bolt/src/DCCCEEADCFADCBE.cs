@@ -39,7 +39,7 @@ public sealed partial class DCCCEEADCFADCBE : pb::IMessage<DCCCEEADCFADCBE>
   }
 
   public DCCCEEADCFADCBE(DCCCEEADCFADCBE other) : this() {
-    MergeFrom(other);
+    _unitIds = other._unitIds.Clone();
   }
 
   [DebuggerNonUserCode]

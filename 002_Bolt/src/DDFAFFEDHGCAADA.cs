@@ -41,7 +41,7 @@ public sealed partial class DDFAFFEDHGCAADA : pb::IMessage<DDFAFFEDHGCAADA>
   }
 
   public DDFAFFEDHGCAADA(DDFAFFEDHGCAADA other) : this() {
-    MergeFrom(other);
+    _players = other._players.Clone();
   }
 
   [DebuggerNonUserCode]

@@ -112,7 +112,13 @@ using scg = global::System.Collections.Generic;
     }
 
     public DDFBEFFGDDEHGAE(DDFBEFFGDDEHGAE other) : this() {
-      MergeFrom(other);
+      field1_ = other.field1_;
+      field2_ = other.field2_;
+      field3_ = other.field3_;
+      field4_ = other.field4_;
+      field5_ = other.field5_.Clone();
+      field6_ = other.field6_ != null ? other.field6_.Clone() : null;
+      field7_ = other.field7_;
     }
 
     /// <summary>

@@ -51,7 +51,8 @@ public sealed partial class DFABCHAAHBDDHHG : pb::IMessage<DFABCHAAHBDDHHG>
   }
 
   public DFABCHAAHBDDHHG(DFABCHAAHBDDHHG other) : this() {
-    MergeFrom(other);
+    stringValue_ = other.stringValue_;
+    messageValue_ = other.messageValue_ != null ? other.messageValue_.Clone() : null;
   }
 
   /// <summary>

@@ -33,7 +33,10 @@ public sealed partial class DHCBFDBBEABGEFF : pb::IMessage<DHCBFDBBEABGEFF> {
   }
 
   public DHCBFDBBEABGEFF(DHCBFDBBEABGEFF other) : this() {
-    MergeFrom(other);
+    field1_ = other.field1_;
+    field2_ = other.field2_;
+    field3_ = other.field3_;
+    field4_ = other.field4_;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

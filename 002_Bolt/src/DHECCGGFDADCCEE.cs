@@ -39,7 +39,7 @@ public sealed partial class DHECCGGFDADCCEE : pb::IMessage<DHECCGGFDADCCEE>, pb:
 
 	public DHECCGGFDADCCEE(DHECCGGFDADCCEE other) : this()
 	{
-		MergeFrom(other);
+		field1_ = other.field1_.Clone();
 	}
 
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -23,7 +23,7 @@ public sealed partial class EACCDGEDHGBGGAE : pb::IMessage<EACCDGEDHGBGGAE> {
   }
 
   public EACCDGEDHGBGGAE(EACCDGEDHGBGGAE other) : this() {
-    MergeFrom(other);
+    flag_ = other.flag_;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

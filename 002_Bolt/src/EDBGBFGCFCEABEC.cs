@@ -51,7 +51,9 @@ public sealed partial class EDBGBFGCFCEABEC : pb::IMessage<EDBGBFGCFCEABEC>
   }
 
   public EDBGBFGCFCEABEC(EDBGBFGCFCEABEC other) : this() {
-    MergeFrom(other);
+    intValue_ = other.intValue_;
+    stringValue_ = other.stringValue_;
+    longValue_ = other.longValue_;
   }
 
   /// <summary>

@@ -30,7 +30,7 @@ public sealed partial class EFGEFDCDHABHBCC : pb::IMessage<EFGEFDCDHABHBCC>, pb:
     }
 
     public EFGEFDCDHABHBCC(EFGEFDCDHABHBCC other) : this() {
-      MergeFrom(other);
+      _entries = other._entries.Clone();
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -60,7 +60,11 @@ public sealed partial class FACDCADDBDADCFB : pb::IMessage<FACDCADDBDADCFB>, pb:
 
 	public FACDCADDBDADCFB(FACDCADDBDADCFB other) : this()
 	{
-		MergeFrom(other);
+		field1_ = other.field1_.Clone();
+		field2_ = other.field2_.Clone();
+		field3_ = other.field3_;
+		field4_ = other.field4_.Clone();
+		field5_ = other.field5_.Clone();
 	}
 
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -36,7 +36,7 @@ using scg = global::System.Collections.Generic;
       }
 
       public FBAHAHHHBBEAEAG(FBAHAHHHBBEAEAG other) : this() {
-        MergeFrom(other);
+        accountFields_ = other.accountFields_.Clone();
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -36,7 +36,7 @@ public sealed partial class FDDAHECHEABDCBC : pb::IMessage<FDDAHECHEABDCBC> {
   }
 
   public FDDAHECHEABDCBC(FDDAHECHEABDCBC other) : this() {
-    MergeFrom(other);
+    entries_ = other.entries_.Clone();
   }
 
   [DebuggerNonUserCode]

@@ -18,7 +18,7 @@ public sealed partial class FECHGGDEHDAGFEE : pb::IMessage<FECHGGDEHDAGFEE> {
   }
 
   public FECHGGDEHDAGFEE(FECHGGDEHDAGFEE other) : this() {
-    MergeFrom(other);
+    data_ = other.data_;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -31,7 +31,15 @@ public sealed partial class FEDCEDAEAEBEBFD : pb::IMessage<FEDCEDAEAEBEBFD>
     }
 
     public FEDCEDAEAEBEBFD(FEDCEDAEAEBEBFD other) : this() {
-      MergeFrom(other);
+      externalAddress_ = other.externalAddress_;
+      endpoint_ = other.endpoint_;
+      protocolVersion_ = other.protocolVersion_;
+      token_ = other.token_;
+      status_ = other.status_;
+      stage_ = other.stage_.Clone();
+      tags_ = other.tags_.Clone();
+      anonymousAuth_ = other.anonymousAuth_;
+      projects_ = other.projects_.Clone();
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

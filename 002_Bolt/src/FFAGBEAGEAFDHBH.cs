@@ -23,7 +23,7 @@ public sealed partial class FFAGBEAGEAFDHBH : pb::IMessage<FFAGBEAGEAFDHBH> {
   }
 
   public FFAGBEAGEAFDHBH(FFAGBEAGEAFDHBH other) : this() {
-    MergeFrom(other);
+    value_ = other.value_;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -57,7 +57,9 @@ public sealed partial class FHADCACDHAHCECH : IMessage<FHADCACDHAHCECH>, IMessag
 
 	public FHADCACDHAHCECH(FHADCACDHAHCECH other) : this()
 	{
-		MergeFrom(other);
+		text_ = other.text_;
+		detail_ = other.detail_ != null ? other.detail_.Clone() : null;
+		entries_ = other.entries_.Clone();
 	}
 
 	[DebuggerNonUserCode]

@@ -36,7 +36,7 @@ public sealed partial class FHDHHABHAAGDGCE : pb::IMessage<FHDHHABHAAGDGCE> {
   }
 
   public FHDHHABHAAGDGCE(FHDHHABHAAGDGCE other) : this() {
-    MergeFrom(other);
+    entries_ = other.entries_.Clone();
   }
 
   [DebuggerNonUserCode]

@@ -30,7 +30,7 @@ public sealed partial class FriendInviteRequest : pb::IMessage<FriendInviteReque
 
     public FriendInviteRequest(FriendInviteRequest other) : this()
     {
-      MergeFrom(other);
+      iD_ = other.iD_;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

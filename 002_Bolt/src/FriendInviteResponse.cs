@@ -39,7 +39,7 @@ public sealed partial class FriendInviteResponse : pb::IMessage<FriendInviteResp
 
     public FriendInviteResponse(FriendInviteResponse other) : this()
     {
-      MergeFrom(other);
+      result_ = other.result_.Clone();
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -40,7 +40,7 @@ public sealed partial class FriendInviteStates : pb::IMessage<FriendInviteStates
 
     public FriendInviteStates(FriendInviteStates other) : this()
     {
-      MergeFrom(other);
+      states_ = other.states_.Clone();
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -44,7 +44,7 @@ public sealed partial class GACDCAABGBFCEBC : pb::IMessage<GACDCAABGBFCEBC>
   }
 
   public GACDCAABGBFCEBC(GACDCAABGBFCEBC other) : this() {
-    MergeFrom(other);
+    stringValue_ = other.stringValue_;
   }
 
   /// <summary>

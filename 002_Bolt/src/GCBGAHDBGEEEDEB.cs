@@ -26,7 +26,11 @@ public sealed partial class GCBGAHDBGEEEDEB : pb::IMessage<GCBGAHDBGEEEDEB> {
     }
 
     public GCBGAHDBGEEEDEB(GCBGAHDBGEEEDEB other) : this() {
-      MergeFrom(other);
+      field1_ = other.field1_;
+      field2_ = other.field2_;
+      field3_ = other.field3_;
+      field4_ = other.field4_ != null ? other.field4_.Clone() : null;
+      field5_ = other.field5_;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

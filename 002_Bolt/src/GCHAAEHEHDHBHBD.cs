@@ -22,7 +22,7 @@ public sealed partial class GCHAAEHEHDHBHBD : pb::IMessage<GCHAAEHEHDHBHBD> {
   }
 
   public GCHAAEHEHDHBHBD(GCHAAEHEHDHBHBD other) : this() {
-    MergeFrom(other);
+    location_ = other.location_.Clone();
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

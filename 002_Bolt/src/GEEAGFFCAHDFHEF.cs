@@ -28,7 +28,7 @@ public sealed partial class GEEAGFFCAHDFHEF : pb::IMessage<GEEAGFFCAHDFHEF>
   }
 
   public GEEAGFFCAHDFHEF(GEEAGFFCAHDFHEF other) : this() {
-    MergeFrom(other);
+    value_ = other.value_ != null ? other.value_.Clone() : null;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]

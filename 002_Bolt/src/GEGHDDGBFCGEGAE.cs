@@ -25,7 +25,9 @@ public sealed partial class GEGHDDGBFCGEGAE : pb::IMessage<GEGHDDGBFCGEGAE>
     }
 
     public GEGHDDGBFCGEGAE(GEGHDDGBFCGEGAE other) : this() {
-      MergeFrom(other);
+      info_ = other.info_ != null ? other.info_.Clone() : null;
+      bundles_ = other.bundles_.Clone();
+      currentBundleIndex_ = other.currentBundleIndex_;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -22,7 +22,8 @@ public sealed partial class HACADBEGFGEFBGA : pb::IMessage<HACADBEGFGEFBGA> {
   }
 
   public HACADBEGFGEFBGA(HACADBEGFGEFBGA other) : this() {
-    MergeFrom(other);
+    amount_ = other.amount_;
+    total_ = other.total_;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

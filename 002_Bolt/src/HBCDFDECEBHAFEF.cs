@@ -30,7 +30,8 @@ public sealed partial class HBCDFDECEBHAFEF : pb::IMessage<HBCDFDECEBHAFEF>
     }
 
     public HBCDFDECEBHAFEF(HBCDFDECEBHAFEF other) : this() {
-      MergeFrom(other);
+      active_ = other.active_;
+      sid_ = other.sid_;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -48,7 +48,9 @@ public sealed partial class HBHBCEBBEEEGDDG : pb::IMessage<HBHBCEBBEEEGDDG>, pb:
 
 	public HBHBCEBBEEEGDDG(HBHBCEBBEEEGDDG other) : this()
 	{
-		MergeFrom(other);
+		field1_ = other.field1_;
+		field2_ = other.field2_.Clone();
+		field3_ = other.field3_.Clone();
 	}
 
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

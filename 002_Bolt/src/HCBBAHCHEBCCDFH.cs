@@ -28,7 +28,7 @@ public sealed partial class HCBBAHCHEBCCDFH : pb::IMessage<HCBBAHCHEBCCDFH>
   }
 
   public HCBBAHCHEBCCDFH(HCBBAHCHEBCCDFH other) : this() {
-    MergeFrom(other);
+    externalId_ = other.externalId_;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -31,7 +31,15 @@ public sealed partial class HCDBAAGDDEAAGCC : pb::IMessage<HCDBAAGDDEAAGCC>
   }
 
   public HCDBAAGDDEAAGCC(HCDBAAGDDEAAGCC other) : this() {
-    MergeFrom(other);
+    cDDEABBFEHHBCHC_ = other.cDDEABBFEHHBCHC_;
+    cBFCGHGACBGDHGA_ = other.cBFCGHGACBGDHGA_;
+    dBHACABCGEFDEFH_ = other.dBHACABCGEFDEFH_;
+    hEGHCGGFHGCHGFB_ = other.hEGHCGGFHGCHGFB_;
+    gGEADFGGEBHCGAB_ = other.gGEADFGGEBHCGAB_;
+    hEBFDBFGABGHFBG_ = other.hEBFDBFGABGHFBG_;
+    cEEFCHBGCEECCBG_ = other.cEEFCHBGCEECCBG_;
+    bCFFBDEECEAEAAF_ = other.bCFFBDEECEAEAAF_.Clone();
+    eCAEDDCGCGHFCHF_ = other.eCAEDDCGCGHFCHF_ != null ? other.eCAEDDCGCGHFCHF_.Clone() : null;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -425,7 +433,10 @@ public sealed partial class CBBABDHAFHFGHGE : pb::IMessage<CBBABDHAFHFGHGE>
   }
 
   public CBBABDHAFHFGHGE(CBBABDHAFHFGHGE other) : this() {
-    MergeFrom(other);
+    cDDEABBFEHHBCHC_ = other.cDDEABBFEHHBCHC_;
+    cBFCGHGACBGDHGA_ = other.cBFCGHGACBGDHGA_;
+    dBHACABCGEFDEFH_ = other.dBHACABCGEFDEFH_;
+    hEGHCGGFHGCHGFB_ = other.hEGHCGGFHGCHGFB_;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -29,7 +29,11 @@ public sealed partial class HDCHFFEBACGADGH : pb::IMessage<HDCHFFEBACGADGH>
   }
 
   public HDCHFFEBACGADGH(HDCHFFEBACGADGH other) : this() {
-    MergeFrom(other);
+    externalId_ = other.externalId_;
+    state_ = other.state_;
+    warningLevel_ = other.warningLevel_;
+    powerChange_ = other.powerChange_;
+    lockTime_ = other.lockTime_;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -31,7 +31,15 @@ public sealed partial class IDKeyValuePair : pb::IMessage<IDKeyValuePair>
   }
 
   public IDKeyValuePair(IDKeyValuePair other) : this() {
-    MergeFrom(other);
+    key_ = other.key_;
+    strValue_ = other.strValue_;
+    strArray_ = other.strArray_;
+    intValue_ = other.intValue_;
+    binaryValue_ = other.binaryValue_;
+    bytesValue_ = other.bytesValue_;
+    mapValue_ = other.mapValue_;
+    floatValue_ = other.floatValue_;
+    strList_ = other.strList_.Clone();
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -33,7 +33,7 @@ public sealed partial class ItemListMessage : pb::IMessage<ItemListMessage>, pb:
     }
 
     public ItemListMessage(ItemListMessage other) : this() {
-      MergeFrom(other);
+      items_ = other.items_.Clone();
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]

@@ -38,7 +38,7 @@ using scg = global::System.Collections.Generic;
     }
 
     public ItemListReply(ItemListReply other) : this() {
-      MergeFrom(other);
+      items_ = other.items_ != null ? other.items_.Clone() : null;
     }
 
     /// <summary>Creates a deep clone of this object.</summary>

@@ -31,7 +31,12 @@ public sealed partial class KeyValuePairList : pb::IMessage<KeyValuePairList>
   }
 
   public KeyValuePairList(KeyValuePairList other) : this() {
-    MergeFrom(other);
+    key_ = other.key_;
+    strValue_ = other.strValue_;
+    binaryValue_ = other.binaryValue_;
+    numValue_ = other.numValue_;
+    extValue_ = other.extValue_;
+    intValue_ = other.intValue_;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -33,7 +33,7 @@ public sealed partial class PvpModeInfo : pb::IMessage<PvpModeInfo>
   }
 
   public PvpModeInfo(PvpModeInfo other) : this() {
-    MergeFrom(other);
+    pvpMode_ = other.pvpMode_;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

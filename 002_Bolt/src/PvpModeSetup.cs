@@ -54,7 +54,9 @@ public sealed partial class PvpModeSetup : pb::IMessage<PvpModeSetup>
   }
 
   public PvpModeSetup(PvpModeSetup other) : this() {
-    MergeFrom(other);
+    pvpMode_ = other.pvpMode_;
+    eodhsSet_ = other.eodhsSet_ != null ? other.eodhsSet_.Clone() : null;
+    weapons_ = other.weapons_.Clone();
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

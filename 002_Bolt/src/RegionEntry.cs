@@ -39,7 +39,8 @@ using scg = global::System.Collections.Generic;
     }
 
     public RegionEntry(RegionEntry other) : this() {
-      MergeFrom(other);
+      name_ = other.name_;
+      region_ = other.region_;
     }
 
     /// <summary>Creates a deep clone of this object.</summary>

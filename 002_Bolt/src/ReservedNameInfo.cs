@@ -20,7 +20,7 @@ public sealed partial class ReservedNameInfo : pb::IMessage<ReservedNameInfo> {
   }
 
   public ReservedNameInfo(ReservedNameInfo other) : this() {
-    MergeFrom(other);
+    reservedName_ = other.reservedName_;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

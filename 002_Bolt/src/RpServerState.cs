@@ -28,7 +28,9 @@ public sealed partial class RpServerState : pb::IMessage<RpServerState> {
   }
 
   public RpServerState(RpServerState other) : this() {
-    MergeFrom(other);
+    sessions_ = other.sessions_.Clone();
+    configs_ = other.configs_.Clone();
+    messagePumpActive_ = other.messagePumpActive_;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

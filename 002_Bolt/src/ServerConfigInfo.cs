@@ -34,7 +34,7 @@ public sealed partial class ServerConfigInfo : pb::IMessage<ServerConfigInfo>
   }
 
   public ServerConfigInfo(ServerConfigInfo other) : this() {
-    MergeFrom(other);
+    serverConfig_ = other.serverConfig_ != null ? other.serverConfig_.Clone() : null;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

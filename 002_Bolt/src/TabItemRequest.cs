@@ -26,7 +26,9 @@ public sealed partial class TabItemRequest : pb::IMessage<TabItemRequest> {
   }
 
   public TabItemRequest(TabItemRequest other) : this() {
-    MergeFrom(other);
+    tabId_ = other.tabId_;
+    isGet_ = other.isGet_;
+    toItemId_ = other.toItemId_;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

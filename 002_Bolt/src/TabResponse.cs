@@ -26,7 +26,7 @@ public sealed partial class TabResponse : pb::IMessage<TabResponse> {
   }
 
   public TabResponse(TabResponse other) : this() {
-    MergeFrom(other);
+    tab_ = other.tab_ != null ? other.tab_.Clone() : null;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -28,7 +28,7 @@ public sealed partial class TextMessage : pb::IMessage<TextMessage>, pb::IDeepCl
     }
 
     public TextMessage(TextMessage other) : this() {
-      MergeFrom(other);
+      text_ = other.text_;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]

@@ -20,7 +20,7 @@ public sealed partial class UserAccountDataInfo : pb::IMessage<UserAccountDataIn
   }
 
   public UserAccountDataInfo(UserAccountDataInfo other) : this() {
-    MergeFrom(other);
+    accountInfo_ = other.accountInfo_ != null ? other.accountInfo_.Clone() : null;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -67,7 +67,11 @@ public sealed partial class ReplayEntry : pb::IMessage<ReplayEntry>
 
     public ReplayEntry(ReplayEntry other) : this()
     {
-      MergeFrom(other);
+      source_ = other.source_ != null ? other.source_.Clone() : null;
+      target_ = other.target_ != null ? other.target_.Clone() : null;
+      label_ = other.label_;
+      timestamp_ = other.timestamp_;
+      code_ = other.code_;
     }
 
     [DebuggerNonUserCode]
@@ -399,7 +403,14 @@ public sealed partial class ReplayHeader : pb::IMessage<ReplayHeader>
 
     public ReplayHeader(ReplayHeader other) : this()
     {
-      MergeFrom(other);
+      openId_ = other.openId_;
+      isHerald_ = other.isHerald_;
+      boltVersion_ = other.boltVersion_;
+      clientVersion_ = other.clientVersion_ != null ? other.clientVersion_.Clone() : null;
+      replayVersion_ = other.replayVersion_;
+      mapId_ = other.mapId_;
+      sceneVersion_ = other.sceneVersion_.Clone();
+      auditTags_ = other.auditTags_ != null ? other.auditTags_.Clone() : null;
     }
 
     [DebuggerNonUserCode]

@@ -29,7 +29,7 @@ namespace NOOCFPAKAHC {
     }
 
     public DCDADHDCFFBDCHA(DCDADHDCFFBDCHA other) : this() {
-      MergeFrom(other);
+      entries_ = other.entries_.Clone();
     }
 
     public DCDADHDCFFBDCHA Clone() {

@@ -29,7 +29,8 @@ namespace NOOCFPAKAHC {
     }
 
     public FGCBHECHAABCEDG(FGCBHECHAABCEDG other) : this() {
-      MergeFrom(other);
+      firstValue_ = other.firstValue_;
+      secondValue_ = other.secondValue_;
     }
 
     public FGCBHECHAABCEDG Clone() {

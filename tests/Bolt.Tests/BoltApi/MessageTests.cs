@@ -26,6 +26,14 @@ namespace Bolt.Tests.BoltApi
 			Assert.Equal("nat.host", clone.CreatorNATHost);
 			Assert.Equal("10.0.0.5", clone.CreatorHost);
 			Assert.Equal(7, back.Version);
+
+			// a clone owns its nested messages: changing the clone's map value leaves the original alone
+			LoginRequest login = new LoginRequest { Token = 77 };
+			login.ReferenceData["lobby"] = global::Shared.LobbyReferenceDataItem.Parser.ParseFrom(new Entry { FCDHGEFFAFBBDGE = "a" }.ToByteArray());
+			LoginRequest copy = login.Clone();
+			Assert.Equal(login, copy);
+			copy.ReferenceData["lobby"].MergeFrom(new Entry { ACHAHCHAGDFHBAE = 5 }.ToByteArray());
+			Assert.NotEqual(login, copy);
 		}
 
 		[Fact]

@@ -39,7 +39,7 @@ namespace Bolt.Api {
     }
 
     public ArgumentListMessage(ArgumentListMessage other) : this() {
-      MergeFrom(other);
+      xArguments_ = other.xArguments_.Clone();
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]

@@ -29,7 +29,7 @@ namespace Bolt.Api {
     }
 
     public BEEBBAGBCDDCEDA(BEEBBAGBCDDCEDA other) : this() {
-      MergeFrom(other);
+      chainStates = other.chainStates.Clone();
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

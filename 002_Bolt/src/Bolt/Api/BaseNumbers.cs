@@ -24,7 +24,8 @@ namespace Bolt.Api {
     }
 
     public BaseNumbersReq(BaseNumbersReq other) : this() {
-      MergeFrom(other);
+      requestType_ = other.requestType_;
+      requestInfo_ = other.requestInfo_;
     }
 
     [DebuggerNonUserCode]
@@ -177,7 +178,12 @@ namespace Bolt.Api {
     }
 
     public BaseNumbersAck(BaseNumbersAck other) : this() {
-      MergeFrom(other);
+      success_ = other.success_;
+      retCode_ = other.retCode_;
+      error_ = other.error_ != null ? other.error_.Clone() : null;
+      requestInfo_ = other.requestInfo_;
+      attributes_ = other.attributes_.Clone();
+      details_ = other.details_ != null ? other.details_.Clone() : null;
     }
 
     [DebuggerNonUserCode]

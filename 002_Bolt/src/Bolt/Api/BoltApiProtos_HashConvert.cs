@@ -31,7 +31,8 @@ namespace Bolt.Api {
     }
 
     public CDHAEBDEABGEHEH(CDHAEBDEABGEHEH other) : this() {
-      MergeFrom(other);
+      firstValue_ = other.firstValue_;
+      secondValue_ = other.secondValue_;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -182,7 +183,7 @@ namespace Bolt.Api {
     }
 
     public DCHBGEGABFGGDCG(DCHBGEGABFGGDCG other) : this() {
-      MergeFrom(other);
+      entries_ = other.entries_.Clone();
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

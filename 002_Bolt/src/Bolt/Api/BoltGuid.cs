@@ -34,7 +34,12 @@ namespace Bolt.Api{
     }
 
     public BoltGuid(BoltGuid other) : this() {
-      MergeFrom(other);
+      accountId_ = other.accountId_;
+      datacenterId_ = other.datacenterId_;
+      entityType_ = other.entityType_;
+      identifier_ = other.identifier_;
+      accountType_ = other.accountType_;
+      analyticsAccountType_ = other.analyticsAccountType_;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -27,7 +27,7 @@ namespace Bolt.Api
 
         public CBBEEDBAFDABFAH(CBBEEDBAFDABFAH other) : this()
         {
-          MergeFrom(other);
+          HADCDCDDCFCGGEE = other.HADCDCDDCFCGGEE.Clone();
         }
 
         public CBBEEDBAFDABFAH Clone()

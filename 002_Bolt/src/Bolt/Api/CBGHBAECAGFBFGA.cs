@@ -41,7 +41,8 @@ namespace Bolt.Api
 
         public CBGHBAECAGFBFGA(CBGHBAECAGFBFGA other) : this()
         {
-          MergeFrom(other);
+          CFBBECGEGGGDHFD = other.CFBBECGEGGGDHFD;
+          EHEAFEEAADHBDDB = other.EHEAFEEAADHBDDB;
         }
 
         public CBGHBAECAGFBFGA Clone()

@@ -39,7 +39,8 @@ namespace Bolt.Api {
     }
 
     public ConditionListMessage(ConditionListMessage other) : this() {
-      MergeFrom(other);
+      conditions_ = other.conditions_.Clone();
+      timeSec_ = other.timeSec_;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]

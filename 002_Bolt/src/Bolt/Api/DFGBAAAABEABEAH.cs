@@ -31,7 +31,7 @@ namespace Bolt.Api {
     }
 
     public DFGBAAAABEABEAH(DFGBAAAABEABEAH other) : this() {
-      MergeFrom(other);
+      eAHBEGCCAAAEBCD_ = other.eAHBEGCCAAAEBCD_;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

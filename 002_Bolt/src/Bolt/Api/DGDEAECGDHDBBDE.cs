@@ -27,7 +27,7 @@ namespace Bolt.Api {
     }
 
     public DGDEAECGDHDBBDE(DGDEAECGDHDBBDE other) : this() {
-      MergeFrom(other);
+      eACHBDBFBDABABF_ = other.eACHBDBFBDABABF_;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

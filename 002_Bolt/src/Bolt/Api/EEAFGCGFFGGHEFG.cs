@@ -27,7 +27,14 @@ namespace Bolt.Api {
     }
 
     public EEAFGCGFFGGHEFG(EEAFGCGFFGGHEFG other) : this() {
-      MergeFrom(other);
+      chainAddress = other.chainAddress;
+      kickedByDuplicatedLogin = other.kickedByDuplicatedLogin;
+      settledChainId = other.settledChainId;
+      stage = other.stage != null ? other.stage.Clone() : null;
+      nickname = other.nickname;
+      ownerIndex = other.ownerIndex;
+      maxPlayersPerTeam = other.maxPlayersPerTeam.Clone();
+      startConfiguration = other.startConfiguration != null ? other.startConfiguration.Clone() : null;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -28,7 +28,9 @@ public sealed partial class EEHHDFHCBCADHCD : pb::IMessage<EEHHDFHCBCADHCD>
   }
 
   public EEHHDFHCBCADHCD(EEHHDFHCBCADHCD other) : this() {
-    MergeFrom(other);
+    request_ = other.request_ != null ? other.request_.Clone() : null;
+    login_ = other.login_ != null ? other.login_.Clone() : null;
+    stationInfoRequest_ = other.stationInfoRequest_ != null ? other.stationInfoRequest_.Clone() : null;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

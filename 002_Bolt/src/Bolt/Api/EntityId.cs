@@ -34,7 +34,12 @@ namespace Bolt.Api{
     }
 
     public EntityId(EntityId other) : this() {
-      MergeFrom(other);
+      accountId_ = other.accountId_;
+      datacenterId_ = other.datacenterId_;
+      entityType_ = other.entityType_;
+      signature_ = other.signature_;
+      accountType_ = other.accountType_;
+      analyticsAccountType_ = other.analyticsAccountType_;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

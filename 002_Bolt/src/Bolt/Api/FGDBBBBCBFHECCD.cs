@@ -29,7 +29,7 @@ namespace Bolt.Api {
     }
 
     public FGDBBBBCBFHECCD(FGDBBBBCBFHECCD other) : this() {
-      MergeFrom(other);
+      bEDCDBHEFAEGBGE_ = other.bEDCDBHEFAEGBGE_ != null ? other.bEDCDBHEFAEGBGE_.Clone() : null;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -30,7 +30,7 @@ namespace Bolt.Api
 
         public GHAAFHEGBFAGCEG(GHAAFHEGBFAGCEG other) : this()
         {
-          MergeFrom(other);
+          EADBBAFHEBEHGHH = other.EADBBAFHEBEHGHH;
         }
 
         public GHAAFHEGBFAGCEG Clone()

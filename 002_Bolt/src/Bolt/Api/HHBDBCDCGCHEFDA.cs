@@ -28,7 +28,7 @@ public sealed partial class HHBDBCDCGCHEFDA : pb::IMessage<HHBDBCDCGCHEFDA>
   }
 
   public HHBDBCDCGCHEFDA(HHBDBCDCGCHEFDA other) : this() {
-    MergeFrom(other);
+    value_ = other.value_;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

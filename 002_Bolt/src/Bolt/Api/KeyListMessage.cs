@@ -42,7 +42,7 @@ namespace Bolt.Api {
     }
 
     public KeyListMessage(KeyListMessage other) : this() {
-      MergeFrom(other);
+      sKeys_ = other.sKeys_.Clone();
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]

@@ -54,7 +54,12 @@ namespace Bolt.Api {
     }
 
     public MatchmakingCreateFromSnapshotRequest(MatchmakingCreateFromSnapshotRequest other) : this() {
-      MergeFrom(other);
+      rule_ = other.rule_;
+      matchmakingId_ = other.matchmakingId_;
+      properties_ = other.properties_ != null ? other.properties_.Clone() : null;
+      snapshot_ = other.snapshot_;
+      key_ = other.key_;
+      options_ = other.options_ != null ? other.options_.Clone() : null;
     }
 
     [diag::DebuggerNonUserCode]

@@ -55,7 +55,12 @@ namespace Bolt.Api {
     }
 
     public MatchmakingCreateRequest(MatchmakingCreateRequest other) : this() {
-      MergeFrom(other);
+      rule_ = other.rule_;
+      matchmakingId_ = other.matchmakingId_;
+      properties_ = other.properties_ != null ? other.properties_.Clone() : null;
+      version_ = other.version_;
+      key_ = other.key_;
+      options_ = other.options_ != null ? other.options_.Clone() : null;
     }
 
     [diag::DebuggerNonUserCode]

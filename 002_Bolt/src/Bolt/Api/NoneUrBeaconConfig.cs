@@ -149,7 +149,7 @@ namespace Bolt.Api {
     }
 
     public NoneUrBeaconConfigSingle(NoneUrBeaconConfigSingle other) : this() {
-      MergeFrom(other);
+      noneUrConfig_ = other.noneUrConfig_ != null ? other.noneUrConfig_.Clone() : null;
     }
 
     public NoneUrBeaconConfigSingle Clone() {

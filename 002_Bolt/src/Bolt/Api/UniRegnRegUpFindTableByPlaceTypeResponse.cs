@@ -22,7 +22,15 @@ namespace Bolt.Api {
     }
 
     public UniRegnRegUpFindTableByPlaceTypeResponse(UniRegnRegUpFindTableByPlaceTypeResponse other) : this() {
-      MergeFrom(other);
+      address_ = other.address_;
+      code_ = other.code_;
+      isConfirmTypeTable_ = other.isConfirmTypeTable_;
+      createAt_ = other.createAt_;
+      placeTypeName_ = other.placeTypeName_;
+      id_ = other.id_;
+      serveType_ = other.serveType_;
+      score_ = other.score_;
+      serveTags_ = other.serveTags_.Clone();
     }
 
     public UniRegnRegUpFindTableByPlaceTypeResponse Clone() {

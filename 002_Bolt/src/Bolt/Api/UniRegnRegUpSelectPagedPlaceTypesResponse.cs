@@ -22,7 +22,12 @@ namespace Bolt.Api {
     }
 
     public UniRegnRegUpSelectPagedPlaceTypesResponse(UniRegnRegUpSelectPagedPlaceTypesResponse other) : this() {
-      MergeFrom(other);
+      address_ = other.address_;
+      code_ = other.code_;
+      placeTypeName_ = other.placeTypeName_;
+      serveCount_ = other.serveCount_;
+      serveType_ = other.serveType_;
+      createAt_ = other.createAt_;
     }
 
     public UniRegnRegUpSelectPagedPlaceTypesResponse Clone() {

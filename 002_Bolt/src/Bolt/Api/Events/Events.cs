@@ -21,7 +21,7 @@ namespace Bolt.Api.Events {
     }
 
     public EventChangeGroup(EventChangeGroup other) : this() {
-      MergeFrom(other);
+      group_ = other.group_;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -140,7 +140,7 @@ namespace Bolt.Api.Events {
     }
 
     public EventConfirmed(EventConfirmed other) : this() {
-      MergeFrom(other);
+      id_ = other.id_ != null ? other.id_.Clone() : null;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -21,7 +21,7 @@ namespace Bolt.Api.Requests {
     }
 
     public EventSend(EventSend other) : this() {
-      MergeFrom(other);
+      group_ = other.group_;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -43,7 +43,8 @@ namespace Game.Logic.RpcAction
         }
 
         public DataGroupBindReq(DataGroupBindReq other) : this() {
-          MergeFrom(other);
+          groups_ = other.groups_.Clone();
+          objId_ = other.objId_;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -192,7 +193,7 @@ namespace Game.Logic.RpcAction
         }
 
         public UnitDetailReq(UnitDetailReq other) : this() {
-          MergeFrom(other);
+          objId_ = other.objId_;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -312,7 +313,8 @@ namespace Game.Logic.RpcAction
         }
 
         public UnitDetailRsp(UnitDetailRsp other) : this() {
-          MergeFrom(other);
+          results_ = other.results_.Clone();
+          objId_ = other.objId_;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
