@@ -46,7 +46,7 @@ public sealed class QueryMessageRequest : pb::IMessage<QueryMessageRequest>, pb:
   [global::System.Diagnostics.DebuggerNonUserCode]
   pbr::MessageDescriptor                                   pb::IMessage.Descriptor => Descriptor;
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public   QueryMessageRequest       Clone()          { return null; }
+  public   QueryMessageRequest       Clone()          { return new QueryMessageRequest { EntityType = entityType_, Index = index_, WindSeed = windSeed_ }; }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   public int EntityType { get { return entityType_; } set { entityType_ = value; } }
@@ -58,21 +58,21 @@ public sealed class QueryMessageRequest : pb::IMessage<QueryMessageRequest>, pb:
   public int WindSeed { get { return windSeed_; } set { windSeed_ = value; } }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public   override bool             Equals(object o) { return false; }
+  public   override bool             Equals(object o) { return Equals(o as QueryMessageRequest); }
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public   bool                      Equals(QueryMessageRequest o) { return false; }
+  public   bool                      Equals(QueryMessageRequest o) { return !ReferenceEquals(o, null) && entityType_ == o.entityType_ && index_ == o.index_ && windSeed_ == o.windSeed_; }
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public   override int              GetHashCode()    { return 0; }
+  public   override int              GetHashCode()    { return 1 ^ entityType_.GetHashCode() ^ index_.GetHashCode() ^ windSeed_.GetHashCode(); }
   [global::System.Diagnostics.DebuggerNonUserCode]
   public   override string           ToString()       { return null; }
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public   void                      WriteTo(pb::CodedOutputStream output) {}
+  public   void                      WriteTo(pb::CodedOutputStream output) { if (entityType_ != 0) { output.WriteRawTag(8); output.WriteInt32(entityType_); } if (index_ != 0) { output.WriteRawTag(16); output.WriteInt32(index_); } if (windSeed_ != 0) { output.WriteRawTag(24); output.WriteInt32(windSeed_); } }
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public   int                       CalculateSize()  { return 0; }
+  public   int                       CalculateSize()  { return (entityType_ != 0 ? 1 + pb::CodedOutputStream.ComputeInt32Size(entityType_) : 0) + (index_ != 0 ? 1 + pb::CodedOutputStream.ComputeInt32Size(index_) : 0) + (windSeed_ != 0 ? 1 + pb::CodedOutputStream.ComputeInt32Size(windSeed_) : 0); }
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public   void                      MergeFrom(QueryMessageRequest other) {}
+  public   void                      MergeFrom(QueryMessageRequest other) { if (other == null) return; if (other.entityType_ != 0) entityType_ = other.entityType_; if (other.index_ != 0) index_ = other.index_; if (other.windSeed_ != 0) windSeed_ = other.windSeed_; }
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public   void                      MergeFrom(pb::CodedInputStream input){}
+  public   void                      MergeFrom(pb::CodedInputStream input){ uint tag; while ((tag = input.ReadTag()) != 0) { switch (tag) { case 8: entityType_ = input.ReadInt32(); break; case 16: index_ = input.ReadInt32(); break; case 24: windSeed_ = input.ReadInt32(); break; default: input.SkipLastField(); break; } } }
 }
 
 /// <summary>
@@ -98,27 +98,27 @@ public sealed class QueryMessageResult : pb::IMessage<QueryMessageResult>, pb::I
   [global::System.Diagnostics.DebuggerNonUserCode]
   pbr::MessageDescriptor                                   pb::IMessage.Descriptor => Descriptor;
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public   QueryMessageResult        Clone()          { return null; }
+  public   QueryMessageResult        Clone()          { return new QueryMessageResult { Info = info_ != null ? info_.Clone() : null }; }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   public QueryMessageInfo Info { get { return info_; } set { info_ = value; } }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public   override bool             Equals(object o) { return false; }
+  public   override bool             Equals(object o) { return Equals(o as QueryMessageResult); }
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public   bool                      Equals(QueryMessageResult o) { return false; }
+  public   bool                      Equals(QueryMessageResult o) { return !ReferenceEquals(o, null) && object.Equals(info_, o.info_); }
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public   override int              GetHashCode()    { return 0; }
+  public   override int              GetHashCode()    { return 1 ^ (info_ != null ? info_.GetHashCode() : 0); }
   [global::System.Diagnostics.DebuggerNonUserCode]
   public   override string           ToString()       { return null; }
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public   void                      WriteTo(pb::CodedOutputStream output) {}
+  public   void                      WriteTo(pb::CodedOutputStream output) { if (info_ != null) { output.WriteRawTag(10); output.WriteMessage(info_); } }
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public   int                       CalculateSize()  { return 0; }
+  public   int                       CalculateSize()  { return (info_ != null ? 1 + pb::CodedOutputStream.ComputeMessageSize(info_) : 0); }
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public   void                      MergeFrom(QueryMessageResult other) {}
+  public   void                      MergeFrom(QueryMessageResult other) { if (other == null) return; if (other.info_ != null) { if (info_ == null) info_ = new QueryMessageInfo(); info_.MergeFrom(other.info_); } }
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public   void                      MergeFrom(pb::CodedInputStream input){}
+  public   void                      MergeFrom(pb::CodedInputStream input){ uint tag; while ((tag = input.ReadTag()) != 0) { switch (tag) { case 10: if (info_ == null) info_ = new QueryMessageInfo(); input.ReadMessage(info_); break; default: input.SkipLastField(); break; } } }
 }
 
 /// <summary>
@@ -148,7 +148,7 @@ public sealed class QueryMessageResponse : pb::IMessage<QueryMessageResponse>, p
   [global::System.Diagnostics.DebuggerNonUserCode]
   pbr::MessageDescriptor                                    pb::IMessage.Descriptor => Descriptor;
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public   QueryMessageResponse             Clone()          {return null; }
+  public   QueryMessageResponse             Clone()          { return new QueryMessageResponse { EntityType = entityType_, Index = index_ }; }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   public int EntityType { get { return entityType_; } set { entityType_ = value; } }
@@ -157,20 +157,20 @@ public sealed class QueryMessageResponse : pb::IMessage<QueryMessageResponse>, p
   public int Index { get { return index_; } set { index_ = value; } }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public   override bool                    Equals(object o) { return false;}
+  public   override bool                    Equals(object o) { return Equals(o as QueryMessageResponse); }
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public   bool                             Equals(QueryMessageResponse o)  {return false;}
+  public   bool                             Equals(QueryMessageResponse o)  { return !ReferenceEquals(o, null) && entityType_ == o.entityType_ && index_ == o.index_; }
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public   override int                     GetHashCode()    {return  0; }
+  public   override int                     GetHashCode()    { return 1 ^ entityType_.GetHashCode() ^ index_.GetHashCode(); }
   [global::System.Diagnostics.DebuggerNonUserCode]
   public   override string                  ToString()       {return null;}
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public   void                             WriteTo(pb::CodedOutputStream output) {}
+  public   void                             WriteTo(pb::CodedOutputStream output) { if (entityType_ != 0) { output.WriteRawTag(8); output.WriteInt32(entityType_); } if (index_ != 0) { output.WriteRawTag(16); output.WriteInt32(index_); } }
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public   int                              CalculateSize()  {return  0; }
+  public   int                              CalculateSize()  { return (entityType_ != 0 ? 1 + pb::CodedOutputStream.ComputeInt32Size(entityType_) : 0) + (index_ != 0 ? 1 + pb::CodedOutputStream.ComputeInt32Size(index_) : 0); }
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public   void                             MergeFrom(QueryMessageResponse other) {}
+  public   void                             MergeFrom(QueryMessageResponse other) { if (other == null) return; if (other.entityType_ != 0) entityType_ = other.entityType_; if (other.index_ != 0) index_ = other.index_; }
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public   void                             MergeFrom(pb::CodedInputStream input) {}
+  public   void                             MergeFrom(pb::CodedInputStream input) { uint tag; while ((tag = input.ReadTag()) != 0) { switch (tag) { case 8: entityType_ = input.ReadInt32(); break; case 16: index_ = input.ReadInt32(); break; default: input.SkipLastField(); break; } } }
 }
 #endregion
