@@ -23,7 +23,7 @@ public class BGGGEAFGDFAFGFG :
 			HGDGEGAEGAFCFHA request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<ABFEHEFAHHHBBCH>("buyInventoryItem2", cancellationToken, request);
 	}
 
 	/// <summary>
@@ -40,7 +40,7 @@ public class BGGGEAFGDFAFGFG :
 			bool flag,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<BCCDHDCEAFGHFBF[]>("buyInventoryItem", cancellationToken, itemId, amount, price, flag);
 	}
 	
 	[DGHAADFAAEHDEFC("getPlayerCoupons")]
@@ -49,7 +49,7 @@ public class BGGGEAFGDFAFGFG :
 			FFBDADAEEBFDGCA request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<GAGCFHEGHEDFACG>("getPlayerCoupons", cancellationToken, request);
 	}
 	
 	[DGHAADFAAEHDEFC("generateCoupon")]
@@ -58,7 +58,7 @@ public class BGGGEAFGDFAFGFG :
 			GCFFGBEGBEADHDC request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<FDEAEHHGGGGEBFG>("generateCoupon", cancellationToken, request);
 	}
 	
 	/// <summary>
@@ -70,7 +70,7 @@ public class BGGGEAFGDFAFGFG :
 	public System.Threading.Tasks.Task<CEDFFGGHGECGDEB> ECGFFADCDBAHBAH(
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<CEDFFGGHGECGDEB>("getPlayerInventory", cancellationToken);
 	}
 
 	/// <summary>
@@ -84,7 +84,7 @@ public class BGGGEAFGDFAFGFG :
 			int[] itemIds,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<BCCDHDCEAFGHFBF[]>("getOtherPlayerItems", cancellationToken, playerId, itemIds);
 	}
 	
 	[DGHAADFAAEHDEFC("sellInventoryItem")]
@@ -95,7 +95,7 @@ public class BGGGEAFGDFAFGFG :
 			int price,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<BCCDHDCEAFGHFBF>("sellInventoryItem", cancellationToken, itemId, amount, price);
 	}
 	
 	[DGHAADFAAEHDEFC("exchangeInventoryItems")]
@@ -106,7 +106,7 @@ public class BGGGEAFGDFAFGFG :
 			int[] itemIds,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<AGFFCABFBABCHBC>("exchangeInventoryItems", cancellationToken, recipeId, entries, itemIds);
 	}
 	
 	/// <summary>
@@ -121,7 +121,7 @@ public class BGGGEAFGDFAFGFG :
 			int amount,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<BCCDHDCEAFGHFBF[]>("transferInventoryItems", cancellationToken, sourceId, targetId, amount);
 	}
 	
 	/// <summary>
@@ -134,7 +134,7 @@ public class BGGGEAFGDFAFGFG :
 			HGDGEGAEGAFCFHA request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<ABFEHEFAHHHBBCH>("buyInventoryItemEncrypted", cancellationToken, request);
 	}
 	
 	[DGHAADFAAEHDEFC("activateCouponEncrypted", true)]
@@ -142,7 +142,7 @@ public class BGGGEAFGDFAFGFG :
 			DHAEABAEGCEEFHG request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<DCAHEHFCGDFAGEG>("activateCouponEncrypted", cancellationToken, request);
 	}
 
 	[DGHAADFAAEHDEFC("activateCoupon")]
@@ -151,7 +151,7 @@ public class BGGGEAFGDFAFGFG :
 			DHAEABAEGCEEFHG request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<DCAHEHFCGDFAGEG>("activateCoupon", cancellationToken, request);
 	}
 
 	[DGHAADFAAEHDEFC("getInventoryItemPropertyDefinitions")]
@@ -159,7 +159,7 @@ public class BGGGEAFGDFAFGFG :
 	public System.Threading.Tasks.Task<HHCHDAFEFGHFEEF[]> BCHHHFCFBGEGHBA(
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<HHCHDAFEFGHFEEF[]>("getInventoryItemPropertyDefinitions", cancellationToken);
 	}
 	
 	[DGHAADFAAEHDEFC("getInventoryItemPropertyDefinitions2")]
@@ -168,7 +168,7 @@ public class BGGGEAFGDFAFGFG :
 			ABDEEFGADHCAFGH request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<ACFFAABGFDAFDBE>("getInventoryItemPropertyDefinitions2", cancellationToken, request);
 	}
 	
 	[DGHAADFAAEHDEFC("unmountInventoryItem")]
@@ -177,7 +177,7 @@ public class BGGGEAFGDFAFGFG :
 			HCAFFBDDDEEDFCE request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<FDACGFECFEBBBBE>("unmountInventoryItem", cancellationToken, request);
 	}
 
 	[DGHAADFAAEHDEFC("unmountInventoryItemEncrypted", true)]
@@ -185,7 +185,7 @@ public class BGGGEAFGDFAFGFG :
 			HCAFFBDDDEEDFCE request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<FDACGFECFEBBBBE>("unmountInventoryItemEncrypted", cancellationToken, request);
 	}
 	
 	[DGHAADFAAEHDEFC("generateCouponEncrypted", true)]
@@ -193,7 +193,7 @@ public class BGGGEAFGDFAFGFG :
 			GCFFGBEGBEADHDC request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<FDEAEHHGGGGEBFG>("generateCouponEncrypted", cancellationToken, request);
 	}
 	
 	[DGHAADFAAEHDEFC("getGeneratedCouponsEncrypted", true)]
@@ -201,7 +201,7 @@ public class BGGGEAFGDFAFGFG :
 			DHFGFFDBFCGCBEA request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<DBGBDEBCADCAACE>("getGeneratedCouponsEncrypted", cancellationToken, request);
 	}
 	
 	[DGHAADFAAEHDEFC("getInventoryItemDefinitionsEncrypted", true)]
@@ -209,7 +209,7 @@ public class BGGGEAFGDFAFGFG :
 			ABGECGEBBFFGBDH request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<DEHHFAEHCBFEBCB>("getInventoryItemDefinitionsEncrypted", cancellationToken, request);
 	}
 	
 	[DGHAADFAAEHDEFC("getInventoryItemDefinitions2")]
@@ -218,7 +218,7 @@ public class BGGGEAFGDFAFGFG :
 			ABGECGEBBFFGBDH request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<DEHHFAEHCBFEBCB>("getInventoryItemDefinitions2", cancellationToken, request);
 	}
 	
 	/// <summary>
@@ -230,7 +230,7 @@ public class BGGGEAFGDFAFGFG :
 	public System.Threading.Tasks.Task<CAAHBCHFGABGGCE[]> HFGDGCEFFFAAHAB(
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<CAAHBCHFGABGGCE[]>("getInventoryItemDefinitions", cancellationToken);
 	}
 	
 	[DGHAADFAAEHDEFC("setInventoryItemsPropertiesEncrypted", true)]
@@ -238,7 +238,7 @@ public class BGGGEAFGDFAFGFG :
 			HCEEDHAADBAGAFB request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<ECBGDDHHAGGHFDG>("setInventoryItemsPropertiesEncrypted", cancellationToken, request);
 	}
 	
 	/// <summary>
@@ -251,7 +251,7 @@ public class BGGGEAFGDFAFGFG :
 			AHFECFEFAEHGGAH[] properties,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote("setInventoryItemsProperties", cancellationToken, properties);
 	}
 	
 	[DGHAADFAAEHDEFC("setInventoryItemsProperties2")]
@@ -260,7 +260,7 @@ public class BGGGEAFGDFAFGFG :
 			HCEEDHAADBAGAFB request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<ECBGDDHHAGGHFDG>("setInventoryItemsProperties2", cancellationToken, request);
 	}
 	
 	/// <summary>
@@ -273,7 +273,7 @@ public class BGGGEAFGDFAFGFG :
 			HBHBCEBBEEEGDDG request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<FBFFGCCGCBAFFDH>("executeRecipeEncrypted2", cancellationToken, request);
 	}
 	
 	/// <summary>
@@ -286,7 +286,7 @@ public class BGGGEAFGDFAFGFG :
 			HBHBCEBBEEEGDDG request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<FEEDEHHBAHGCCGG>("executeRecipeEncrypted", cancellationToken, request);
 	}
 	
 	[DGHAADFAAEHDEFC("executeRecipe2")]
@@ -295,7 +295,7 @@ public class BGGGEAFGDFAFGFG :
 			HBHBCEBBEEEGDDG request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<FEEDEHHBAHGCCGG>("executeRecipe2", cancellationToken, request);
 	}
 	
 	/// <summary>
@@ -311,7 +311,7 @@ public class BGGGEAFGDFAFGFG :
 			int[] itemIds,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<AGFFCABFBABCHBC>("executeRecipe", cancellationToken, recipeId, entries, itemIds);
 	}
 	
 	[DGHAADFAAEHDEFC("getRecipeStatusEncrypted", true)]
@@ -319,7 +319,7 @@ public class BGGGEAFGDFAFGFG :
 			FGBFDCEGACGEFBH request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<EFHFAGEGBAGBBGF>("getRecipeStatusEncrypted", cancellationToken, request);
 	}
 	
 	[DGHAADFAAEHDEFC("getRecipeStatus")]
@@ -328,7 +328,7 @@ public class BGGGEAFGDFAFGFG :
 			FGBFDCEGACGEFBH request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<EFHFAGEGBAGBBGF>("getRecipeStatus", cancellationToken, request);
 	}
 	
 	/// <summary>
@@ -341,7 +341,7 @@ public class BGGGEAFGDFAFGFG :
 			DEBAFEEGFFEGCBE flags,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote("setInventoryItemFlags", cancellationToken, flags);
 	}
 
 	[DGHAADFAAEHDEFC("setInventoryItemFlags2")]
@@ -350,7 +350,7 @@ public class BGGGEAFGDFAFGFG :
 			HECEDEHFDEGBHFB request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<GCBEEEEDABHFGAE>("setInventoryItemFlags2", cancellationToken, request);
 	}
 
 	[DGHAADFAAEHDEFC("setInventoryItemFlagsEncrypted", true)]
@@ -358,7 +358,7 @@ public class BGGGEAFGDFAFGFG :
 			HECEDEHFDEGBHFB request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<GCBEEEEDABHFGAE>("setInventoryItemFlagsEncrypted", cancellationToken, request);
 	}
 	
 	/// <summary>
@@ -375,7 +375,7 @@ public class BGGGEAFGDFAFGFG :
 			GBFACBBBCHCHCAB[] requestedEntries,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<BCCDHDCEAFGHFBF[]>("tradeInventoryItems", cancellationToken, offeredItemIds, offeredEntries, value, requestedItemIds, requestedEntries);
 	}
 	
 	[DGHAADFAAEHDEFC("tradeInventoryItems2")]
@@ -384,7 +384,7 @@ public class BGGGEAFGDFAFGFG :
 			FACDCADDBDADCFB request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<DHECCGGFDADCCEE>("tradeInventoryItems2", cancellationToken, request);
 	}
 	
 	[DGHAADFAAEHDEFC("tradeInventoryItemsEncrypted", true)]
@@ -392,7 +392,7 @@ public class BGGGEAFGDFAFGFG :
 			FACDCADDBDADCFB request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<DHECCGGFDADCCEE>("tradeInventoryItemsEncrypted", cancellationToken, request);
 	}
 	
 	[DGHAADFAAEHDEFC("getOtherPlayerItems2")]
@@ -401,7 +401,7 @@ public class BGGGEAFGDFAFGFG :
 			BEEBBFBCGFDBBHF request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<DCEEAFHAEDCEDFC>("getOtherPlayerItems2", cancellationToken, request);
 	}
 	
 	[DGHAADFAAEHDEFC("getOtherPlayerItemsEncrypted", true)]
@@ -409,7 +409,7 @@ public class BGGGEAFGDFAFGFG :
 			BEEBBFBCGFDBBHF request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<DCEEAFHAEDCEDFC>("getOtherPlayerItemsEncrypted", cancellationToken, request);
 	}
 	
 	[DGHAADFAAEHDEFC("sellInventoryItem2")]
@@ -418,7 +418,7 @@ public class BGGGEAFGDFAFGFG :
 			FHEHAEHGGDDHCAD request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<HEBBAEFCGGHGFEF>("sellInventoryItem2", cancellationToken, request);
 	}
 	
 	[DGHAADFAAEHDEFC("sellInventoryItemEncrypted", true)]
@@ -426,7 +426,7 @@ public class BGGGEAFGDFAFGFG :
 			FHEHAEHGGDDHCAD request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<HEBBAEFCGGHGFEF>("sellInventoryItemEncrypted", cancellationToken, request);
 	}
 	
 	[DGHAADFAAEHDEFC("mountInventoryItem")]
@@ -435,7 +435,7 @@ public class BGGGEAFGDFAFGFG :
 			BBBEGFGBCGAHGGB request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<CBGCEHAFAAGAHEG>("mountInventoryItem", cancellationToken, request);
 	}
 	
 	[DGHAADFAAEHDEFC("mountInventoryItemEncrypted", true)]
@@ -443,7 +443,7 @@ public class BGGGEAFGDFAFGFG :
 			BBBEGFGBCGAHGGB request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<CBGCEHAFAAGAHEG>("mountInventoryItemEncrypted", cancellationToken, request);
 	}
 	
 	[DGHAADFAAEHDEFC("removeInventoryItemPropertyEncrypted", true)]
@@ -451,7 +451,7 @@ public class BGGGEAFGDFAFGFG :
 			BEGABGFGDDGBGFD request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<EHEFFGEGDEDEDDH>("removeInventoryItemPropertyEncrypted", cancellationToken, request);
 	}
 	
 	[DGHAADFAAEHDEFC("consumeInventoryItemEncrypted", true)]
@@ -459,7 +459,7 @@ public class BGGGEAFGDFAFGFG :
 			BHEAGFHFFGAGBFA request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<CAAFACHFFFECFAD>("consumeInventoryItemEncrypted", cancellationToken, request);
 	}
 	
 	[DGHAADFAAEHDEFC("consumeInventoryItem2")]
@@ -468,7 +468,7 @@ public class BGGGEAFGDFAFGFG :
 			BHEAGFHFFGAGBFA request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<CAAFACHFFFECFAD>("consumeInventoryItem2", cancellationToken, request);
 	}
 	
 	[DGHAADFAAEHDEFC("consumeInventoryItem")]
@@ -478,7 +478,7 @@ public class BGGGEAFGDFAFGFG :
 			int amount,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<BCCDHDCEAFGHFBF>("consumeInventoryItem", cancellationToken, itemId, amount);
 	}
 	
 	[DGHAADFAAEHDEFC("transferInventoryItems2")]
@@ -487,7 +487,7 @@ public class BGGGEAFGDFAFGFG :
 			FDCHBAHAGHGEDFH request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<AFHGEBEEDHHAGCD>("transferInventoryItems2", cancellationToken, request);
 	}
 
 	[DGHAADFAAEHDEFC("transferInventoryItemsEncrypted", true)]
@@ -495,7 +495,7 @@ public class BGGGEAFGDFAFGFG :
 			FDCHBAHAGHGEDFH request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<AFHGEBEEDHHAGCD>("transferInventoryItemsEncrypted", cancellationToken, request);
 	}
 	
 	/// <summary>
@@ -508,7 +508,7 @@ public class BGGGEAFGDFAFGFG :
 			GBDGCHDEDEEFFBF request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<EAFGHECAFDDCEED>("getPlayerInventory2", cancellationToken, request);
 	}
 
 	[DGHAADFAAEHDEFC("getPlayerInventoryEncrypted", true)]
@@ -516,7 +516,7 @@ public class BGGGEAFGDFAFGFG :
 			GBDGCHDEDEEFFBF request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<EAFGHECAFDDCEED>("getPlayerInventoryEncrypted", cancellationToken, request);
 	}
 	
 	/// <summary>
@@ -531,7 +531,7 @@ public class BGGGEAFGDFAFGFG :
 			bool flag,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<BCCDHDCEAFGHFBF>("applyInventoryItem", cancellationToken, firstItemId, secondItemId, value, flag);
 	}
 			
 	/// <summary>
@@ -545,7 +545,7 @@ public class BGGGEAFGDFAFGFG :
 			string propertyName,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<BCCDHDCEAFGHFBF>("removeInventoryItemProperty", cancellationToken, itemId, propertyName);
 	}
 	
 	[DGHAADFAAEHDEFC("getInventoryItemPropertyDefinitionsEncrypted", true)]
@@ -553,6 +553,6 @@ public class BGGGEAFGDFAFGFG :
 			ABDEEFGADHCAFGH request,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return null;
+		return CallRemote<ACFFAABGFDAFDBE>("getInventoryItemPropertyDefinitionsEncrypted", cancellationToken, request);
 	}
 }

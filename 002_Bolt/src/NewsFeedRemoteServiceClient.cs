@@ -23,12 +23,12 @@ public class NewsFeedRemoteServiceClient : AbstractRpcClient, INewsFeedRemoteSer
     [Obsolete]
     public Task sendNews(string nw, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote("sendNews", cancellationToken, nw);
     }
     [RpcMethod("sendNews2")]
     public Task<SendNewsResponse> sendNews(sendNewsRequest request, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<SendNewsResponse>("sendNews2", cancellationToken, request);
     }
     /// <summary>
     /// getItems2 carries its query inside the request object. The obsolete getItems below takes
@@ -37,12 +37,12 @@ public class NewsFeedRemoteServiceClient : AbstractRpcClient, INewsFeedRemoteSer
     [RpcMethod("getItems2")]
     public Task<NewsFeedRWWGetItemsResponceGameObject> getItems(NewsFeedRWWGetItemGameObject request, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<NewsFeedRWWGetItemsResponceGameObject>("getItems2", cancellationToken, request);
     }
     [RpcMethod("getItems")]
     [Obsolete]
     public Task<GameClientModel[]> getItems(int skip, int take, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<GameClientModel[]>("getItems", cancellationToken, skip, take);
     }
 }

@@ -18,18 +18,18 @@ public class PlayerRemoteServiceClient : AbstractRpcClient, IPlayerRemoteService
     [RpcMethod("setPlayerSettings2")]
     public Task<SetPlayerSettingsResponceGameObject> setPlayerSettings(SetPlayerSettingsGameObject request, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<SetPlayerSettingsResponceGameObject>("setPlayerSettings2", cancellationToken, request);
     }
     [RpcMethod("getPlayer2")]
     public Task<GetPlayerIdByUUIDResponceGameObject> getPlayer(GetPlayerIdByUUIDGameObject request, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<GetPlayerIdByUUIDResponceGameObject>("getPlayer2", cancellationToken, request);
     }
     [Obsolete]
     [RpcMethod("setPlayerName")]
     public Task setPlayerName(string name, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote("setPlayerName", cancellationToken, name);
     }
     /// <summary>
     /// This takes the same request and response types as getPlayerById further down but is bound to
@@ -38,7 +38,7 @@ public class PlayerRemoteServiceClient : AbstractRpcClient, IPlayerRemoteService
     [RpcMethod("getPlayerById3")]
     public Task<GetPlayerIdResponce> getPlayerById3(SetPlayerIdGameObject request, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<GetPlayerIdResponce>("getPlayerById3", cancellationToken, request);
     }
     /// <summary>
     /// This returns a completed task whose result is null, so awaiting it yields null. Callers must
@@ -53,24 +53,24 @@ public class PlayerRemoteServiceClient : AbstractRpcClient, IPlayerRemoteService
     [Obsolete]
     public Task setOnlineStatus([Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote("setOnlineStatus", cancellationToken);
     }
     [RpcMethod("setAndGetPlayerName2")]
     public Task<SetAndGetPlayerNameResponceGameObject> setAndGetPlayerName(SetAndGetPlayerNameGameObject request, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<SetAndGetPlayerNameResponceGameObject>("setAndGetPlayerName2", cancellationToken, request);
     }
     [RpcMethod("setPlayerFirebaseToken")]
     [Obsolete]
     public Task setPlayerFirebaseToken(string fireBaseToken, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote("setPlayerFirebaseToken", cancellationToken, fireBaseToken);
     }
     [Obsolete]
     [RpcMethod("setAndGetPlayerName")]
     public Task<string> setAndGetPlayerName(string name, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<string>("setAndGetPlayerName", cancellationToken, name);
     }
     /// <summary>
     /// This also completes with a null result, so the awaited response needs a null check.
@@ -84,19 +84,19 @@ public class PlayerRemoteServiceClient : AbstractRpcClient, IPlayerRemoteService
     [RpcMethod("setPlayerName2")]
     public Task<SetPlayerNameResponceGameObject> setPlayerName(SetPlayerNameGameObject request, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<SetPlayerNameResponceGameObject>("setPlayerName2", cancellationToken, request);
     }
     [RpcMethod("setAwayStatus")]
     [Obsolete]
     public Task setAwayStatus([Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote("setAwayStatus", cancellationToken);
     }
     [Obsolete]
     [RpcMethod("setPlayerAvatar")]
     public Task<string> setPlayerAvatar(byte[] avatar, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<string>("setPlayerAvatar", cancellationToken, avatar);
     }
     /// <summary>
     /// This is the obsolete form of banMe2. Its two values travel as separate arguments rather than
@@ -106,23 +106,23 @@ public class PlayerRemoteServiceClient : AbstractRpcClient, IPlayerRemoteService
     [Obsolete]
     public Task banMe(int tempOrPermanent, string reason, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote("banMe", cancellationToken, tempOrPermanent, reason);
     }
     [RpcMethod("getPlayerByUid")]
     public Task<GetPlayerResponceGameModel> getPlayerByUid(GetPlayerByUidGameObject request, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<GetPlayerResponceGameModel>("getPlayerByUid", cancellationToken, request);
     }
     [RpcMethod("setPlayerAvatar2")]
     public Task<SetPlayerAvatarResponceGameModel> setPlayerAvatar(SetPlayerAvatarGameObject request, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<SetPlayerAvatarResponceGameModel>("setPlayerAvatar2", cancellationToken, request);
     }
     [Obsolete]
     [RpcMethod("getPlayer")]
     public Task<PlayerGameModel> getPlayer([Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<PlayerGameModel>("getPlayer", cancellationToken);
     }
     /// <summary>
     /// This is bound to getPlayerById2, although its C# name matches the string-id overload below.
@@ -132,29 +132,29 @@ public class PlayerRemoteServiceClient : AbstractRpcClient, IPlayerRemoteService
     [Obsolete]
     public Task<GetPlayerIdResponce> getPlayerById(SetPlayerIdGameObject request, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<GetPlayerIdResponce>("getPlayerById2", cancellationToken, request);
     }
     [Obsolete]
     [RpcMethod("setPlayerSettings")]
     public Task setPlayerSettings(PlayerSkypeIdGameModel gm, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote("setPlayerSettings", cancellationToken, gm);
     }
     [RpcMethod("setAwayStatus2")]
     public Task<AwayStatusPlayerResponceGameObject> setAwayStatus(AwayStatusPlayerGameObject request, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<AwayStatusPlayerResponceGameObject>("setAwayStatus2", cancellationToken, request);
     }
     [RpcMethod("banMe2")]
     public Task<BanMeResponceGameObject> banMe(BanMeGameObject request, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<BanMeResponceGameObject>("banMe2", cancellationToken, request);
     }
     [Obsolete]
     [RpcMethod("getPlayerById")]
     public Task<PlayerGameModel> getPlayerById(string id, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<PlayerGameModel>("getPlayerById", cancellationToken, id);
     }
     /// <summary>
     /// EmptyGameObject keeps the request-object shape for a call that has no input of its own.
@@ -162,23 +162,23 @@ public class PlayerRemoteServiceClient : AbstractRpcClient, IPlayerRemoteService
     [RpcMethod("getPlayerSettings2")]
     public Task<GetPlayerSettingsResponceGameModel> getPlayerSettings(EmptyGameObject request, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<GetPlayerSettingsResponceGameModel>("getPlayerSettings2", cancellationToken, request);
     }
     [RpcMethod("getPlayerSettings")]
     [Obsolete]
     public Task<PlayerSkypeIdGameModel> getPlayerSettings([Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<PlayerSkypeIdGameModel>("getPlayerSettings", cancellationToken);
     }
     [RpcMethod("setOnlineStatus2")]
     public Task<SetOnlineStatusResponceGameObject> setOnlineStatus(SetOnlineStatusGameObject request, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<SetOnlineStatusResponceGameObject>("setOnlineStatus2", cancellationToken, request);
     }
     [RpcMethod("setPlayerFirebaseToken2")]
     public Task<SetFirebaseTokenResponceGameObject> setPlayerFirebaseToken(SetFirebaseTokenGameObject request, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<SetFirebaseTokenResponceGameObject>("setPlayerFirebaseToken2", cancellationToken, request);
     }
     /// <summary>
     /// This call has a single form with no legacy overload.
@@ -186,6 +186,6 @@ public class PlayerRemoteServiceClient : AbstractRpcClient, IPlayerRemoteService
     [RpcMethod("deleteAccountByPermission")]
     public Task<DeleteAccountResponceGameObject> deleteAccountByPermission(DeleteAccountGameObject request, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<DeleteAccountResponceGameObject>("deleteAccountByPermission", cancellationToken, request);
     }
 }

@@ -17,7 +17,7 @@ public class PlayerStatsRemoteServiceClient : AbstractRpcClient, IPlayerStatsRem
     [RpcMethod("getGlobalStats2")]
     public Task<GetPlayerStatisticsResponceGameObject> getGlobalStats(GetPlayerStatisticsGameObject request, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<GetPlayerStatisticsResponceGameObject>("getGlobalStats2", cancellationToken, request);
     }
     /// <summary>
     /// getCurrentStats has neither a numbered remote name nor an obsolete counterpart.
@@ -25,23 +25,23 @@ public class PlayerStatsRemoteServiceClient : AbstractRpcClient, IPlayerStatsRem
     [RpcMethod("getCurrentStats")]
     public Task<GetCurrentStatsResponceGameObject> getCurrentStats(GetCurrentStatsGameObject request, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<GetCurrentStatsResponceGameObject>("getCurrentStats", cancellationToken, request);
     }
     [RpcMethod("storeStats2")]
     public Task<StorePlayerStatisticsResponceGameObject> storeStats(StorePlayerStatisticsGameObject request, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<StorePlayerStatisticsResponceGameObject>("storeStats2", cancellationToken, request);
     }
     [Obsolete]
     [RpcMethod("getStats")]
     public Task<GetPlayerStatisticsResponceGameModel> getStats([Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<GetPlayerStatisticsResponceGameModel>("getStats", cancellationToken);
     }
     [RpcMethod("resetStats2")]
     public Task<ResetStatsResponceGameObject> resetStats(ResetStatsGameObject request, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<ResetStatsResponceGameObject>("resetStats2", cancellationToken, request);
     }
     /// <summary>
     /// The player is chosen by the uuid in AnyUuidGameObject. The obsolete overload takes a string
@@ -50,19 +50,19 @@ public class PlayerStatsRemoteServiceClient : AbstractRpcClient, IPlayerStatsRem
     [RpcMethod("getPlayerStats2")]
     public Task<GetPlayerStatsResponceGameObject> getPlayerStats(AnyUuidGameObject request, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<GetPlayerStatsResponceGameObject>("getPlayerStats2", cancellationToken, request);
     }
     [RpcMethod("storeStats")]
     [Obsolete]
     public Task storeStats(PlayerStatisticGameModel[] profileStats, GlobalPlayerStatisticGameModel[] globalStats, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote("storeStats", cancellationToken, profileStats, globalStats);
     }
     [Obsolete]
     [RpcMethod("resetStats")]
     public Task resetStats([Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote("resetStats", cancellationToken);
     }
     /// <summary>
     /// numberOfPlayers is nullable, so callers may pass null as well as a count.
@@ -71,12 +71,12 @@ public class PlayerStatsRemoteServiceClient : AbstractRpcClient, IPlayerStatsRem
     [Obsolete]
     public Task<GlobalStatisticGameModel[]> getGlobalStats(int? numberOfPlayers, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<GlobalStatisticGameModel[]>("getGlobalStats", cancellationToken, numberOfPlayers);
     }
     [Obsolete]
     [RpcMethod("getPlayerStats")]
     public Task<GetPlayerStatisticsResponceGameModel> getPlayerStats(string id, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<GetPlayerStatisticsResponceGameModel>("getPlayerStats", cancellationToken, id);
     }
 }

@@ -16,21 +16,21 @@ public class RateGameRemoteServiceClient : AbstractRpcClient, IRateGameRemoteSer
     [RpcMethod("getLastRateGame")]
     public Task<ShowRateGameDialogGameObject> getLastRateGame(GetLastRateGameGameObject request, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<ShowRateGameDialogGameObject>("getLastRateGame", cancellationToken, request);
     }
     [RpcMethod("askLater")]
     public Task<AskMeLaterRateGameResponceGameObject> askLater(AskMeLaterRateGameGameObject request, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<AskMeLaterRateGameResponceGameObject>("askLater", cancellationToken, request);
     }
     [RpcMethod("rateGame")]
     public Task<RateGameResponceGameObject> rateGame(RateGameGameObject request, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<RateGameResponceGameObject>("rateGame", cancellationToken, request);
     }
     [RpcMethod("dontAskLater")]
     public Task<DontAskMeLaterResponceGameObject> dontAskLater(DontAskMeLaterGameObject request, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<DontAskMeLaterResponceGameObject>("dontAskLater", cancellationToken, request);
     }
 }

@@ -17,7 +17,7 @@ public class SeasonalStatsRemoteServiceClient : AbstractRpcClient, ISeasonalStat
     [RpcMethod("getPlayerStatsForSeason")]
     public Task<EntrySeasonalPlayerStats> getPlayerStatsForSeason(GetPlayerSeasonStatisticsGameObject request, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<EntrySeasonalPlayerStats>("getPlayerStatsForSeason", cancellationToken, request);
     }
     /// <summary>
     /// This returns CurrentSeasonalClanStats, not the EntrySeasonalClanStats returned by
@@ -26,16 +26,16 @@ public class SeasonalStatsRemoteServiceClient : AbstractRpcClient, ISeasonalStat
     [RpcMethod("getCurrentClanStatsForSeason")]
     public Task<CurrentSeasonalClanStats> getCurrentClanStatsForSeason(GetCurrentClanSeasonPositionGameObject request, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<CurrentSeasonalClanStats>("getCurrentClanStatsForSeason", cancellationToken, request);
     }
     [RpcMethod("getStatsForSeason")]
     public Task<EntrySeasonalPlayerStats> getStatsForSeason(GetSeasonStatisticsGameObject request, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<EntrySeasonalPlayerStats>("getStatsForSeason", cancellationToken, request);
     }
     [RpcMethod("getClanStatsForSeason")]
     public Task<EntrySeasonalClanStats> getClanStatsForSeason(GetClanSeasonPositionGameObject request, [Optional] CancellationToken cancellationToken)
     {
-        return null;
+        return CallRemote<EntrySeasonalClanStats>("getClanStatsForSeason", cancellationToken, request);
     }
 }

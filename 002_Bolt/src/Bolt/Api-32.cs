@@ -19,13 +19,13 @@ namespace Bolt
 		[global::Bolt.Net.RpcMethod("getClanStats")]
 		public Task<GetClanStatsResponse> GetClanStats(GetClanStatsRequest request, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<GetClanStatsResponse>("getClanStats", ct, request);
 		}
 
 		[global::Bolt.Net.RpcMethod("getCurrentClanStats")]
 		public Task<GetCurrentClanStatsResponse> GetCurrentClanStats(GetCurrentClanStatsRequest request, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<GetCurrentClanStatsResponse>("getCurrentClanStats", ct, request);
 		}
 	}
 
@@ -40,7 +40,7 @@ namespace Bolt
 		[global::Bolt.Net.RpcMethod("dlcCompatible2")]
 		public Task<CompatibleResponse> dlcCompatible(CompatibleRequest request, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<CompatibleResponse>("dlcCompatible2", ct, request);
 		}
 
 		/// <summary>
@@ -51,7 +51,7 @@ namespace Bolt
 		[Obsolete]
 		public Task<CommonDlc[]> dlcCompatible([Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<CommonDlc[]>("dlcCompatible", ct);
 		}
 
 		/// <summary>
@@ -62,13 +62,13 @@ namespace Bolt
 		[global::Bolt.Net.RpcMethod("dlc")]
 		public Task<CommonDlc[]> dlc([Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<CommonDlc[]>("dlc", ct);
 		}
 
 		[global::Bolt.Net.RpcMethod("dlc2")]
 		public Task<getBoltDlcResponse> dlc(getBoltDlcRequest request, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<getBoltDlcResponse>("dlc2", ct, request);
 		}
 	}
 
@@ -86,7 +86,7 @@ namespace Bolt
 		[global::Bolt.Net.RpcMethod("encryptedAuth", true)]
 		public Task<EncryptedAuthResponse> encryptedAuth(FacebookEncryptedAuthRequest request, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<EncryptedAuthResponse>("encryptedAuth", ct, request);
 		}
 
 		/// <summary>
@@ -96,13 +96,13 @@ namespace Bolt
 		[global::Bolt.Net.RpcMethod("encryptedAuth2", true)]
 		public Task<EncryptedAuthResponse> encryptedAuth2(FacebookEncryptedAuthRequest request, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<EncryptedAuthResponse>("encryptedAuth2", ct, request);
 		}
 
 		[global::Bolt.Net.RpcMethod("linkAuth", true)]
 		public Task<LinkAuthResponse> linkAuth(FacebookLinkAuthRequest request, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<LinkAuthResponse>("linkAuth", ct, request);
 		}
 
 		/// <summary>
@@ -112,7 +112,7 @@ namespace Bolt
 		[global::Bolt.Net.RpcMethod("unLinkAuth")]
 		public Task<Empty> unLinkAuth(UnLinkAuthRequest request, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<Empty>("unLinkAuth", ct, request);
 		}
 	}
 
@@ -127,73 +127,73 @@ namespace Bolt
 		[global::Bolt.Net.RpcMethod("blockFriend2")]
 		public Task<BlockFriendResponse> blockFriend(BlockFriendRequest request, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<BlockFriendResponse>("blockFriend2", ct, request);
 		}
 
 		[global::Bolt.Net.RpcMethod("removeFriend")]
 		[Obsolete]
 		public Task<FriendOperationResponse> removeFriend(string uid, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<FriendOperationResponse>("removeFriend", ct, uid);
 		}
 
 		[global::Bolt.Net.RpcMethod("ignoreFriendRequest")]
 		[Obsolete]
 		public Task<FriendOperationResponse> ignoreFriendRequest(string uid, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<FriendOperationResponse>("ignoreFriendRequest", ct, uid);
 		}
 
 		[global::Bolt.Net.RpcMethod("revokeFriendRequest")]
 		[Obsolete]
 		public Task<FriendOperationResponse> revokeFriendRequest(string uid, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<FriendOperationResponse>("revokeFriendRequest", ct, uid);
 		}
 
 		[global::Bolt.Net.RpcMethod("sendFriendRequest2")]
 		public Task<SendFriendRequestResponse> sendFriendRequest(SendFriendRequest request, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<SendFriendRequestResponse>("sendFriendRequest2", ct, request);
 		}
 
 		[global::Bolt.Net.RpcMethod("removeFriend2")]
 		public Task<removeFriend2Response> removeFriend(removeFriend2Request request, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<removeFriend2Response>("removeFriend2", ct, request);
 		}
 
 		[global::Bolt.Net.RpcMethod("getPlayerFriendByUid2")]
 		public Task<GetPlayerFriendByUid2Response> GetPlayerFriendByUid2(GetPlayerFriendByUid2Request request, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<GetPlayerFriendByUid2Response>("getPlayerFriendByUid2", ct, request);
 		}
 
 		[global::Bolt.Net.RpcMethod("getPlayerById")]
 		[Obsolete]
 		public Task<GetPlayerByIdResponse> getPlayerById(string boltUid, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<GetPlayerByIdResponse>("getPlayerById", ct, boltUid);
 		}
 
 		[global::Bolt.Net.RpcMethod("getOnlineStatus2")]
 		public Task<GetOnlineStatus2Response> getOnlineStatus(GetOnlineStatus2Request request, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<GetOnlineStatus2Response>("getOnlineStatus2", ct, request);
 		}
 
 		[global::Bolt.Net.RpcMethod("getPlayerFriendsIds")]
 		[Obsolete]
 		public Task<string[]> getPlayerFriendsIds(FriendOperationResponse[] friends, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<string[]>("getPlayerFriendsIds", ct, friends);
 		}
 
 		[global::Bolt.Net.RpcMethod("unblockFriend")]
 		[Obsolete]
 		public Task<FriendOperationResponse> unblockFriend(string uid, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<FriendOperationResponse>("unblockFriend", ct, uid);
 		}
 
 		/// <summary>
@@ -204,7 +204,7 @@ namespace Bolt
 		[Obsolete]
 		public Task<long> getPlayersCount(string nicknamePart, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<long>("getPlayersCount", ct, nicknamePart);
 		}
 
 		/// <summary>
@@ -216,116 +216,116 @@ namespace Bolt
 		[Obsolete]
 		public Task<GetPlayerFriends2Response[]> getPlayerFriends(FriendOperationResponse[] friends, int offset, int limit, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<GetPlayerFriends2Response[]>("getPlayerFriends", ct, friends, offset, limit);
 		}
 
 		[global::Bolt.Net.RpcMethod("getPlayersCount2")]
 		public Task<PlayersCountResponse> getPlayersCount(PlayersCountRequest request, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<PlayersCountResponse>("getPlayersCount2", ct, request);
 		}
 
 		[global::Bolt.Net.RpcMethod("getPlayerFriendById2")]
 		public Task<GetPlayerFriend2Response> getPlayerFriendById(GetPlayerFriend2Request request, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<GetPlayerFriend2Response>("getPlayerFriendById2", ct, request);
 		}
 
 		[global::Bolt.Net.RpcMethod("getOnlineStatus")]
 		[Obsolete]
 		public Task<GetOnlineStatusResponse> getOnlineStatus(string boltUid, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<GetOnlineStatusResponse>("getOnlineStatus", ct, boltUid);
 		}
 
 		[global::Bolt.Net.RpcMethod("blockFriend")]
 		[Obsolete]
 		public Task<FriendOperationResponse> blockFriend(string uid, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<FriendOperationResponse>("blockFriend", ct, uid);
 		}
 
 		[global::Bolt.Net.RpcMethod("searchPlayers")]
 		[Obsolete]
 		public Task<GetPlayerFriends2Response[]> searchPlayers(string nicknamePart, int offset, int limit, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<GetPlayerFriends2Response[]>("searchPlayers", ct, nicknamePart, offset, limit);
 		}
 
 		[global::Bolt.Net.RpcMethod("getPlayerFriendsIds2")]
 		public Task<GetPlayerFriendsIds2Response> getPlayerFriendsIds(GetPlayerFriendsIds2Request request, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<GetPlayerFriendsIds2Response>("getPlayerFriendsIds2", ct, request);
 		}
 
 		[global::Bolt.Net.RpcMethod("getPlayerFriendsCount")]
 		[Obsolete]
 		public Task<long> getPlayerFriendsCount(FriendOperationResponse[] friends, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<long>("getPlayerFriendsCount", ct, friends);
 		}
 
 		[global::Bolt.Net.RpcMethod("acceptFriendRequest2")]
 		public Task<AcceptFriendRequestResponse> acceptFriendRequest(AcceptFriendRequestRequest request, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<AcceptFriendRequestResponse>("acceptFriendRequest2", ct, request);
 		}
 
 		[global::Bolt.Net.RpcMethod("acceptFriendRequest")]
 		[Obsolete]
 		public Task<FriendOperationResponse> acceptFriendRequest(string uid, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<FriendOperationResponse>("acceptFriendRequest", ct, uid);
 		}
 
 		[global::Bolt.Net.RpcMethod("unblockFriend2")]
 		public Task<UnblockFriendResponse> unblockFriend(UnblockFriendRequest request, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<UnblockFriendResponse>("unblockFriend2", ct, request);
 		}
 
 		[global::Bolt.Net.RpcMethod("getPlayerFriendById")]
 		[Obsolete]
 		public Task<GetPlayerFriends2Response> getPlayerFriendById(string boltUid, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<GetPlayerFriends2Response>("getPlayerFriendById", ct, boltUid);
 		}
 
 		[global::Bolt.Net.RpcMethod("searchPlayers2")]
 		public Task<SearchPlayersResponse> searchPlayers(SearchPlayersRequest request, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<SearchPlayersResponse>("searchPlayers2", ct, request);
 		}
 
 		[global::Bolt.Net.RpcMethod("getPlayerFriends2")]
 		public Task<GetPlayerFriends3Response> getPlayerFriends(GetPlayerFriends2Request request, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<GetPlayerFriends3Response>("getPlayerFriends2", ct, request);
 		}
 
 		[global::Bolt.Net.RpcMethod("getPlayerFriendsCount2")]
 		public Task<PlayerFriendsCount2Response> getPlayerFriendsCount(PlayerFriendsCount2Request request, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<PlayerFriendsCount2Response>("getPlayerFriendsCount2", ct, request);
 		}
 
 		[global::Bolt.Net.RpcMethod("revokeFriendRequest2")]
 		public Task<RevokeFriendRequestResponse> revokeFriendRequest(RevokeFriendRequestRequest request, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<RevokeFriendRequestResponse>("revokeFriendRequest2", ct, request);
 		}
 
 		[global::Bolt.Net.RpcMethod("ignoreFriendRequest2")]
 		public Task<IgnoreFriendRequestResponse> ignoreFriendRequest(IgnoreFriendRequestRequest request, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<IgnoreFriendRequestResponse>("ignoreFriendRequest2", ct, request);
 		}
 
 		[global::Bolt.Net.RpcMethod("sendFriendRequest")]
 		[Obsolete]
 		public Task<FriendOperationResponse> sendFriendRequest(string uid, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<FriendOperationResponse>("sendFriendRequest", ct, uid);
 		}
 
 		/// <summary>
@@ -335,7 +335,7 @@ namespace Bolt
 		[global::Bolt.Net.RpcMethod("getPlayerById2")]
 		public Task<FriendsPlayerModel> getPlayerById(GetPlayerById2Request request, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<FriendsPlayerModel>("getPlayerById2", ct, request);
 		}
 	}
 
@@ -345,7 +345,7 @@ namespace Bolt
 		[global::Bolt.Net.RpcMethod("getAllAnnouncements")]
 		public Task<AnnouncementResponse> getAllAnnouncements(AnnouncementRequest request, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<AnnouncementResponse>("getAllAnnouncements", ct, request);
 		}
 	}
 
@@ -355,7 +355,7 @@ namespace Bolt
 		[global::Bolt.Net.RpcMethod("encryptedAuth2", true)]
 		public Task<GameCenterEncryptedResponse> encryptedAuth2(GameCenterEncryptedAuthRequest request, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<GameCenterEncryptedResponse>("encryptedAuth2", ct, request);
 		}
 
 		/// <summary>
@@ -365,19 +365,19 @@ namespace Bolt
 		[global::Bolt.Net.RpcMethod("unLinkAuth")]
 		public Task<UnLinkGameCenterAuthResponse> unLinkAuth(UnLinkGameCenterAuthRequest request, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<UnLinkGameCenterAuthResponse>("unLinkAuth", ct, request);
 		}
 
 		[global::Bolt.Net.RpcMethod("linkAuth", true)]
 		public Task<GameCenterLinkAuthResponse> linkAuth(GameCenterLinkAuthRequest request, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<GameCenterLinkAuthResponse>("linkAuth", ct, request);
 		}
 
 		[global::Bolt.Net.RpcMethod("encryptedAuth", true)]
 		public Task<GameCenterEncryptedResponse> encryptedAuth(GameCenterEncryptedAuthRequest request, [Optional] CancellationToken ct)
 		{
-			return null;
+			return CallRemote<GameCenterEncryptedResponse>("encryptedAuth", ct, request);
 		}
 	}
 }

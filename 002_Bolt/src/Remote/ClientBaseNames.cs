@@ -17,3 +17,8 @@ public interface IBoltRemoteApi : IRpcService { }
 public interface RpcService : IRpcService { }
 
 public interface ConnectionRpcService : IRpcService { }
+
+namespace Grpc.Client
+{
+    public class BaseGrpcClientObject : BoltClient { }
+}

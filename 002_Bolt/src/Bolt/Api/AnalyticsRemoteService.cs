@@ -12,10 +12,10 @@ namespace Bolt.Api {
         /// </summary>
         [DECBFCHHAAGCHBE("event")]
         [Obsolete]
-        public Task SendEvent(GAECGGABCDAAHAC[] events, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+        public Task SendEvent(GAECGGABCDAAHAC[] events, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return CallRemote("event", cancellationToken, events); }
 
         [DECBFCHHAAGCHBE("event2")]
-        public Task<CDHDHHCDFAHBBBC> SendEvent(EBEEHECGCEFCFBC request, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+        public Task<CDHDHHCDFAHBBBC> SendEvent(EBEEHECGCEFCFBC request, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return CallRemote<CDHDHHCDFAHBBBC>("event2", cancellationToken, request); }
 
         Task DBBCEADEHCCGBEB.CGAAABGAHHHBBDF(GAECGGABCDAAHAC[] events, CancellationToken cancellationToken) { return SendEvent(events, cancellationToken); }
         Task<CDHDHHCDFAHBBBC> DBBCEADEHCCGBEB.CGAAABGAHHHBBDF(EBEEHECGCEFCFBC request, CancellationToken cancellationToken) { return SendEvent(request, cancellationToken); }

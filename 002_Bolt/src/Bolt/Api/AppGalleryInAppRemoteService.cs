@@ -11,7 +11,7 @@ namespace Bolt.Api {
         /// call runs.
         /// </summary>
         [DECBFCHHAAGCHBE("buyInApp")]
-        public Task<GFBFFCHCACFHBFD> BuyInApp(FHHFHHFAEHGDBHD request, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+        public Task<GFBFFCHCACFHBFD> BuyInApp(FHHFHHFAEHGDBHD request, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return CallRemote<GFBFFCHCACFHBFD>("buyInApp", cancellationToken, request); }
 
     }
 }

@@ -12,11 +12,11 @@ namespace Bolt.Api {
         /// decide which.
         /// </summary>
         [DECBFCHHAAGCHBE("buyInApp2")]
-        public Task<HCEGGCDCBCEBDHC> BuyInApp(CDHBFGAFACCHFEC request, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+        public Task<HCEGGCDCBCEBDHC> BuyInApp(CDHBFGAFACCHFEC request, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return CallRemote<HCEGGCDCBCEBDHC>("buyInApp2", cancellationToken, request); }
 
         [DECBFCHHAAGCHBE("buyInApp")]
         [Obsolete]
-        public Task<HAAAACHGFBGGFDE> BuyInApp(String receipt, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+        public Task<HAAAACHGFBGGFDE> BuyInApp(String receipt, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return CallRemote<HAAAACHGFBGGFDE>("buyInApp", cancellationToken, receipt); }
 
         /// <summary>
         /// Obsolete; adds purchaseInfo to the receipt and returns the same reply type as the
@@ -24,7 +24,7 @@ namespace Bolt.Api {
         /// </summary>
         [DECBFCHHAAGCHBE("buyInApp3")]
         [Obsolete]
-        public Task<HAAAACHGFBGGFDE> BuyInApp(String receipt, AAEFCDGFBEBCCGA purchaseInfo, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+        public Task<HAAAACHGFBGGFDE> BuyInApp(String receipt, AAEFCDGFBEBCCGA purchaseInfo, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return CallRemote<HAAAACHGFBGGFDE>("buyInApp3", cancellationToken, receipt, purchaseInfo); }
 
         Task<HCEGGCDCBCEBDHC> CGDFFBFHDEHECEA.EBBEFCCBBDHAGHC(CDHBFGAFACCHFEC request, CancellationToken cancellationToken) { return BuyInApp(request, cancellationToken); }
         Task<HAAAACHGFBGGFDE> CGDFFBFHDEHECEA.EBBEFCCBBDHAGHC(string receipt, CancellationToken cancellationToken) { return BuyInApp(receipt, cancellationToken); }

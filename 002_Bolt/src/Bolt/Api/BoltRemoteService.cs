@@ -12,14 +12,14 @@ namespace Bolt.Api {
         /// carries no reply value.
         /// </summary>
         [DECBFCHHAAGCHBE("subscribe2")]
-        public Task<HHDHEFGFCAFEDBH> Subscribe(DAGCCHFEBFBDDFD request, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+        public Task<HHDHEFGFCAFEDBH> Subscribe(DAGCCHFEBFBDDFD request, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return CallRemote<HHDHEFGFCAFEDBH>("subscribe2", cancellationToken, request); }
 
         [DECBFCHHAAGCHBE("subscribe")]
         [Obsolete]
-        public Task Subscribe(String topic, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+        public Task Subscribe(String topic, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return CallRemote("subscribe", cancellationToken, topic); }
 
         [DECBFCHHAAGCHBE("unsubscribe2")]
-        public Task<DFHEEAFHAEEAHAH> Unsubscribe(CDDCEGGCAEGFDEB request, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+        public Task<DFHEEAFHAEEAHAH> Unsubscribe(CDDCEGGCAEGFDEB request, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return CallRemote<DFHEEAFHAEEAHAH>("unsubscribe2", cancellationToken, request); }
 
         /// <summary>
         /// Tagged "unsubscribe", so it reaches a different remote call than the request-message
@@ -27,7 +27,7 @@ namespace Bolt.Api {
         /// </summary>
         [DECBFCHHAAGCHBE("unsubscribe")]
         [Obsolete]
-        public Task Unsubscribe(String topic, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return null; }
+        public Task Unsubscribe(String topic, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return CallRemote("unsubscribe", cancellationToken, topic); }
 
     }
 }

@@ -20,7 +20,7 @@ namespace Bolt.Api
 		[RemoteMethodName("getRoles2")]
 		public System.Threading.Tasks.Task<IGetRolesResponse> GetRoles(IGetRolesRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IGetRolesResponse>("getRoles2", cancellationToken, request);
 		}
 
 		/// <summary>
@@ -30,7 +30,7 @@ namespace Bolt.Api
 		[RemoteMethodName("getClanMembers2")]
 		public System.Threading.Tasks.Task<IListClanMembersResponse> GetClanMembers(IListClanMembersRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IListClanMembersResponse>("getClanMembers2", cancellationToken, request);
 		}
 
 		/// <summary>
@@ -41,7 +41,7 @@ namespace Bolt.Api
 		[Obsolete]
 		public System.Threading.Tasks.Task<Clan[]> FindClan(string query, int offset, int limit, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<Clan[]>("findClan", cancellationToken, query, offset, limit);
 		}
 
 		/// <summary>
@@ -52,7 +52,7 @@ namespace Bolt.Api
 		[Obsolete]
 		public System.Threading.Tasks.Task LeaveClan(System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote("leaveClan", cancellationToken);
 		}
 
 		/// <summary>
@@ -65,7 +65,7 @@ namespace Bolt.Api
 		[Obsolete]
 		public System.Threading.Tasks.Task InviteToClan(string recipientId, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote("inviteToClan", cancellationToken, recipientId);
 		}
 
 		/// <summary>
@@ -77,26 +77,26 @@ namespace Bolt.Api
 		[Obsolete]
 		public System.Threading.Tasks.Task<string> SetClanAvatar(byte[] avatarImageBytes, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<string>("setClanAvatar", cancellationToken, avatarImageBytes);
 		}
 
 		[RemoteMethodName("requestToJoinClan2")]
 		public System.Threading.Tasks.Task<IRequestToJoinClanResponse> RequestToJoinClan(IRequestToJoinClanRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IRequestToJoinClanResponse>("requestToJoinClan2", cancellationToken, request);
 		}
 
 		[RemoteMethodName("getClanJoinRequests")]
 		[Obsolete]
 		public System.Threading.Tasks.Task<JoinRequestModel[]> GetClanJoinRequests(int offset, int limit, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<JoinRequestModel[]>("getClanJoinRequests", cancellationToken, offset, limit);
 		}
 
 		[RemoteMethodName("getClanClosedInviteRequestsCount2")]
 		public System.Threading.Tasks.Task<IGetClanClosedInviteRequestsCountResponse> GetClanClosedInviteRequestsCount(IGetClanClosedInviteRequestsCountRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IGetClanClosedInviteRequestsCountResponse>("getClanClosedInviteRequestsCount2", cancellationToken, request);
 		}
 
 		/// <summary>
@@ -107,13 +107,13 @@ namespace Bolt.Api
 		[Obsolete]
 		public System.Threading.Tasks.Task RenameClan(string clanTag, string clanName, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote("renameClan", cancellationToken, clanTag, clanName);
 		}
 
 		[RemoteMethodName("declineJoinRequest2")]
 		public System.Threading.Tasks.Task<IDeclineJoinRequestResponse> DeclineJoinRequest(IDeclineJoinRequestRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IDeclineJoinRequestResponse>("declineJoinRequest2", cancellationToken, request);
 		}
 
 		/// <summary>
@@ -123,14 +123,14 @@ namespace Bolt.Api
 		[RemoteMethodName("getClanByTag")]
 		public System.Threading.Tasks.Task<IGetClanByTagResponse> GetClanByTag(IGetClanByTagRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IGetClanByTagResponse>("getClanByTag", cancellationToken, request);
 		}
 
 		[RemoteMethodName("validateClanName")]
 		[Obsolete]
 		public System.Threading.Tasks.Task ValidateClanName(string clanName, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote("validateClanName", cancellationToken, clanName);
 		}
 
 		/// <summary>
@@ -141,14 +141,14 @@ namespace Bolt.Api
 		[Obsolete]
 		public System.Threading.Tasks.Task<ClanMember[]> GetClanMembersById(string clanId, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<ClanMember[]>("getClanMembersById", cancellationToken, clanId);
 		}
 
 		[RemoteMethodName("getPlayerJoinRequests")]
 		[Obsolete]
 		public System.Threading.Tasks.Task<JoinRequestModel[]> GetPlayerJoinRequests(int offset, int limit, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<JoinRequestModel[]>("getPlayerJoinRequests", cancellationToken, offset, limit);
 		}
 
 		/// <summary>
@@ -159,51 +159,51 @@ namespace Bolt.Api
 		[Obsolete]
 		public System.Threading.Tasks.Task<int> GetPlayerInviteRequestsCount(System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<int>("getPlayerInviteRequestsCount", cancellationToken);
 		}
 
 		[RemoteMethodName("renameClan2")]
 		public System.Threading.Tasks.Task<IRenameClanResponse> RenameClan(IRenameClanRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IRenameClanResponse>("renameClan2", cancellationToken, request);
 		}
 
 		[RemoteMethodName("getClanJoinRequestsCount2")]
 		public System.Threading.Tasks.Task<IGetClanJoinRequestsCountResponse> GetClanJoinRequestsCount(IGetClanJoinRequestsCountRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IGetClanJoinRequestsCountResponse>("getClanJoinRequestsCount2", cancellationToken, request);
 		}
 
 		[RemoteMethodName("createClan2")]
 		public System.Threading.Tasks.Task<ICreateClanResponse> CreateClan(ICreateClanRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<ICreateClanResponse>("createClan2", cancellationToken, request);
 		}
 
 		[RemoteMethodName("getPlayerInviteRequests")]
 		[Obsolete]
 		public System.Threading.Tasks.Task<InviteRequestModel[]> GetPlayerInviteRequests(int offset, int limit, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<InviteRequestModel[]>("getPlayerInviteRequests", cancellationToken, offset, limit);
 		}
 
 		[RemoteMethodName("setClanAvatar2")]
 		public System.Threading.Tasks.Task<ISetClanAvatarResponse> SetClanAvatar(ISetClanAvatarRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<ISetClanAvatarResponse>("setClanAvatar2", cancellationToken, request);
 		}
 
 		[RemoteMethodName("getClanMembersById2")]
 		public System.Threading.Tasks.Task<IListClanMembersByIdResponse> GetClanMembersById(IListClanMembersByIdRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IListClanMembersByIdResponse>("getClanMembersById2", cancellationToken, request);
 		}
 
 		[RemoteMethodName("requestToJoinClan")]
 		[Obsolete]
 		public System.Threading.Tasks.Task RequestToJoinClan(string clanId, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote("requestToJoinClan", cancellationToken, clanId);
 		}
 
 		/// <summary>
@@ -214,33 +214,33 @@ namespace Bolt.Api
 		[Obsolete]
 		public System.Threading.Tasks.Task<ClanSettings> GetClanSettings(System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<ClanSettings>("getClanSettings", cancellationToken);
 		}
 
 		[RemoteMethodName("getClanSettings2")]
 		public System.Threading.Tasks.Task<IGetClanSettingsResponse> GetClanSettings(IGetClanSettingsRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IGetClanSettingsResponse>("getClanSettings2", cancellationToken, request);
 		}
 
 		[RemoteMethodName("getClanById")]
 		[Obsolete]
 		public System.Threading.Tasks.Task<Clan> GetClanById(string clanId, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<Clan>("getClanById", cancellationToken, clanId);
 		}
 
 		[RemoteMethodName("getPlayerInviteRequests2")]
 		public System.Threading.Tasks.Task<IGetPlayerInviteRequestsResponse> GetPlayerInviteRequests(IGetPlayerInviteRequestsRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IGetPlayerInviteRequestsResponse>("getPlayerInviteRequests2", cancellationToken, request);
 		}
 
 		[RemoteMethodName("cancelJoinRequest")]
 		[Obsolete]
 		public System.Threading.Tasks.Task CancelJoinRequest(string requestId, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote("cancelJoinRequest", cancellationToken, requestId);
 		}
 
 		/// <summary>
@@ -250,25 +250,25 @@ namespace Bolt.Api
 		[Obsolete]
 		public System.Threading.Tasks.Task IncreaseMaxMembersCount(int incrementMemberCountBy, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote("increaseMaxMembersCount", cancellationToken, incrementMemberCountBy);
 		}
 
 		[RemoteMethodName("setClanDescription2")]
 		public System.Threading.Tasks.Task<ISetClanDescriptionResponse> SetClanDescription(ISetClanDescriptionRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<ISetClanDescriptionResponse>("setClanDescription2", cancellationToken, request);
 		}
 
 		[RemoteMethodName("declineInviteRequest2")]
 		public System.Threading.Tasks.Task<IDeclineInviteRequestResponse> DeclineInviteRequest(IDeclineInviteRequestRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IDeclineInviteRequestResponse>("declineInviteRequest2", cancellationToken, request);
 		}
 
 		[RemoteMethodName("assignRoleToMember2")]
 		public System.Threading.Tasks.Task<IAssignRoleToMemberResponse> AssignRoleToMember(IAssignRoleToMemberRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IAssignRoleToMemberResponse>("assignRoleToMember2", cancellationToken, request);
 		}
 
 		/// <summary>
@@ -278,20 +278,20 @@ namespace Bolt.Api
 		[Obsolete]
 		public System.Threading.Tasks.Task<Role[]> GetRoles(System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<Role[]>("getRoles", cancellationToken);
 		}
 
 		[RemoteMethodName("validateClanTag")]
 		[Obsolete]
 		public System.Threading.Tasks.Task ValidateClanTag(string clanTag, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote("validateClanTag", cancellationToken, clanTag);
 		}
 
 		[RemoteMethodName("deleteClosedInviteRequest2")]
 		public System.Threading.Tasks.Task<IDeleteClosedInviteRequestResponse> DeleteClosedInviteRequest(IDeleteClosedInviteRequestRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IDeleteClosedInviteRequestResponse>("deleteClosedInviteRequest2", cancellationToken, request);
 		}
 
 		/// <summary>
@@ -303,37 +303,37 @@ namespace Bolt.Api
 		[Obsolete]
 		public System.Threading.Tasks.Task DeleteClosedJoinRequest(string requestId, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote("DeleteClosedJoinRequest", cancellationToken, requestId);
 		}
 
 		[RemoteMethodName("deleteClosedJoinRequest2")]
 		public System.Threading.Tasks.Task<IDeleteClosedJoinRequestResponse> DeleteClosedJoinRequest(IDeleteClosedJoinRequestRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IDeleteClosedJoinRequestResponse>("deleteClosedJoinRequest2", cancellationToken, request);
 		}
 
 		[RemoteMethodName("getPlayerClosedJoinRequestsCount2")]
 		public System.Threading.Tasks.Task<IGetPlayerClosedJoinRequestsCountResponse> GetPlayerClosedJoinRequestsCount(IGetPlayerClosedJoinRequestsCountRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IGetPlayerClosedJoinRequestsCountResponse>("getPlayerClosedJoinRequestsCount2", cancellationToken, request);
 		}
 
 		[RemoteMethodName("getClanInviteRequests2")]
 		public System.Threading.Tasks.Task<IGetClanInviteRequestsResponse> GetClanInviteRequests(IGetClanInviteRequestsRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IGetClanInviteRequestsResponse>("getClanInviteRequests2", cancellationToken, request);
 		}
 
 		[RemoteMethodName("getClanById2")]
 		public System.Threading.Tasks.Task<IGetClanByIdResponse> GetClanById(IGetClanByIdRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IGetClanByIdResponse>("getClanById2", cancellationToken, request);
 		}
 
 		[RemoteMethodName("getClanJoinRequests2")]
 		public System.Threading.Tasks.Task<IGetClanJoinRequestsResponse> GetClanJoinRequests(IGetClanJoinRequestsRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IGetClanJoinRequestsResponse>("getClanJoinRequests2", cancellationToken, request);
 		}
 
 		/// <summary>
@@ -343,64 +343,64 @@ namespace Bolt.Api
 		[Obsolete]
 		public System.Threading.Tasks.Task AssignRoleToMember(string memberId, int? roleId, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote("assignRoleToMember", cancellationToken, memberId, roleId);
 		}
 
 		[RemoteMethodName("getClanClosedInviteRequestsCount")]
 		[Obsolete]
 		public System.Threading.Tasks.Task<int> GetClanClosedInviteRequestsCount(System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<int>("getClanClosedInviteRequestsCount", cancellationToken);
 		}
 
 		[RemoteMethodName("getRecommendedClans2")]
 		public System.Threading.Tasks.Task<IGetRecommendedClansResponse> GetRecommendedClans(IGetRecommendedClansRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IGetRecommendedClansResponse>("getRecommendedClans2", cancellationToken, request);
 		}
 
 		[RemoteMethodName("changeClanType2")]
 		public System.Threading.Tasks.Task<IChangeClanTypeResponse> ChangeClanType(IChangeClanTypeRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IChangeClanTypeResponse>("changeClanType2", cancellationToken, request);
 		}
 
 		[RemoteMethodName("setClanDescription")]
 		[Obsolete]
 		public System.Threading.Tasks.Task SetClanDescription(string description, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote("setClanDescription", cancellationToken, description);
 		}
 
 		[RemoteMethodName("validateClanTag2")]
 		public System.Threading.Tasks.Task<IValidateClanTagResponse> ValidateClanTag(IValidateClanTagRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IValidateClanTagResponse>("validateClanTag2", cancellationToken, request);
 		}
 
 		[RemoteMethodName("increaseMaxMembersCount2")]
 		public System.Threading.Tasks.Task<IIncreaseMaxMembersCountResponse> IncreaseMaxMembersCount(IIncreaseMaxMembersCountRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IIncreaseMaxMembersCountResponse>("increaseMaxMembersCount2", cancellationToken, request);
 		}
 
 		[RemoteMethodName("assignLeaderRole2")]
 		public System.Threading.Tasks.Task<IAssignLeaderRoleResponse> AssignLeaderRole(IAssignLeaderRoleRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IAssignLeaderRoleResponse>("assignLeaderRole2", cancellationToken, request);
 		}
 
 		[RemoteMethodName("getClanJoinRequestsCount")]
 		[Obsolete]
 		public System.Threading.Tasks.Task<int> GetClanJoinRequestsCount(System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<int>("getClanJoinRequestsCount", cancellationToken);
 		}
 
 		[RemoteMethodName("leaveClan2")]
 		public System.Threading.Tasks.Task<ILeaveClanResponse> LeaveClan(ILeaveClanRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<ILeaveClanResponse>("leaveClan2", cancellationToken, request);
 		}
 
 		/// <summary>
@@ -411,13 +411,13 @@ namespace Bolt.Api
 		[Obsolete]
 		public System.Threading.Tasks.Task DeleteClosedInviteRequest(string requestId, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote("DeleteClosedInviteRequest", cancellationToken, requestId);
 		}
 
 		[RemoteMethodName("kickMember2")]
 		public System.Threading.Tasks.Task<IKickMemberResponse> KickMember(IKickMemberRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IKickMemberResponse>("kickMember2", cancellationToken, request);
 		}
 
 		/// <summary>
@@ -428,27 +428,27 @@ namespace Bolt.Api
 		[Obsolete]
 		public System.Threading.Tasks.Task ChangeClanType(ClanType clanType, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote("changeClanType", cancellationToken, clanType);
 		}
 
 		[RemoteMethodName("declineJoinRequest")]
 		[Obsolete]
 		public System.Threading.Tasks.Task DeclineJoinRequest(string requestId, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote("declineJoinRequest", cancellationToken, requestId);
 		}
 
 		[RemoteMethodName("getClan2")]
 		public System.Threading.Tasks.Task<IGetClanResponse> GetClan(IGetClanRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IGetClanResponse>("getClan2", cancellationToken, request);
 		}
 
 		[RemoteMethodName("getClanMembers")]
 		[Obsolete]
 		public System.Threading.Tasks.Task<ClanMember[]> GetClanMembers(System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<ClanMember[]>("getClanMembers", cancellationToken);
 		}
 
 		/// <summary>
@@ -458,19 +458,19 @@ namespace Bolt.Api
 		[Obsolete]
 		public System.Threading.Tasks.Task KickMember(string memberId, string reason, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote("kickMember", cancellationToken, memberId, reason);
 		}
 
 		[RemoteMethodName("findClan2")]
 		public System.Threading.Tasks.Task<IFindClanResponse> FindClan(IFindClanRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IFindClanResponse>("findClan2", cancellationToken, request);
 		}
 
 		[RemoteMethodName("cancelInviteRequest2")]
 		public System.Threading.Tasks.Task<ICancelInviteRequestResponse> CancelInviteRequest(ICancelInviteRequestRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<ICancelInviteRequestResponse>("cancelInviteRequest2", cancellationToken, request);
 		}
 
 		/// <summary>
@@ -481,13 +481,13 @@ namespace Bolt.Api
 		[Obsolete]
 		public System.Threading.Tasks.Task AssignLeaderRole(string playerId, int? roleId, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote("assignLeaderRole", cancellationToken, playerId, roleId);
 		}
 
 		[RemoteMethodName("inviteToClan2")]
 		public System.Threading.Tasks.Task<IInviteToClanResponse> InviteToClan(IInviteToClanRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IInviteToClanResponse>("inviteToClan2", cancellationToken, request);
 		}
 
 		/// <summary>
@@ -498,7 +498,7 @@ namespace Bolt.Api
 		[Obsolete]
 		public System.Threading.Tasks.Task<Clan> CreateClan(string clanTag, string clanName, ClanType clanType, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<Clan>("createClan", cancellationToken, clanTag, clanName, clanType);
 		}
 
 		/// <summary>
@@ -509,27 +509,27 @@ namespace Bolt.Api
 		[Obsolete]
 		public System.Threading.Tasks.Task<Clan[]> GetRecommendedClans(int limit, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<Clan[]>("getRecommendedClans", cancellationToken, limit);
 		}
 
 		[RemoteMethodName("getPlayerInviteRequestsCount2")]
 		public System.Threading.Tasks.Task<IGetPlayerInviteRequestsCountResponse> GetPlayerInviteRequestsCount(IGetPlayerInviteRequestsCountRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IGetPlayerInviteRequestsCountResponse>("getPlayerInviteRequestsCount2", cancellationToken, request);
 		}
 
 		[RemoteMethodName("getClanInviteRequests")]
 		[Obsolete]
 		public System.Threading.Tasks.Task<InviteRequestModel[]> GetClanInviteRequests(int offset, int limit, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<InviteRequestModel[]>("getClanInviteRequests", cancellationToken, offset, limit);
 		}
 
 		[RemoteMethodName("getPlayerClosedJoinRequestsCount")]
 		[Obsolete]
 		public System.Threading.Tasks.Task<int> GetPlayerClosedJoinRequestsCount(System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<int>("getPlayerClosedJoinRequestsCount", cancellationToken);
 		}
 
 		/// <summary>
@@ -539,39 +539,39 @@ namespace Bolt.Api
 		[Obsolete]
 		public System.Threading.Tasks.Task<Clan> GetClan(System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<Clan>("getClan", cancellationToken);
 		}
 
 		[RemoteMethodName("cancelInviteRequest")]
 		[Obsolete]
 		public System.Threading.Tasks.Task CancelInviteRequest(string requestId, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote("cancelInviteRequest", cancellationToken, requestId);
 		}
 
 		[RemoteMethodName("validateClanName2")]
 		public System.Threading.Tasks.Task<IValidateClanNameResponse> ValidateClanName(IValidateClanNameRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IValidateClanNameResponse>("validateClanName2", cancellationToken, request);
 		}
 
 		[RemoteMethodName("getPlayerJoinRequests2")]
 		public System.Threading.Tasks.Task<IGetPlayerJoinRequestsResponse> GetPlayerJoinRequests(IGetPlayerJoinRequestsRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<IGetPlayerJoinRequestsResponse>("getPlayerJoinRequests2", cancellationToken, request);
 		}
 
 		[RemoteMethodName("cancelJoinRequest2")]
 		public System.Threading.Tasks.Task<ICancelJoinRequestResponse> CancelJoinRequest(ICancelJoinRequestRequest request, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote<ICancelJoinRequestResponse>("cancelJoinRequest2", cancellationToken, request);
 		}
 
 		[RemoteMethodName("declineInviteRequest")]
 		[Obsolete]
 		public System.Threading.Tasks.Task DeclineInviteRequest(string requestId, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return null;
+			return CallRemote("declineInviteRequest", cancellationToken, requestId);
 		}
 	}
 }

@@ -18,7 +18,7 @@ namespace Bolt.Api
         [RemoteMethod("getGameSettingsEncrypted", RequireAuth = true)]
         public Task<GetGameSettingsResponse> GetGameSettings(  CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote<GetGameSettingsResponse>("getGameSettingsEncrypted", cancellationToken);
         }
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace Bolt.Api
         [RemoteMethod("getGameSettingsEncrypted2", RequireAuth = true)]
         public Task<GetGameSettingsResponse2> GetGameSettings(GetGameSettingsRequest request, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote<GetGameSettingsResponse2>("getGameSettingsEncrypted2", cancellationToken, request);
         }
     }
 }

@@ -16,7 +16,7 @@ namespace Bolt.Api
         [RemoteMethod("recoverAccount")]
         public Task<RecoverAccountResponse> RecoverAccount(RecoverAccountRequest request, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote<RecoverAccountResponse>("recoverAccount", cancellationToken, request);
         }
 
         /// <summary>
@@ -26,13 +26,13 @@ namespace Bolt.Api
         [RemoteMethod("getRequestsEncrypted", RequireAuth = true)]
         public Task<GetRequestsResponse> GetRequests(GetRequestsRequest request, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote<GetRequestsResponse>("getRequestsEncrypted", cancellationToken, request);
         }
 
         [RemoteMethod("deleteAccount")]
         public Task<DeleteAccountResponse> DeleteAccount(DeleteAccountRequest request, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote<DeleteAccountResponse>("deleteAccount", cancellationToken, request);
         }
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace Bolt.Api
         [RemoteMethod("createRequestEncrypted", RequireAuth = true)]
         public Task<CreateRequestResponse> CreateRequest(CreateRequestRequest request, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote<CreateRequestResponse>("createRequestEncrypted", cancellationToken, request);
         }
     }
 }

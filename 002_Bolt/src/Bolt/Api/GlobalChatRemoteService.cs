@@ -16,7 +16,7 @@ namespace Bolt.Api
         [RemoteMethod("sendGlobalChatMessage2")]
         public Task<SendGlobalChatMessageResponse> SendGlobalChatMessage(SendGlobalChatMessageRequest request, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote<SendGlobalChatMessageResponse>("sendGlobalChatMessage2", cancellationToken, request);
         }
 
         /// <summary>
@@ -26,7 +26,7 @@ namespace Bolt.Api
         [RemoteMethod("sendGlobalChatMessage")]
         public Task SendGlobalChatMessage(string text, string time, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote("sendGlobalChatMessage", cancellationToken, text, time);
         }
     }
 }

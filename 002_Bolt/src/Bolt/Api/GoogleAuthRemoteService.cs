@@ -15,7 +15,7 @@ namespace Bolt.Api
         [RemoteMethod("encryptedAuth2", RequireAuth = true)]
         public Task<EncryptedAuthResponse> EncryptedAuth2(EncryptedAuthRequest request, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote<EncryptedAuthResponse>("encryptedAuth2", cancellationToken, request);
         }
 
         /// <summary>
@@ -25,13 +25,13 @@ namespace Bolt.Api
         [RemoteMethod("linkAuth", RequireAuth = true)]
         public Task<LinkAuthResponse> LinkAuth(LinkAuthRequest request, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote<LinkAuthResponse>("linkAuth", cancellationToken, request);
         }
 
         [RemoteMethod("encryptedAuth", RequireAuth = true)]
         public Task<EncryptedAuthResponse> EncryptedAuth(EncryptedAuthRequest request, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote<EncryptedAuthResponse>("encryptedAuth", cancellationToken, request);
         }
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace Bolt.Api
         [RemoteMethod("unLinkAuth")]
         public Task<UnLinkAuthResponse> UnLinkAuth(UnLinkAuthRequest request, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote<UnLinkAuthResponse>("unLinkAuth", cancellationToken, request);
         }
     }
 }

@@ -16,7 +16,7 @@ namespace Bolt.Api
         [RemoteMethod("buyInApp2")]
         public Task<BuyInAppResponse> BuyInApp(BuyInAppRequest request, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote<BuyInAppResponse>("buyInApp2", cancellationToken, request);
         }
 
         /// <summary>
@@ -26,7 +26,7 @@ namespace Bolt.Api
         [RemoteMethod("buyInApp")]
         public Task<BuyInAppResult> BuyInApp(string purchaseToken, string productId, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote<BuyInAppResult>("buyInApp", cancellationToken, purchaseToken, productId);
         }
     }
 }

@@ -18,7 +18,7 @@ namespace Bolt.Api
         [RemoteMethod("joinGroup")]
         public Task<GroupListAPI> JoinGroup(string groupId, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote<GroupListAPI>("joinGroup", cancellationToken, groupId);
         }
 
         /// <summary>
@@ -27,13 +27,13 @@ namespace Bolt.Api
         [RemoteMethod("joinGroup2")]
         public Task<GroupListCallResponse> JoinGroup(JoinGroupRequest request, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote<GroupListCallResponse>("joinGroup2", cancellationToken, request);
         }
 
         [RemoteMethod("leaveGroup2")]
         public Task<LeaveResult> LeaveGroup(LeaveGroupRequest request, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote<LeaveResult>("leaveGroup2", cancellationToken, request);
         }
 
         /// <summary>
@@ -43,7 +43,7 @@ namespace Bolt.Api
         [RemoteMethod("createGroup")]
         public Task<GroupListAPI> CreateGroup(string[] initialMembers, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote<GroupListAPI>("createGroup", cancellationToken, initialMembers);
         }
 
         /// <summary>
@@ -53,13 +53,13 @@ namespace Bolt.Api
         [RemoteMethod("leaveGroup")]
         public Task LeaveGroup(string groupId, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote("leaveGroup", cancellationToken, groupId);
         }
 
         [RemoteMethod("createGroup2")]
         public Task<CreateGroupResponse> CreateGroup(CreateGroupRequest request, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote<CreateGroupResponse>("createGroup2", cancellationToken, request);
         }
     }
 }

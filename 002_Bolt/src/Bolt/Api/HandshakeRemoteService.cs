@@ -17,19 +17,19 @@ namespace Bolt.Api
         [RemoteMethod("logout")]
         public Task Logout(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote("logout", cancellationToken);
         }
 
         [RemoteMethod("protoHandshake2")]
         public Task<HandshakeResponse> ProtoHandshake2(HandshakeRequest request, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote<HandshakeResponse>("protoHandshake2", cancellationToken, request);
         }
 
         [RemoteMethod("logout2")]
         public Task<LogoutResponse> Logout(LogoutRequest request, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote<LogoutResponse>("logout2", cancellationToken, request);
         }
 
         /// <summary>
@@ -39,7 +39,7 @@ namespace Bolt.Api
         [RemoteMethod("encryptedHandshake", RequireAuth = true)]
         public Task<HandshakeResponse> EncryptedHandshake(HandshakeRequest request, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote<HandshakeResponse>("encryptedHandshake", cancellationToken, request);
         }
 
         /// <summary>
@@ -50,7 +50,7 @@ namespace Bolt.Api
         [RemoteMethod("protoHandshake")]
         public Task ProtoHandshake(HandshakeRequest request, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote("protoHandshake", cancellationToken, request);
         }
     }
 }

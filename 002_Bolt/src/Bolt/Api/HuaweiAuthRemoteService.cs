@@ -15,7 +15,7 @@ namespace Bolt.Api
         [RemoteMethod("unLinkAuth")]
         public Task<UnLinkHuaweiAuthResponse> UnLinkAuth(UnLinkHuaweiAuthRequest request, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote<UnLinkHuaweiAuthResponse>("unLinkAuth", cancellationToken, request);
         }
 
         /// <summary>
@@ -25,7 +25,7 @@ namespace Bolt.Api
         [RemoteMethod("linkAuth", RequireAuth = true)]
         public Task<LinkHuaweiAuthResponse> LinkAuth(LInkHuaweiAuthRequest request, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote<LinkHuaweiAuthResponse>("linkAuth", cancellationToken, request);
         }
 
         /// <summary>
@@ -35,13 +35,13 @@ namespace Bolt.Api
         [RemoteMethod("encryptedAuth", RequireAuth = true)]
         public Task<EncryptedAuthWithHuaweiIdResponse> EncryptedAuth(EncryptedAuthWithHuaweiIdRequest request, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote<EncryptedAuthWithHuaweiIdResponse>("encryptedAuth", cancellationToken, request);
         }
 
         [RemoteMethod("encryptedAuth2", RequireAuth = true)]
         public Task<EncryptedAuthWithHuaweiIdResponse> EncryptedAuth2(EncryptedAuthWithHuaweiIdRequest request, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote<EncryptedAuthWithHuaweiIdResponse>("encryptedAuth2", cancellationToken, request);
         }
     }
 }

@@ -15,7 +15,7 @@ namespace Bolt.Api
         [RemoteMethod("unsubscribeCreator")]
         public Task<UnSubscribeCreatorAPIResponse> UnSubscribeCreator(UnSubscribeCreatorRequest request, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote<UnSubscribeCreatorAPIResponse>("unsubscribeCreator", cancellationToken, request);
         }
 
         /// <summary>
@@ -25,13 +25,13 @@ namespace Bolt.Api
         [RemoteMethod("getSubscribedCreator")]
         public Task<GetSubscribedCreatorResponse> GetSubscribedCreator(GetSubscribedCreatorRequest request, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote<GetSubscribedCreatorResponse>("getSubscribedCreator", cancellationToken, request);
         }
 
         [RemoteMethod("subscribeCreator")]
         public Task<SubscribeCreatorAPIResponse> SubscribeCreator(SubscribeCreatorRequest request, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return null;
+            return CallRemote<SubscribeCreatorAPIResponse>("subscribeCreator", cancellationToken, request);
         }
     }
 }
