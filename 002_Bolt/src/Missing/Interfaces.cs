@@ -30,7 +30,6 @@ public interface IPlayerStatsRemoteService { }
 public interface IRateGameRemoteService { }
 public interface IRemoteService { }
 public interface IRemoteServiceClient { }
-public interface IRpcClient { }
 public interface IRpcService { }
 public interface ISeasonalStatsRemoteService { }
 
