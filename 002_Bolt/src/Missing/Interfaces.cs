@@ -1,4 +1,4 @@
-// Bolt.Api's service interfaces that its clients name as bases but no file defines (no member is called on them); written from this project's calls.
+// Bolt.Api's interfaces (service interfaces mostly) that its classes name as bases but no file defines (no member is called on them); written from this project's calls.
 
 public interface ACFBEHEGEFBGHAF { }
 public interface AEEHFFBEEEACBGG { }
