@@ -251,7 +251,7 @@ public class BGGGEAFGDFAFGFG :
 			AHFECFEFAEHGGAH[] properties,
 			System.Threading.CancellationToken cancellationToken = default)
 	{
-		return CallRemote("setInventoryItemsProperties", cancellationToken, properties);
+		return CallRemote("setInventoryItemsProperties", cancellationToken, (object)properties);
 	}
 	
 	[DGHAADFAAEHDEFC("setInventoryItemsProperties2")]

@@ -96,7 +96,7 @@ public class PlayerRemoteServiceClient : AbstractRpcClient, IPlayerRemoteService
     [RpcMethod("setPlayerAvatar")]
     public Task<string> setPlayerAvatar(byte[] avatar, [Optional] CancellationToken cancellationToken)
     {
-        return CallRemote<string>("setPlayerAvatar", cancellationToken, avatar);
+        return CallRemote<string>("setPlayerAvatar", cancellationToken, (object)avatar);
     }
     /// <summary>
     /// This is the obsolete form of banMe2. Its two values travel as separate arguments rather than

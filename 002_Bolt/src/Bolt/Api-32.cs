@@ -186,7 +186,7 @@ namespace Bolt
 		[Obsolete]
 		public Task<string[]> getPlayerFriendsIds(FriendOperationResponse[] friends, [Optional] CancellationToken ct)
 		{
-			return CallRemote<string[]>("getPlayerFriendsIds", ct, friends);
+			return CallRemote<string[]>("getPlayerFriendsIds", ct, (object)friends);
 		}
 
 		[global::Bolt.Net.RpcMethod("unblockFriend")]
@@ -262,7 +262,7 @@ namespace Bolt
 		[Obsolete]
 		public Task<long> getPlayerFriendsCount(FriendOperationResponse[] friends, [Optional] CancellationToken ct)
 		{
-			return CallRemote<long>("getPlayerFriendsCount", ct, friends);
+			return CallRemote<long>("getPlayerFriendsCount", ct, (object)friends);
 		}
 
 		[global::Bolt.Net.RpcMethod("acceptFriendRequest2")]

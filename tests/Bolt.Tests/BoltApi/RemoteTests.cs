@@ -86,25 +86,29 @@ namespace Bolt.Tests.BoltApi
 		}
 
 		[Fact]
-		public async Task ObsoleteOverloadCallsItsOwnRemoteMethodWithItsArgumentInAWrapper()
+		public async Task ObsoleteOverloadCallsItsOwnRemoteMethodWithItsArgumentInWrappers()
 		{
-			backend.Handle("FriendsRemoteService", "getPlayersCount", request =>
+			backend.Handle("FriendsRemoteService", "getPlayerFriendsCount", request =>
 			{
 				CodedInputStream input = new CodedInputStream(request);
-				Assert.Equal(1, WireFormat.GetTagFieldNumber(input.ReadTag()));
-				StringValue nicknamePart = new StringValue();
-				input.ReadMessage(nicknamePart);
+				long friendsInField1 = 0;
+				uint tag;
+				while ((tag = input.ReadTag()) != 0)
+				{
+					friendsInField1 += WireFormat.GetTagFieldNumber(tag) == 1 ? 1 : 0;
+					input.SkipLastField();
+				}
 				MemoryStream reply = new MemoryStream();
 				CodedOutputStream output = new CodedOutputStream(reply);
 				output.WriteTag(1, WireFormat.WireType.LengthDelimited);
-				output.WriteMessage(new Int64Value { Value = nicknamePart.Value.Length });
+				output.WriteMessage(new Int64Value { Value = friendsInField1 });
 				output.Flush();
 				return reply.ToArray();
 			});
 
-			long count = await friends.getPlayersCount("nick");
+			long count = await friends.getPlayerFriendsCount(new[] { new FriendOperationResponse(), new FriendOperationResponse() });
 
-			Assert.Equal(4, count);
+			Assert.Equal(2, count);
 		}
 
 		public class Recorder : DispatchProxy

@@ -12,7 +12,7 @@ namespace Bolt.Api {
         /// </summary>
         [DECBFCHHAAGCHBE("event")]
         [Obsolete]
-        public Task SendEvent(GAECGGABCDAAHAC[] events, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return CallRemote("event", cancellationToken, events); }
+        public Task SendEvent(GAECGGABCDAAHAC[] events, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return CallRemote("event", cancellationToken, (object)events); }
 
         [DECBFCHHAAGCHBE("event2")]
         public Task<CDHDHHCDFAHBBBC> SendEvent(EBEEHECGCEFCFBC request, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return CallRemote<CDHDHHCDFAHBBBC>("event2", cancellationToken, request); }

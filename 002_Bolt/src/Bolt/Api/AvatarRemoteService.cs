@@ -16,7 +16,7 @@ namespace Bolt.Api {
         /// </summary>
         [DECBFCHHAAGCHBE("getAvatars")]
         [Obsolete]
-        public Task<ECHACEAADHGEGEA[]> GetAvatars(String[] userIds, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return CallRemote<ECHACEAADHGEGEA[]>("getAvatars", cancellationToken, userIds); }
+        public Task<ECHACEAADHGEGEA[]> GetAvatars(String[] userIds, [System.Runtime.InteropServices.Optional]CancellationToken cancellationToken) { return CallRemote<ECHACEAADHGEGEA[]>("getAvatars", cancellationToken, (object)userIds); }
 
         Task<DCHECHBEBGHDHFE> GCCAHGEHFFDFGHB.GBCEADEAFGCDHDH(CHHEGEAHEHEHDBH request, CancellationToken cancellationToken) { return GetAvatars(request, cancellationToken); }
         Task<ECHACEAADHGEGEA[]> GCCAHGEHFFDFGHB.GBCEADEAFGCDHDH(string[] userIds, CancellationToken cancellationToken) { return GetAvatars(userIds, cancellationToken); }

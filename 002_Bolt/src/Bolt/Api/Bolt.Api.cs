@@ -295,7 +295,7 @@ namespace Bolt.Api {
     /// </summary>
     [global::System.ObsoleteAttribute]
     [GrpcMethodAttribute("deleteLobbyData")]
-    public Task deleteLobbyData(string[] keys, CancellationToken cancellationToken = default(CancellationToken)) { return CallRemote("deleteLobbyData", cancellationToken, keys); }
+    public Task deleteLobbyData(string[] keys, CancellationToken cancellationToken = default(CancellationToken)) { return CallRemote("deleteLobbyData", cancellationToken, (object)keys); }
     /// <summary>
     /// Вызов createLobbyWithSpectators2
     /// </summary>

@@ -77,7 +77,7 @@ namespace Bolt.Api
 		[Obsolete]
 		public System.Threading.Tasks.Task<string> SetClanAvatar(byte[] avatarImageBytes, System.Threading.CancellationToken cancellationToken = default)
 		{
-			return CallRemote<string>("setClanAvatar", cancellationToken, avatarImageBytes);
+			return CallRemote<string>("setClanAvatar", cancellationToken, (object)avatarImageBytes);
 		}
 
 		[RemoteMethodName("requestToJoinClan2")]

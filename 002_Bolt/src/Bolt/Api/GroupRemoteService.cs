@@ -43,7 +43,7 @@ namespace Bolt.Api
         [RemoteMethod("createGroup")]
         public Task<GroupListAPI> CreateGroup(string[] initialMembers, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            return CallRemote<GroupListAPI>("createGroup", cancellationToken, initialMembers);
+            return CallRemote<GroupListAPI>("createGroup", cancellationToken, (object)initialMembers);
         }
 
         /// <summary>
