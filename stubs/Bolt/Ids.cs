@@ -78,13 +78,13 @@ namespace Bolt
         OnlyControllerAndOwner, EveryoneExceptOwnerAndController, EveryoneNotSimulating
     }
 
-    public enum MecanimMode { Disabled, Parameter, LayerWeight, None, Property, Off, Trigger, Ignore, False = Disabled }
+    public enum MecanimMode { Disabled, Parameter, LayerWeight, None, Property, Off, Trigger, Ignore, Override, False = Disabled }
     public enum MecanimDirection { UsingAnimatorMethods, UsingBoltProperties, ToMecanim, MecanimToProperty, Both, Set, Unset, WriteOnly }
     public enum TransformSpaces { Local, World }
     public enum StringEncodings { ASCII, UTF8 }
     [Flags] public enum NetworkPropertyFlags { None = 0, Readable = 1, Writable = 2 }
     public enum ExtrapolationVelocityModes { CalculateFromPosition, CopyFromRigidbody, CopyFromRigidbodyKinematic, Up, Read }
-    public enum PropertyStringCharacterSet { ASCII, UTF8 }
+    public enum PropertyStringCharacterSet { ASCII, UTF8, Scene }
 
     // Names some generated files of other versions use for the same target codes: 2 (the default send) and 10 (one connection).
     [Flags] public enum RaiseTargets : byte { Other = 2, Me = 8 }

@@ -18,6 +18,8 @@ namespace Bolt
         public int OffsetStorage;
         public float InterpolationSnapMagnitude;
         public bool InterpolationShortestPath;
+        public PropertyExtrapolationSettings Extrapolation;
+        public bool UseZeroBits;
 
         public void Settings_Property(string name, int storageIndices, int propertyFlags)
         {
@@ -51,6 +53,8 @@ namespace Bolt
         {
             Settings_Interpolation(interpolateLerpT, interpolateShortestPath ?? true);
         }
+
+        public void Settings_Extrapolation(PropertyExtrapolationSettings extrapolation) { Extrapolation = extrapolation; }
 
         /// <summary>True for a property whose storage holds an Action fired when it is set (a trigger).</summary>
         internal virtual bool IsTrigger { get { return false; } }
@@ -98,27 +102,35 @@ namespace Bolt
         internal override bool IsTrigger { get { return true; } }
     }
 
-    public class NetworkProperty_Vector : NetworkProperty
+    public class NetworkProperty_Vector : NetworkProperty_Mecanim
     {
         public PropertyVectorCompressionSettings Compression;
-        public void Settings_Vector(PropertyFloatCompressionSettings xComp, PropertyFloatCompressionSettings yComp, PropertyFloatCompressionSettings zComp, bool perAxisConfig)
+        public void Settings_Vector(PropertyFloatCompressionSettings x, PropertyFloatCompressionSettings y, PropertyFloatCompressionSettings z, bool perAxisConfig = false, bool useZeroBits = false)
         {
-            Compression = PropertyVectorCompressionSettings.Create(xComp, yComp, zComp, perAxisConfig);
+            Compression = PropertyVectorCompressionSettings.Create(x, y, z, perAxisConfig);
+            UseZeroBits = useZeroBits;
         }
-        public void Settings_Vector(PropertyFloatCompressionSettings xComp, PropertyFloatCompressionSettings yComp, PropertyFloatCompressionSettings zComp, bool? triggersCallback = null)
+        public void Settings_Vector(PropertyFloatCompressionSettings xComp, PropertyFloatCompressionSettings yComp, PropertyFloatCompressionSettings zComp, bool? triggersCallback)
         {
             Settings_Vector(xComp, yComp, zComp, triggersCallback ?? false);
         }
     }
 
-    public class NetworkProperty_Vector3 : NetworkProperty_Vector { }
+    public class NetworkProperty_Vector3 : NetworkProperty_Vector
+    {
+        public void Settings_Vector3(PropertyFloatCompressionSettings compression, bool strict)
+        {
+            Settings_Vector(compression, compression, compression, strict);
+        }
+    }
 
-    public class NetworkProperty_Quaternion : NetworkProperty
+    public class NetworkProperty_Quaternion : NetworkProperty_Mecanim
     {
         public PropertyQuaternionCompression Compression;
-        public void Settings_Quaternion(PropertyFloatCompressionSettings compression, bool strict = false)
+        public void Settings_Quaternion(PropertyFloatCompressionSettings compression, bool strict = false, bool useZeroBits = false)
         {
             Compression = PropertyQuaternionCompression.Create(compression, strict);
+            UseZeroBits = useZeroBits;
         }
         public void Settings_QuaternionEuler(PropertyFloatCompressionSettings x, PropertyFloatCompressionSettings y, PropertyFloatCompressionSettings z, bool strict = false)
         {
@@ -131,7 +143,6 @@ namespace Bolt
         public TransformSpaces Space;
         public PropertyVectorCompressionSettings PositionCompression;
         public PropertyQuaternionCompression RotationCompression;
-        public PropertyExtrapolationSettings Extrapolation;
 
         public void Settings_Space(TransformSpaces space) { Space = space; }
         public void Settings_Vector(PropertyFloatCompressionSettings x, PropertyFloatCompressionSettings y, PropertyFloatCompressionSettings z, bool strict = false)
@@ -146,7 +157,6 @@ namespace Bolt
         {
             RotationCompression = PropertyQuaternionCompression.Create(PropertyVectorCompressionSettings.Create(x, y, z, strict));
         }
-        public void Settings_Extrapolation(PropertyExtrapolationSettings extrapolation) { Extrapolation = extrapolation; }
     }
 
     public class NetworkProperty_String : NetworkProperty

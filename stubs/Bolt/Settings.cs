@@ -15,6 +15,10 @@ namespace Bolt
         {
             return new PropertyFloatCompressionSettings { BitsRequired = bits, Shift = shift, Pack = pack, Read = read, Enabled = true };
         }
+        public static PropertyFloatCompressionSettings Create(float shift, float pack, float read)
+        {
+            return new PropertyFloatCompressionSettings { BitsRequired = 32, Shift = shift, Pack = pack, Read = read, Enabled = true };
+        }
     }
 
     public struct PropertyIntCompressionSettings
@@ -87,5 +91,6 @@ namespace Bolt
     public struct PropertyFloatSettings
     {
         public bool IsAngle;
+        public int Bits;
     }
 }
