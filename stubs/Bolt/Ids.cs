@@ -96,6 +96,8 @@ namespace Bolt
     public enum NetSendTypes { None = 0 }
     [Flags] public enum NetSendFlags { None = 0 }
     [Flags] public enum PropertyVersions { None = 0 }
+    [Flags] public enum SimulationModes { None = 0 }
+    [Flags] public enum PropertyFlagsMask { None = 0, SyncAlways = 1, Predicted = 2 }
 }
 
 #if PHOTON

@@ -36,6 +36,8 @@ namespace Bolt
         public void Settings_Property(string name, StorageFlags storageIndices, Bolt.PropertyFlags propertyFlags) { Settings_Property(name, (int)storageIndices, (int)propertyFlags); }
         public void Settings_Property(string name, NetSendTypes storageIndices, NetSendFlags propertyFlags) { Settings_Property(name, (int)storageIndices, (int)propertyFlags); }
         public void Settings_Property(string name, int storageIndices, PropertyVersions propertyFlags) { Settings_Property(name, storageIndices, (int)propertyFlags); }
+        public void Settings_Property(string name, int storageIndices, SimulationModes propertyFlags) { Settings_Property(name, storageIndices, (int)propertyFlags); }
+        public void Settings_Property(string name, int storageIndices, PropertyFlagsMask propertyFlags) { Settings_Property(name, storageIndices, (int)propertyFlags); }
 #endif
 
         public void Settings_Offsets(int dataOffset, int bitOffset)
@@ -145,13 +147,15 @@ namespace Bolt
         public PropertyQuaternionCompression RotationCompression;
 
         public void Settings_Space(TransformSpaces space) { Space = space; }
-        public void Settings_Vector(PropertyFloatCompressionSettings x, PropertyFloatCompressionSettings y, PropertyFloatCompressionSettings z, bool strict = false)
+        public void Settings_Vector(PropertyFloatCompressionSettings x, PropertyFloatCompressionSettings y, PropertyFloatCompressionSettings z, bool strict = false, bool useZeroBits = false)
         {
             PositionCompression = PropertyVectorCompressionSettings.Create(x, y, z, strict);
+            UseZeroBits = useZeroBits;
         }
-        public void Settings_Quaternion(PropertyFloatCompressionSettings compression, bool strict = false)
+        public void Settings_Quaternion(PropertyFloatCompressionSettings compression, bool strict = false, bool useZeroBits = false)
         {
             RotationCompression = PropertyQuaternionCompression.Create(compression, strict);
+            UseZeroBits = useZeroBits;
         }
         public void Settings_QuaternionEuler(PropertyFloatCompressionSettings x, PropertyFloatCompressionSettings y, PropertyFloatCompressionSettings z, bool strict = false)
         {
