@@ -179,7 +179,7 @@ namespace Bolt
         }
 
         /// <summary>Runs when the event goes back to its pool.</summary>
-        protected internal virtual void PrepareRelease() { }
+        protected virtual void PrepareRelease() { }
 
         /// <summary>
         /// Dispatches the event to the live listeners on this peer that its targets select, and queues it on the
