@@ -113,6 +113,7 @@ internal class AnimalDeerState_Meta : Bolt.NetworkState_Meta, Bolt.ISerializerFa
 			prop.Settings_Float(new Bolt.PropertyFloatSettings { IsAngle = false });
 			prop.Settings_Float(Bolt.PropertyFloatCompressionSettings.Create());
 			AddProperty(16, 0, prop, -1);
+		}
 			{
 				var transformProp = new Bolt.NetworkProperty_Transform();
 				transformProp.PropertyMeta = this;
@@ -263,9 +264,8 @@ internal class AnimalDeerState_Meta : Bolt.NetworkState_Meta, Bolt.ISerializerFa
 				prop.Settings_Float(Bolt.PropertyFloatCompressionSettings.Create());
 				AddProperty(29, 0, prop, -1);
 			}
-			// Called inside the MecanimSpeed block, after all 30 properties have been added.
+			// Called after all 30 properties have been added.
 			base.InitMeta();
-		}
 	}
 
 	object Bolt.IFactory.Create()

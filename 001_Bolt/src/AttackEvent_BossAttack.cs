@@ -1,3 +1,4 @@
+using Bolt;
 using UnityEngine;
 
 /// <summary>

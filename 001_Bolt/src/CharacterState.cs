@@ -7,7 +7,7 @@ using Bolt;
 /// Networked state of a player character. Only Faction, Died and GameState have setters here; the
 /// rest are read through getters or nested objects.
 /// </summary>
-internal class CharacterState : NetworkState, ICharacterState {
+internal class CharacterState : NetworkState, Bolt.ICharacterState {
     public CharacterState() : 
             base(CharacterState_Meta.Instance) {
     }
@@ -165,7 +165,7 @@ internal class CharacterState_Meta : NetworkState_Meta, ISerializerFactory {
     }
     Type Bolt.IFactory.TypeObject {
         get {
-            return typeof(ICharacterState);
+            return typeof(Bolt.ICharacterState);
         }
     }
     /// <summary>

@@ -20,7 +20,7 @@ public class EntityRepeatInitEvent : Bolt.Event
 	public override String ToString()
 	{
 		// The format string has no placeholders, so the output is always the bare type name.
-		return String.Format("[EntityRepeatInitEvent]", new Object[] {
+		return String.Format("[EntityRepeatInitEvent]", new object[] {
 		});
 	}
 	
@@ -232,7 +232,7 @@ class EntityRepeatInitEvent_Meta : global::Bolt.Event_Meta, global::Bolt.IEventF
 	{
 	}
 
-	void global::Bolt.IEventFactory.Dispatch(global::Bolt.Event ev, Object target)
+	void global::Bolt.IEventFactory.Dispatch(global::Bolt.Event ev, object target)
 	{
 		// Targets that do not implement the listener interface are skipped without error.
 		IEntityRepeatInitEventListener obj = (target as IEntityRepeatInitEventListener);

@@ -212,13 +212,13 @@ internal class PawnCommandInput_Meta : NetworkObj_Meta, IFactory {
     // The pool is created last, so Create fails if it is called before InitMeta has run.
     this._pool = new ObjectPool<PawnCommandInput>();
   }
-  Object IFactory.Create() {
+  object IFactory.Create() {
     return this._pool.Get();
   }
   /// <summary>
   /// The "as" cast turns an object of any other type into null before it reaches the pool.
   /// </summary>
-  void IFactory.Return(Object objToReturn) {
+  void IFactory.Return(object objToReturn) {
     this._pool.Return(objToReturn as PawnCommandInput);
   }
 }
@@ -267,10 +267,10 @@ internal class PawnCommandResult_Meta : NetworkObj_Meta, IFactory {
     base.InitMeta();
     this._pool = new ObjectPool<PawnCommandResult>();
   }
-  Object IFactory.Create() {
+  object IFactory.Create() {
     return this._pool.Get();
   }
-  void IFactory.Return(Object objToReturn) {
+  void IFactory.Return(object objToReturn) {
     this._pool.Return(objToReturn as PawnCommandResult);
   }
 }
@@ -315,10 +315,10 @@ internal class PawnCommandLocalResult_Meta : NetworkObj_Meta, IFactory {
     base.InitMeta();
     this._pool = new ObjectPool<PawnCommandLocalResult>();
   }
-  Object IFactory.Create() {
+  object IFactory.Create() {
     return this._pool.Get();
   }
-  void IFactory.Return(Object objToReturn) {
+  void IFactory.Return(object objToReturn) {
     this._pool.Return(objToReturn as PawnCommandLocalResult);
   }
 }

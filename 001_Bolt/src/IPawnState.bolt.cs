@@ -116,10 +116,10 @@ internal class PawnState_Meta : NetworkState_Meta, ISerializerFactory, IFactory 
     base.InitMeta();
     this._pool = new ObjectPool<PawnState>();
   }
-  Object IFactory.Create() {
+  object IFactory.Create() {
     return this._pool.Get();
   }
-  void IFactory.Return(Object objToReturn) {
+  void IFactory.Return(object objToReturn) {
     this._pool.Return(objToReturn as PawnState);
   }
 }

@@ -1,3 +1,4 @@
+using Bolt;
 #pragma warning disable CS1591
 
 /// <summary>

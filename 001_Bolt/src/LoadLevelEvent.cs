@@ -53,7 +53,7 @@ public class LoadLevelEvent : Bolt.Event
 	public override String ToString()
 	{
 		// Lists all five fields in storage order, for logging.
-		return String.Format("[LoadLevelEvent LevelName={0} PlayGameMode={1} GameMode={2} PowerupSeed={3} EntitySeed={4}]", new Object[] {
+		return String.Format("[LoadLevelEvent LevelName={0} PlayGameMode={1} GameMode={2} PowerupSeed={3} EntitySeed={4}]", new object[] {
 			LevelName, PlayGameMode, GameMode, PowerupSeed, EntitySeed
 		});
 	}
@@ -231,7 +231,7 @@ class LoadLevelEvent_Meta : global::Bolt.Event_Meta, global::Bolt.IEventFactory,
 	{
 	}
 
-	void global::Bolt.IEventFactory.Dispatch(global::Bolt.Event ev, Object target)
+	void global::Bolt.IEventFactory.Dispatch(global::Bolt.Event ev, object target)
 	{
 		ILoadLevelEventListener obj = (target as ILoadLevelEventListener);
 

@@ -25,7 +25,7 @@ public class LoadLobbyEvent : Bolt.Event
 	
 	public override String ToString()
 	{
-		return String.Format("[LoadLobbyEvent Winner={0}]", new Object[] {
+		return String.Format("[LoadLobbyEvent Winner={0}]", new object[] {
 			Winner
 		});
 	}
@@ -205,7 +205,7 @@ class LoadLobbyEvent_Meta : global::Bolt.Event_Meta, global::Bolt.IEventFactory,
 	{
 	}
 
-	void global::Bolt.IEventFactory.Dispatch(global::Bolt.Event ev, Object target)
+	void global::Bolt.IEventFactory.Dispatch(global::Bolt.Event ev, object target)
 	{
 		// Objects that do not implement ILoadLobbyEventListener are passed over without error.
 		ILoadLobbyEventListener obj = (target as ILoadLobbyEventListener);

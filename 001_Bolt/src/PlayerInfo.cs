@@ -5,7 +5,7 @@ using UnityEngine;
 /// <summary>
 /// Synced lobby info for one player, writable only by the owning peer.
 /// </summary>
-internal class PlayerInfo : NetworkState, IPlayerInfo, IState, IDisposable
+public class PlayerInfo : NetworkState, IPlayerInfo, IState, IDisposable
 {
 	public PlayerInfo()
 		: base(PlayerInfo_Meta.Instance)

@@ -1,0 +1,23 @@
+// Interface of CraneState, lost from the first commit; written from its public members.
+using Bolt;
+using System;
+using UdpKit;
+using UnityEngine;
+
+namespace Bolt {
+	public interface ICraneState : Bolt.IState, System.IDisposable {
+		BoltEntity ParentHack { get; set; }
+		int BuildingHits { get; set; }
+		Vector3 BuildingCollapsePoint { get; set; }
+		Vector3 BuildingExplodePoint { get; set; }
+		float hp { get; set; }
+		int repairMaterial { get; set; }
+		bool repairTrigger { get; set; }
+		int RepairMaterialTotal { get; set; }
+		int repairLogs { get; set; }
+		IProtocolToken Token { get; set; }
+		int Flag { get; set; }
+		BoltEntity GrabbedBy { get; set; }
+		float Height { get; set; }
+	}
+}

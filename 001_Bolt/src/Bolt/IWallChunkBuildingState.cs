@@ -1,0 +1,20 @@
+// Interface of WallChunkBuildingState, lost from the first commit; written from its public members.
+using Bolt;
+using UnityEngine;
+
+namespace Bolt {
+	public interface IWallChunkBuildingState : Bolt.IState, System.IDisposable {
+		BoltEntity ParentHack { get; set; }
+		int BuildingHits { get; set; }
+		Vector3 BuildingCollapsePoint { get; set; }
+		Vector3 BuildingExplodePoint { get; set; }
+		float hp { get; set; }
+		int repairMaterial { get; set; }
+		bool repairTrigger { get; set; }
+		int RepairMaterialTotal { get; set; }
+		int repairLogs { get; set; }
+		IProtocolToken Token { get; set; }
+		int Flag { get; set; }
+		int Addition { get; set; }
+	}
+}

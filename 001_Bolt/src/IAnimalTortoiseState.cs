@@ -1,0 +1,23 @@
+// Interface of AnimalTortoiseState, lost from the first commit; written from its public members.
+using UnityEngine;
+using Bolt;
+
+public interface IAnimalTortoiseState : Bolt.IState, System.IDisposable {
+	Vector3 CharacterScale { get; set; }
+	NetworkArray_Integer MecanimLayerHashes { get; }
+	NetworkArray_Float MecanimLayerWeights { get; }
+	NetworkArray_Float MecanimLayerTimes { get; }
+	float MecanimSpeed { get; set; }
+	NetworkTransform TransformPosition { get; }
+	NetworkTransform TransformRotation { get; }
+	NetworkTransform TransformFull { get; }
+	bool FX_Fire { get; set; }
+	bool FX_PickupTrigger { get; set; }
+	float skinDamage1 { get; set; }
+	float skinDamage2 { get; set; }
+	float skinDamage3 { get; set; }
+	float skinDamage4 { get; set; }
+	float Speed { get; }
+	float Direction { get; }
+	float idleFloat { get; }
+}

@@ -1,0 +1,7 @@
+// Interface of InputPlayerCommandResult, lost from the first commit; written from its public members.
+using Bolt;
+using System;
+using UnityEngine;
+
+public interface IInputPlayerCommandResult : Bolt.INetworkCommandData {
+}

@@ -1,0 +1,23 @@
+// Interface of MultiThrowerState, lost from the first commit; written from its public members.
+using System;
+using UnityEngine;
+using Bolt;
+
+public interface IMultiThrowerState : Bolt.IState, System.IDisposable {
+	BoltEntity ParentHack { get; set; }
+	int BuildingHits { get; set; }
+	Vector3 BuildingCollapsePoint { get; set; }
+	Vector3 BuildingExplodePoint { get; set; }
+	float hp { get; set; }
+	int repairMaterial { get; set; }
+	bool repairTrigger { get; set; }
+	int RepairMaterialTotal { get; set; }
+	int repairLogs { get; set; }
+	IProtocolToken Token { get; set; }
+	int Flag { get; set; }
+	NetworkArray_Integer Items { get; }
+	bool load { get; }
+	bool release { get; }
+	NetworkArray_Integer Ammo { get; }
+	float leverRotate { get; set; }
+}

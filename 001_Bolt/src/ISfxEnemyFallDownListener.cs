@@ -1,0 +1,6 @@
+// Listener of SfxEnemyFallDown, lost from the first commit; written from the Dispatch in SfxEnemyFallDown.cs.
+using Bolt;
+
+public interface ISfxEnemyFallDownListener {
+	void OnEvent(SfxEnemyFallDown evnt);
+}

@@ -1,0 +1,6 @@
+// Listener of playerSyncAttack, lost from the first commit; written from the Dispatch in bolt_user_generated_assembly_source_bolt.user.cs.
+using Bolt;
+
+public interface IplayerSyncAttackListener {
+	void OnEvent(playerSyncAttack evnt);
+}

@@ -1,0 +1,20 @@
+// Interface of workBenchState, lost from the first commit; written from its public members.
+using System;
+using UnityEngine;
+using Bolt;
+
+public interface IworkBenchState : Bolt.IState, System.IDisposable {
+	BoltEntity ParentHack { get; set; }
+	int BuildingHits { get; set; }
+	Vector3 BuildingCollapsePoint { get; set; }
+	Vector3 BuildingExplodePoint { get; set; }
+	float hp { get; set; }
+	int repairMaterial { get; set; }
+	bool repairTrigger { get; set; }
+	int RepairMaterialTotal { get; set; }
+	int repairLogs { get; set; }
+	IProtocolToken Token { get; set; }
+	int Flag { get; set; }
+	bool occupied1 { get; set; }
+	bool occupied2 { get; set; }
+}
