@@ -30,15 +30,15 @@ public static class BoltFactories
         }
     }
 
-    public static void Register(IBoltEventFactory factory)
+    static void Register(IBoltEventFactory factory)
     {
         eventsById[factory.eventId] = factory;
         eventsByType[factory.eventType] = factory;
     }
 
-    public static void Register(IBoltStateFactory factory) { states[factory.stateType] = factory; }
+    static void Register(IBoltStateFactory factory) { states[factory.stateType] = factory; }
 
-    public static void Register(IBoltCommandFactory factory)
+    static void Register(IBoltCommandFactory factory)
     {
         commandsById[factory.commandId] = factory;
         commandsByType[factory.commandType] = factory;
