@@ -65,11 +65,8 @@ namespace Il2CppInterop.Runtime
 
     public class Il2CppException : Exception
     {
-        public IntPtr Il2CppExceptionPtr { get; }
-
         public Il2CppException(IntPtr exception) : base(StandInRuntime.ExceptionText(exception))
         {
-            Il2CppExceptionPtr = exception;
         }
 
         public static void RaiseExceptionIfNecessary(IntPtr returnedException)

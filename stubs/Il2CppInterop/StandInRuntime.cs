@@ -7,7 +7,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
-using System.Text;
+using System.Text.RegularExpressions;
 
 namespace Il2CppInterop.Runtime
 {
@@ -39,7 +39,6 @@ namespace Il2CppInterop.Runtime
             public IntPtr Handle, TypeHandle;
             public Type ValueType;
             public int Size;
-            public bool Initialized;
             public readonly Dictionary<string, NativeBody> Bodies = new();
             public readonly Dictionary<string, IntPtr> Fields = new();
             public string FullName => Namespace.Length == 0 ? Name : Namespace + "." + Name;
@@ -52,7 +51,6 @@ namespace Il2CppInterop.Runtime
             public Type Holder;
             public IntPtr Handle;
             public string Name, Signature;
-            public NativeBody Body;
         }
 
         private sealed class NativeObject
@@ -121,7 +119,8 @@ namespace Il2CppInterop.Runtime
 
         private static NativeClass ClassAt(IntPtr handle) => Classes.TryGetValue(handle, out NativeClass klass) ? klass : throw new ArgumentException($"0x{handle:x} is no class");
 
-        public static void InitClass(IntPtr klass) => ClassAt(klass).Initialized = true;
+        // The stand-in's classes hold no native static state beyond their static fields, which start unset.
+        public static void InitClass(IntPtr klass) => ClassAt(klass);
 
         public static IntPtr TypeOfClass(IntPtr klass) => ClassAt(klass).TypeHandle;
 
@@ -168,9 +167,24 @@ namespace Il2CppInterop.Runtime
                 if (at > 0 && (split < 0 || at < split))
                     split = at;
             }
-            method.Name = split < 0 ? text : text.Substring(0, split);
+            method.Name = split < 0 ? HandNamed(text) : text.Substring(0, split);
             method.Signature = split < 0 ? "" : text.Substring(split + 1);
         }
+
+        // A few proxies name their handles by hand (Ctor, GetTypeId, TypeIdGetterPtr, GetBuildingMethod, OnEventPtr):
+        // these give the method's name and no signature.
+        private static string HandNamed(string field)
+        {
+            string name = Regex.Replace(field, "(GetterPtr|Ptr|Method)$", "");
+            if (field.EndsWith("GetterPtr") || name is "TypeId" or "TypeKey" or "TypeObject")
+                return "get_" + name;
+            if (name is "Ctor" or "Constructor")
+                return "_ctor";
+            return Regex.IsMatch(name, "^[GS]et[A-Z]") ? (name[0] == 'G' ? "get_" : "set_") + name.Substring(3) : name;
+        }
+
+        // Without a signature, a call with no instance is taken as static.
+        private static bool IsStatic(NativeMethod method, IntPtr obj) => method.Signature.Contains("Static_") || method.Signature.Length == 0 && obj == IntPtr.Zero;
 
         public static IntPtr VirtualMethodOf(IntPtr obj, IntPtr method)
         {
@@ -199,8 +213,7 @@ namespace Il2CppInterop.Runtime
                 if (!Methods.TryGetValue(methodHandle, out NativeMethod method))
                     throw new NativeException("System.ArgumentException", $"0x{methodHandle:x} is no method");
                 Resolve(method);
-                bool isStatic = method.Signature.Contains("Static_");
-                if (!isStatic && obj == IntPtr.Zero)
+                if (!IsStatic(method, obj) && obj == IntPtr.Zero)
                     throw new NativeException("System.NullReferenceException", $"{method.Class.FullName}.{method.Name} called on null");
                 if (method.Class.Bodies.TryGetValue(method.Name, out NativeBody body))
                     return body(obj, new NativeArgs(args));
@@ -219,14 +232,12 @@ namespace Il2CppInterop.Runtime
             string name = method.Name;
             string[] types = method.Signature.Split('_');
             int typesFrom = Array.FindLastIndex(types, t => t is "Public" or "Private" or "Protected" or "Internal" or "Static" or "Virtual" or "Final" or "New" or "Abstract" or "HideBySig" or "get" or "set") + 1;
-            string returnType = typesFrom < types.Length ? types[typesFrom] : null;
-            if (name is "_ctor" or "Ctor" or "InitMeta" or "InitObject" || name.EndsWith("_InitMeta") || name.EndsWith("_InitObject"))
+            string returnType = typesFrom < types.Length && types[typesFrom].Length > 0 ? types[typesFrom] : null;
+            if (name is "_ctor" or "InitMeta" or "InitObject" || name.EndsWith("_InitMeta") || name.EndsWith("_InitObject"))
                 return IntPtr.Zero;
-            if (name is "TypeId" or "TypeKey" or "TypeObject" or "GetTypeId" or "GetTypeKey" or "GetTypeObject")
-                name = "get_" + name.Replace("GetType", "Type");
             if (name == "ToString")
                 return NewString(Describe(obj));
-            if (name is "Raise" or "Create")
+            if (name is "Raise" or "Create" && IsStatic(method, obj))
             {
                 // Each argument is kept under its parameter's type name, e.g. Raise(BoltEntity, EntityTargets).
                 IntPtr raised = NewObject(method.Class.Handle);
@@ -252,7 +263,7 @@ namespace Il2CppInterop.Runtime
             if (get >= 0)
             {
                 string member = name.Substring(get + 4);
-                if (method.Signature.Contains("Static_"))
+                if (IsStatic(method, obj))
                     return StaticValue(method.Class, member);
                 if (ObjectAt(obj).Fields.TryGetValue(member, out IntPtr stored))
                     return stored;
