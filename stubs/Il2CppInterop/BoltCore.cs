@@ -57,33 +57,33 @@ namespace Bolt
     {
         public ulong Packed;
 
-        public override string ToString() => $"[NetworkId {Packed}]";
+        public override string ToString() => Packed.ToString();
     }
 
     public struct UniqueId
     {
         public uint uint0, uint1, uint2, uint3;
 
-        public override string ToString() => $"[UniqueId {uint0:x8}-{uint1:x8}-{uint2:x8}-{uint3:x8}]";
+        public override string ToString() => $"{uint0:x8}{uint1:x8}{uint2:x8}{uint3:x8}";
     }
 
     public struct TypeId
     {
         public int Value;
 
-        public override string ToString() => $"[TypeId {Value}]";
+        public override string ToString() => Value.ToString();
     }
 
     public struct PrefabId
     {
         public int Value;
 
-        public override string ToString() => $"[PrefabId {Value}]";
+        public override string ToString() => Value.ToString();
     }
 
     public enum GlobalTargets : byte { Everyone, Others, OnlyServer, AllClients, OnlySelf }
 
-    public enum EntityTargets : byte { Everyone, EveryoneExceptOwner, EveryoneExceptController, OnlyController, OnlyOwner, OnlySelf }
+    public enum EntityTargets : byte { Everyone, EveryoneExceptOwner, EveryoneNotSimulating, OnlyController, OnlyControllerAndOwner, OnlyOwner }
 
     public enum ReliabilityModes : byte { Unreliable, ReliableOrdered }
 
@@ -152,21 +152,21 @@ namespace UnityEngine
             this.z = z;
         }
 
-        public override string ToString() => $"({x:F2}, {y:F2}, {z:F2})";
+        public override string ToString() => $"({x}, {y}, {z})";
     }
 
     public struct Quaternion
     {
         public float x, y, z, w;
 
-        public override string ToString() => $"({x:F5}, {y:F5}, {z:F5}, {w:F5})";
+        public override string ToString() => $"({x}, {y}, {z}, {w})";
     }
 
     public struct Color
     {
         public float r, g, b, a;
 
-        public override string ToString() => $"RGBA({r:F3}, {g:F3}, {b:F3}, {a:F3})";
+        public override string ToString() => $"({r}, {g}, {b}, {a})";
     }
 
     public class Object : Il2CppSystem.Object
