@@ -40,7 +40,6 @@ namespace Il2CppInterop.Runtime
             public Type ValueType;
             public int Size;
             public readonly Dictionary<string, NativeBody> Bodies = new();
-            public readonly Dictionary<string, IntPtr> Fields = new();
             public string FullName => Namespace.Length == 0 ? Name : Namespace + "." + Name;
         }
 
@@ -63,7 +62,7 @@ namespace Il2CppInterop.Runtime
         private sealed class StaticField
         {
             public IntPtr Handle;
-            public byte[] Value;
+            public IntPtr? Value;
         }
 
         private static readonly Dictionary<(string, string, string), NativeClass> ClassesByName = new();
@@ -158,7 +157,7 @@ namespace Il2CppInterop.Runtime
             if (method.Name != null)
                 return;
             string field = method.Holder?.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)
-                .FirstOrDefault(f => f.FieldType == typeof(IntPtr) && f.IsInitOnly | !f.IsLiteral && (IntPtr)f.GetValue(null) == method.Handle)?.Name;
+                .FirstOrDefault(f => f.FieldType == typeof(IntPtr) && !f.IsLiteral && (IntPtr)f.GetValue(null) == method.Handle)?.Name;
             string text = field == null ? "token" + method.Token : field.StartsWith("NativeMethodInfoPtr_") ? field.Substring(20) : field;
             int split = -1;
             foreach (string access in new[] { "_Public_", "_Private_", "_Protected_", "_Internal_", "_Assembly_", "_Family_" })
@@ -293,7 +292,7 @@ namespace Il2CppInterop.Runtime
         private static IntPtr StaticValue(NativeClass klass, string name)
         {
             StaticField field = StaticFieldsByName.TryGetValue((klass.Handle, name), out StaticField f) ? f : null;
-            return field?.Value == null ? IntPtr.Zero : MemoryMarshal.Read<IntPtr>(field.Value);
+            return field?.Value ?? IntPtr.Zero;
         }
 
         // ---- objects, boxes, strings ----
@@ -373,24 +372,23 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr FieldOf(IntPtr klass, string name)
         {
-            if (!StaticFieldsByName.TryGetValue((klass, name), out StaticField field))
+            if (!StaticFieldsByName.TryGetValue((ClassAt(klass).Handle, name), out StaticField field))
             {
                 field = new StaticField { Handle = Allocate(IntPtr.Size) };
-                StaticFieldsByName[(ClassAt(klass).Handle, name)] = field;
+                StaticFieldsByName[(klass, name)] = field;
                 StaticFields[field.Handle] = field;
             }
             return field.Handle;
         }
 
-        // An object field is set with the object's pointer, a value-type field with its bytes (SetStaticValue); an unset field leaves the destination as it is.
+        // A static field holds the pointer it was set to; an unset one leaves the destination as it is.
         public static void GetStatic(IntPtr field, IntPtr destination)
         {
-            byte[] value = StaticFields[field].Value;
-            if (value != null)
-                value.CopyTo(new Span<byte>((void*)destination, value.Length));
+            if (StaticFields[field].Value is IntPtr value)
+                *(IntPtr*)destination = value;
         }
 
-        public static void SetStatic(IntPtr field, IntPtr objectPointer) => StaticFields[field].Value = BitConverter.GetBytes((long)objectPointer);
+        public static void SetStatic(IntPtr field, IntPtr objectPointer) => StaticFields[field].Value = objectPointer;
 
         // ---- the game's side ----
 
@@ -406,12 +404,5 @@ namespace Il2CppInterop.Runtime
         public static T GetValue<T>(IntPtr obj, string name) where T : unmanaged => *(T*)(GetField(obj, name) + HeaderSize);
 
         public static void SetStaticObject(string ns, string className, string fieldName, IntPtr value) => SetStatic(FieldOf(ClassOf(UserAssembly, ns, className), fieldName), value);
-
-        public static void SetStaticValue<T>(string ns, string className, string fieldName, T value) where T : unmanaged
-        {
-            byte[] bytes = new byte[sizeof(T)];
-            MemoryMarshal.Write(bytes, in value);
-            StaticFields[FieldOf(ClassOf(UserAssembly, ns, className), fieldName)].Value = bytes;
-        }
     }
 }
