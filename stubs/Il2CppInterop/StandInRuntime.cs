@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Reflection.Emit;
 using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
 
@@ -150,14 +151,13 @@ namespace Il2CppInterop.Runtime
             return method.Handle;
         }
 
-        // A method's name and signature are read from the name of the proxy field that holds its handle,
-        // e.g. NativeMethodInfoPtr_get_VillageId_Public_get_Int32_0.
+        // A method's name and signature are read from the name of the proxy field that its static constructor stores
+        // the handle of the token in, e.g. NativeMethodInfoPtr_get_VillageId_Public_get_Int32_0.
         private static void Resolve(NativeMethod method)
         {
             if (method.Name != null)
                 return;
-            string field = method.Holder?.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)
-                .FirstOrDefault(f => f.FieldType == typeof(IntPtr) && !f.IsLiteral && (IntPtr)f.GetValue(null) == method.Handle)?.Name;
+            string field = method.Holder == null ? null : FieldsByToken(method.Holder).GetValueOrDefault(method.Token);
             string text = field == null ? "token" + method.Token : field.StartsWith("NativeMethodInfoPtr_") ? field.Substring(20) : field;
             int split = -1;
             foreach (string access in new[] { "_Public_", "_Private_", "_Protected_", "_Internal_", "_Assembly_", "_Family_" })
@@ -168,6 +168,44 @@ namespace Il2CppInterop.Runtime
             }
             method.Name = split < 0 ? HandNamed(text) : text.Substring(0, split);
             method.Signature = split < 0 ? "" : text.Substring(split + 1);
+        }
+
+        private static readonly Dictionary<Type, Dictionary<int, string>> TokenFields = new();
+
+        private static readonly Dictionary<short, OperandType> OperandTypes = typeof(OpCodes).GetFields(BindingFlags.Public | BindingFlags.Static)
+            .Select(f => (OpCode)f.GetValue(null)).ToDictionary(o => o.Value, o => o.OperandType);
+
+        // Walks the static constructor's code: each stsfld takes the last 4-byte constant loaded before it as its token.
+        private static Dictionary<int, string> FieldsByToken(Type holder)
+        {
+            if (TokenFields.TryGetValue(holder, out Dictionary<int, string> fields))
+                return fields;
+            TokenFields[holder] = fields = new Dictionary<int, string>();
+            byte[] il = holder.TypeInitializer?.GetMethodBody()?.GetILAsByteArray() ?? new byte[0];
+            int? constant = null;
+            for (int i = 0; i < il.Length;)
+            {
+                short code = il[i] == 0xFE ? (short)(0xFE00 | il[i + 1]) : il[i];
+                i += il[i] == 0xFE ? 2 : 1;
+                OperandType operand = OperandTypes[code];
+                if (code == OpCodes.Ldc_I4.Value)
+                    constant = BitConverter.ToInt32(il, i);
+                else if (code == OpCodes.Stsfld.Value && constant != null)
+                {
+                    fields[constant.Value] = holder.Module.ResolveField(BitConverter.ToInt32(il, i), holder.GetGenericArguments(), null).Name;
+                    constant = null;
+                }
+                i += operand switch
+                {
+                    OperandType.InlineNone => 0,
+                    OperandType.ShortInlineBrTarget or OperandType.ShortInlineI or OperandType.ShortInlineVar => 1,
+                    OperandType.InlineVar => 2,
+                    OperandType.InlineI8 or OperandType.InlineR => 8,
+                    OperandType.InlineSwitch => 4 + 4 * BitConverter.ToInt32(il, i),
+                    _ => 4,
+                };
+            }
+            return fields;
         }
 
         // A few proxies name their handles by hand (Ctor, GetTypeId, TypeIdGetterPtr, GetBuildingMethod, OnEventPtr):
