@@ -12,7 +12,7 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr GetIl2CppNestedType(IntPtr enclosingType, string nestedTypeName) => StandInRuntime.NestedClassOf(enclosingType, nestedTypeName);
 
-        // The caller (a proxy's static constructor) holds the handle in a field whose name tells the method's name.
+        // The caller (a proxy's static constructor) stores the handle in a field whose name tells the method's name.
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IntPtr GetIl2CppMethodByToken(IntPtr klass, int token) => StandInRuntime.MethodOf(klass, token, new System.Diagnostics.StackFrame(1).GetMethod()?.DeclaringType);
 
