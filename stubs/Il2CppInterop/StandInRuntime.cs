@@ -6,8 +6,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Reflection.Emit;
 using System.Runtime.InteropServices;
-using System.Text;
+using System.Text.RegularExpressions;
 
 namespace Il2CppInterop.Runtime
 {
@@ -39,9 +40,7 @@ namespace Il2CppInterop.Runtime
             public IntPtr Handle, TypeHandle;
             public Type ValueType;
             public int Size;
-            public bool Initialized;
             public readonly Dictionary<string, NativeBody> Bodies = new();
-            public readonly Dictionary<string, IntPtr> Fields = new();
             public string FullName => Namespace.Length == 0 ? Name : Namespace + "." + Name;
         }
 
@@ -52,7 +51,6 @@ namespace Il2CppInterop.Runtime
             public Type Holder;
             public IntPtr Handle;
             public string Name, Signature;
-            public NativeBody Body;
         }
 
         private sealed class NativeObject
@@ -65,7 +63,7 @@ namespace Il2CppInterop.Runtime
         private sealed class StaticField
         {
             public IntPtr Handle;
-            public byte[] Value;
+            public IntPtr? Value;
         }
 
         private static readonly Dictionary<(string, string, string), NativeClass> ClassesByName = new();
@@ -121,7 +119,8 @@ namespace Il2CppInterop.Runtime
 
         private static NativeClass ClassAt(IntPtr handle) => Classes.TryGetValue(handle, out NativeClass klass) ? klass : throw new ArgumentException($"0x{handle:x} is no class");
 
-        public static void InitClass(IntPtr klass) => ClassAt(klass).Initialized = true;
+        // The stand-in's classes hold no native static state beyond their static fields, which start unset.
+        public static void InitClass(IntPtr klass) => ClassAt(klass);
 
         public static IntPtr TypeOfClass(IntPtr klass) => ClassAt(klass).TypeHandle;
 
@@ -152,14 +151,13 @@ namespace Il2CppInterop.Runtime
             return method.Handle;
         }
 
-        // A method's name and signature are read from the name of the proxy field that holds its handle,
-        // e.g. NativeMethodInfoPtr_get_VillageId_Public_get_Int32_0.
+        // A method's name and signature are read from the name of the proxy field that its static constructor stores
+        // the handle of the token in, e.g. NativeMethodInfoPtr_get_VillageId_Public_get_Int32_0.
         private static void Resolve(NativeMethod method)
         {
             if (method.Name != null)
                 return;
-            string field = method.Holder?.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)
-                .FirstOrDefault(f => f.FieldType == typeof(IntPtr) && f.IsInitOnly | !f.IsLiteral && (IntPtr)f.GetValue(null) == method.Handle)?.Name;
+            string field = method.Holder == null ? null : FieldsByToken(method.Holder).GetValueOrDefault(method.Token);
             string text = field == null ? "token" + method.Token : field.StartsWith("NativeMethodInfoPtr_") ? field.Substring(20) : field;
             int split = -1;
             foreach (string access in new[] { "_Public_", "_Private_", "_Protected_", "_Internal_", "_Assembly_", "_Family_" })
@@ -168,9 +166,62 @@ namespace Il2CppInterop.Runtime
                 if (at > 0 && (split < 0 || at < split))
                     split = at;
             }
-            method.Name = split < 0 ? text : text.Substring(0, split);
+            method.Name = split < 0 ? HandNamed(text) : text.Substring(0, split);
             method.Signature = split < 0 ? "" : text.Substring(split + 1);
         }
+
+        private static readonly Dictionary<Type, Dictionary<int, string>> TokenFields = new();
+
+        private static readonly Dictionary<short, OperandType> OperandTypes = typeof(OpCodes).GetFields(BindingFlags.Public | BindingFlags.Static)
+            .Select(f => (OpCode)f.GetValue(null)).ToDictionary(o => o.Value, o => o.OperandType);
+
+        // Walks the static constructor's code: each stsfld takes the last 4-byte constant loaded before it as its token.
+        private static Dictionary<int, string> FieldsByToken(Type holder)
+        {
+            if (TokenFields.TryGetValue(holder, out Dictionary<int, string> fields))
+                return fields;
+            TokenFields[holder] = fields = new Dictionary<int, string>();
+            byte[] il = holder.TypeInitializer?.GetMethodBody()?.GetILAsByteArray() ?? new byte[0];
+            int? constant = null;
+            for (int i = 0; i < il.Length;)
+            {
+                short code = il[i] == 0xFE ? (short)(0xFE00 | il[i + 1]) : il[i];
+                i += il[i] == 0xFE ? 2 : 1;
+                OperandType operand = OperandTypes[code];
+                if (code == OpCodes.Ldc_I4.Value)
+                    constant = BitConverter.ToInt32(il, i);
+                else if (code == OpCodes.Stsfld.Value && constant != null)
+                {
+                    fields[constant.Value] = holder.Module.ResolveField(BitConverter.ToInt32(il, i), holder.GetGenericArguments(), null).Name;
+                    constant = null;
+                }
+                i += operand switch
+                {
+                    OperandType.InlineNone => 0,
+                    OperandType.ShortInlineBrTarget or OperandType.ShortInlineI or OperandType.ShortInlineVar => 1,
+                    OperandType.InlineVar => 2,
+                    OperandType.InlineI8 or OperandType.InlineR => 8,
+                    OperandType.InlineSwitch => 4 + 4 * BitConverter.ToInt32(il, i),
+                    _ => 4,
+                };
+            }
+            return fields;
+        }
+
+        // A few proxies name their handles by hand (Ctor, GetTypeId, TypeIdGetterPtr, GetBuildingMethod, OnEventPtr):
+        // these give the method's name and no signature.
+        private static string HandNamed(string field)
+        {
+            string name = Regex.Replace(field, "(GetterPtr|Ptr|Method)$", "");
+            if (field.EndsWith("GetterPtr") || name is "TypeId" or "TypeKey" or "TypeObject")
+                return "get_" + name;
+            if (name is "Ctor" or "Constructor")
+                return "_ctor";
+            return Regex.IsMatch(name, "^[GS]et[A-Z]") ? (name[0] == 'G' ? "get_" : "set_") + name.Substring(3) : name;
+        }
+
+        // Without a signature, a call with no instance is taken as static.
+        private static bool IsStatic(NativeMethod method, IntPtr obj) => method.Signature.Contains("Static_") || method.Signature.Length == 0 && obj == IntPtr.Zero;
 
         public static IntPtr VirtualMethodOf(IntPtr obj, IntPtr method)
         {
@@ -199,8 +250,7 @@ namespace Il2CppInterop.Runtime
                 if (!Methods.TryGetValue(methodHandle, out NativeMethod method))
                     throw new NativeException("System.ArgumentException", $"0x{methodHandle:x} is no method");
                 Resolve(method);
-                bool isStatic = method.Signature.Contains("Static_");
-                if (!isStatic && obj == IntPtr.Zero)
+                if (!IsStatic(method, obj) && obj == IntPtr.Zero)
                     throw new NativeException("System.NullReferenceException", $"{method.Class.FullName}.{method.Name} called on null");
                 if (method.Class.Bodies.TryGetValue(method.Name, out NativeBody body))
                     return body(obj, new NativeArgs(args));
@@ -219,14 +269,12 @@ namespace Il2CppInterop.Runtime
             string name = method.Name;
             string[] types = method.Signature.Split('_');
             int typesFrom = Array.FindLastIndex(types, t => t is "Public" or "Private" or "Protected" or "Internal" or "Static" or "Virtual" or "Final" or "New" or "Abstract" or "HideBySig" or "get" or "set") + 1;
-            string returnType = typesFrom < types.Length ? types[typesFrom] : null;
-            if (name is "_ctor" or "Ctor" or "InitMeta" or "InitObject" || name.EndsWith("_InitMeta") || name.EndsWith("_InitObject"))
+            string returnType = typesFrom < types.Length && types[typesFrom].Length > 0 ? types[typesFrom] : null;
+            if (name is "_ctor" or "InitMeta" or "InitObject" || name.EndsWith("_InitMeta") || name.EndsWith("_InitObject"))
                 return IntPtr.Zero;
-            if (name is "TypeId" or "TypeKey" or "TypeObject" or "GetTypeId" or "GetTypeKey" or "GetTypeObject")
-                name = "get_" + name.Replace("GetType", "Type");
             if (name == "ToString")
                 return NewString(Describe(obj));
-            if (name is "Raise" or "Create")
+            if (name is "Raise" or "Create" && IsStatic(method, obj))
             {
                 // Each argument is kept under its parameter's type name, e.g. Raise(BoltEntity, EntityTargets).
                 IntPtr raised = NewObject(method.Class.Handle);
@@ -252,7 +300,7 @@ namespace Il2CppInterop.Runtime
             if (get >= 0)
             {
                 string member = name.Substring(get + 4);
-                if (method.Signature.Contains("Static_"))
+                if (IsStatic(method, obj))
                     return StaticValue(method.Class, member);
                 if (ObjectAt(obj).Fields.TryGetValue(member, out IntPtr stored))
                     return stored;
@@ -282,7 +330,7 @@ namespace Il2CppInterop.Runtime
         private static IntPtr StaticValue(NativeClass klass, string name)
         {
             StaticField field = StaticFieldsByName.TryGetValue((klass.Handle, name), out StaticField f) ? f : null;
-            return field?.Value == null ? IntPtr.Zero : MemoryMarshal.Read<IntPtr>(field.Value);
+            return field?.Value ?? IntPtr.Zero;
         }
 
         // ---- objects, boxes, strings ----
@@ -362,24 +410,23 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr FieldOf(IntPtr klass, string name)
         {
-            if (!StaticFieldsByName.TryGetValue((klass, name), out StaticField field))
+            if (!StaticFieldsByName.TryGetValue((ClassAt(klass).Handle, name), out StaticField field))
             {
                 field = new StaticField { Handle = Allocate(IntPtr.Size) };
-                StaticFieldsByName[(ClassAt(klass).Handle, name)] = field;
+                StaticFieldsByName[(klass, name)] = field;
                 StaticFields[field.Handle] = field;
             }
             return field.Handle;
         }
 
-        // An object field is set with the object's pointer, a value-type field with its bytes (SetStaticValue); an unset field leaves the destination as it is.
+        // A static field holds the pointer it was set to; an unset one leaves the destination as it is.
         public static void GetStatic(IntPtr field, IntPtr destination)
         {
-            byte[] value = StaticFields[field].Value;
-            if (value != null)
-                value.CopyTo(new Span<byte>((void*)destination, value.Length));
+            if (StaticFields[field].Value is IntPtr value)
+                *(IntPtr*)destination = value;
         }
 
-        public static void SetStatic(IntPtr field, IntPtr objectPointer) => StaticFields[field].Value = BitConverter.GetBytes((long)objectPointer);
+        public static void SetStatic(IntPtr field, IntPtr objectPointer) => StaticFields[field].Value = objectPointer;
 
         // ---- the game's side ----
 
@@ -395,12 +442,5 @@ namespace Il2CppInterop.Runtime
         public static T GetValue<T>(IntPtr obj, string name) where T : unmanaged => *(T*)(GetField(obj, name) + HeaderSize);
 
         public static void SetStaticObject(string ns, string className, string fieldName, IntPtr value) => SetStatic(FieldOf(ClassOf(UserAssembly, ns, className), fieldName), value);
-
-        public static void SetStaticValue<T>(string ns, string className, string fieldName, T value) where T : unmanaged
-        {
-            byte[] bytes = new byte[sizeof(T)];
-            MemoryMarshal.Write(bytes, in value);
-            StaticFields[FieldOf(ClassOf(UserAssembly, ns, className), fieldName)].Value = bytes;
-        }
     }
 }
