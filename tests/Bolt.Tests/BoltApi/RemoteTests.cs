@@ -11,6 +11,8 @@ using Xunit;
 
 namespace Bolt.Tests.BoltApi
 {
+	using BoltConnection = global::Bolt.Api.BoltConnection;
+
 	public class RemoteTests
 	{
 		private readonly BackendServer backend = new BackendServer();
