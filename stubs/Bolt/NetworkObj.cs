@@ -43,8 +43,12 @@ namespace Bolt
     public interface INetworkCommandData { }
     public interface IEntityEventListener { }
 
+    /// <summary>What a property's PropertyMeta points at: the meta that holds the property.</summary>
+    public interface IProperty_Meta { }
+    public abstract class NetworkProperty_Meta : IProperty_Meta { }
+
     /// <summary>The description of a networked type: its counts and the property table its InitMeta builds.</summary>
-    public abstract class NetworkObj_Meta
+    public abstract class NetworkObj_Meta : NetworkProperty_Meta
     {
         public struct Offsets
         {
@@ -117,8 +121,6 @@ namespace Bolt
         internal int SmoothFrames;
     }
 
-    public abstract class NetworkProperty_Meta : NetworkObj_Meta { }
-
     /// <summary>
     /// A networked object. The root of a tree owns the storage and the object table; a child placed by its parent's
     /// InitObject (through Init) shares them at its own offsets.
@@ -147,6 +149,7 @@ namespace Bolt
             objects = new NetworkObj[Math.Max(1, Meta.CountObjects)];
             objects[0] = this;
             Meta.InitObject(this, new NetworkObj_Meta.Offsets(0, 0, 0));
+            storage.CreateTransforms();
         }
 
         internal void Init(string path, NetworkObj parent, NetworkObj_Meta.Offsets offsets)
@@ -177,6 +180,14 @@ namespace Bolt
             Root = root;
             Values = new NetworkValue[root.Meta.CountStorage];
             Changed = new bool[root.Meta.CountProperties];
+        }
+
+        /// <summary>Gives each transform property of the tree its NetworkTransform, once the objects are placed.</summary>
+        internal void CreateTransforms()
+        {
+            foreach (NetworkPropertyInfo info in Root.Meta.Properties)
+                if (info != null && info.Property is NetworkProperty_Transform && Root.Objects[info.OffsetObjects] != null)
+                    Values[Root.Objects[info.OffsetObjects].OffsetStorage + info.Property.OffsetStorage].Transform = new NetworkTransform();
         }
 
         internal void AddCallback(string path, Action callback)

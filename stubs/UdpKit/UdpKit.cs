@@ -5,6 +5,16 @@ namespace UdpKit
 {
     public enum UdpChannel { }
 
+    /// <summary>The transport link under a connection, with the role of the peer at its other end.</summary>
+    public class UdpConnection
+    {
+        public bool IsServer { get; set; }
+        public bool IsClient { get; set; }
+    }
+
+    /// <summary>Named only by an alias in the user code.</summary>
+    public class UdpString { }
+
     /// <summary>A bit stream over a byte buffer: values are written and read least significant bit first.</summary>
     public class UdpStream
     {
@@ -43,7 +53,7 @@ namespace UdpKit
             return value;
         }
 
-        public void WriteBool(bool value) { WriteBits(value ? 1UL : 0UL, 1); }
+        public bool WriteBool(bool value) { WriteBits(value ? 1UL : 0UL, 1); return value; }
         public bool ReadBool() { return ReadBits(1) == 1UL; }
 
         public void WriteByte(byte value, int bits) { WriteBits(value, bits); }
@@ -73,6 +83,11 @@ namespace UdpKit
 namespace UdpKit.Platform
 {
     public abstract class UdpPlatform { }
+}
+
+namespace UdpKit.Platform.Photon
+{
+    internal static class NamespaceMarker { }
 }
 
 namespace UdpKit.Unsafe

@@ -181,7 +181,7 @@ namespace Bolt {
 		/// targets are ignored.
 		/// </summary>
 		void Bolt.IEventFactory.Dispatch(Bolt.Event ev, object target) {
-			var listener = target as Bolt.IDestroyHorseResponseListener;
+			var listener = target as global::IDestroyHorseResponseListener;
 			if (listener != null) 
 				listener.OnEvent((Bolt.DestroyHorseResponse)ev);
 		}
