@@ -1,3 +1,4 @@
+using Bolt;
 /// <summary>
 /// Metadata and factory for the boss state. One static instance describes the property layout, and
 /// a pool reuses state objects.

@@ -27,7 +27,7 @@ internal class CraneState_Meta : NetworkState_Meta, ISerializerFactory, IFactory
     /// will not match it to the same type.
     /// </summary>
     UniqueId IFactory.TypeKey { get { return new UniqueId(0x9C, 0xAE, 0x3D, 0x90, 0xFF, 0x8D, 0x34, 0x41, 0xAB, 0xB1, 0x47, 0x8B, 0x55, 0xFE, 0xE5, 0xC3); } }
-    Type IFactory.TypeObject { get { return typeof(global::ICraneState); } }
+    Type IFactory.TypeObject { get { return typeof(global::Bolt.ICraneState); } }
     
     /// <summary>
     /// Empty because the crane state has no nested arrays or objects; every property sits directly
@@ -178,7 +178,7 @@ internal class CraneState_Meta : NetworkState_Meta, ISerializerFactory, IFactory
     
     object IFactory.Create()
     {
-        return new global::CraneState();
+        return new global::Bolt.CraneState();
     }
 }
 

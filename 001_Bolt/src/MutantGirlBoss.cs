@@ -6,7 +6,7 @@ using UnityEngine;
 /// changed only when the new value differs, so writing an equal value sends nothing.
 /// </summary>
 class MutantGirlBoss : global::Bolt.NetworkState, global::IMutantGirlBoss {
-  public MutantGirlBoss() : base(global::MutantGirlBoss_Meta.Instance) {
+  public MutantGirlBoss() : base(global::Bolt.MutantGirlBoss_Meta.Instance) {
   }
   public UnityEngine.Vector3 CharacterScale {
     get {

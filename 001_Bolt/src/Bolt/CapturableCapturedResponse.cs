@@ -166,7 +166,7 @@ namespace Bolt {
 		/// Targets that do not implement the listener interface are skipped without error.
 		/// </summary>
 		void Bolt.IEventFactory.Dispatch(Bolt.Event ev, object target) {
-			var listener = target as Bolt.ICapturableCapturedResponseListener;
+			var listener = target as global::ICapturableCapturedResponseListener;
 			if (listener != null) 
 				listener.OnEvent((Bolt.CapturableCapturedResponse)ev);
 		}

@@ -12,7 +12,7 @@ namespace Bolt
     internal class CraneState : NetworkState, ICraneState, IBuildingDestructibleState, IBuildingState, IHierarchyObjectState, IState
     {
         public CraneState()
-            : base((NetworkState_Meta)global::Bolt.CraneState_Meta.Instance)
+            : base((NetworkState_Meta)global::CraneState_Meta.Instance)
         {
         }
 
