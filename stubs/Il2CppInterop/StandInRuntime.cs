@@ -63,7 +63,7 @@ namespace Il2CppInterop.Runtime
         private sealed class StaticField
         {
             public IntPtr Handle;
-            public IntPtr? Value;
+            public IntPtr Value;
         }
 
         private static readonly Dictionary<(string, string, string), NativeClass> ClassesByName = new();
@@ -419,12 +419,8 @@ namespace Il2CppInterop.Runtime
             return field.Handle;
         }
 
-        // A static field holds the pointer it was set to; an unset one leaves the destination as it is.
-        public static void GetStatic(IntPtr field, IntPtr destination)
-        {
-            if (StaticFields[field].Value is IntPtr value)
-                *(IntPtr*)destination = value;
-        }
+        // A static field holds the pointer it was set to; an unset one reads as null.
+        public static void GetStatic(IntPtr field, IntPtr destination) => *(IntPtr*)destination = StaticFields[field].Value;
 
         public static void SetStatic(IntPtr field, IntPtr objectPointer) => StaticFields[field].Value = objectPointer;
 
