@@ -168,6 +168,13 @@ namespace Il2CppInterop.Runtime
             }
             method.Name = split < 0 ? HandNamed(text) : text.Substring(0, split);
             method.Signature = split < 0 ? "" : text.Substring(split + 1);
+            // A hand-named RaiseEntity or CreateConnection names its parameter in words.
+            Match raise = Regex.Match(method.Name, "^(Raise|Create)(Entity|Connection)?$");
+            if (split < 0 && raise.Success)
+            {
+                method.Name = raise.Groups[1].Value;
+                method.Signature = $"Static_{method.Class.Name}_" + (raise.Groups[2].Success ? "Bolt" + raise.Groups[2].Value + "_" : "") + "0";
+            }
         }
 
         private static readonly Dictionary<Type, Dictionary<int, string>> TokenFields = new();
