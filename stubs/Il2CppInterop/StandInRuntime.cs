@@ -63,7 +63,7 @@ namespace Il2CppInterop.Runtime
         private sealed class StaticField
         {
             public IntPtr Handle;
-            public IntPtr? Value;
+            public IntPtr Value;
         }
 
         private static readonly Dictionary<(string, string, string), NativeClass> ClassesByName = new();
@@ -168,6 +168,13 @@ namespace Il2CppInterop.Runtime
             }
             method.Name = split < 0 ? HandNamed(text) : text.Substring(0, split);
             method.Signature = split < 0 ? "" : text.Substring(split + 1);
+            // A hand-named RaiseEntity or CreateConnection names its parameter in words.
+            Match raise = Regex.Match(method.Name, "^(Raise|Create)(Entity|Connection)?$");
+            if (split < 0 && raise.Success)
+            {
+                method.Name = raise.Groups[1].Value;
+                method.Signature = $"Static_{method.Class.Name}_" + (raise.Groups[2].Success ? "Bolt" + raise.Groups[2].Value + "_" : "") + "0";
+            }
         }
 
         private static readonly Dictionary<Type, Dictionary<int, string>> TokenFields = new();
@@ -419,12 +426,8 @@ namespace Il2CppInterop.Runtime
             return field.Handle;
         }
 
-        // A static field holds the pointer it was set to; an unset one leaves the destination as it is.
-        public static void GetStatic(IntPtr field, IntPtr destination)
-        {
-            if (StaticFields[field].Value is IntPtr value)
-                *(IntPtr*)destination = value;
-        }
+        // A static field holds the pointer it was set to; an unset one reads as null.
+        public static void GetStatic(IntPtr field, IntPtr destination) => *(IntPtr*)destination = StaticFields[field].Value;
 
         public static void SetStatic(IntPtr field, IntPtr objectPointer) => StaticFields[field].Value = objectPointer;
 
