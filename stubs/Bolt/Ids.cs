@@ -79,7 +79,7 @@ namespace Bolt
     }
 
     public enum MecanimMode { Disabled, Parameter, LayerWeight, None, Property, Off, Trigger, Ignore, Override, False = Disabled }
-    public enum MecanimDirection { UsingAnimatorMethods, UsingBoltProperties, ToMecanim, MecanimToProperty, Both, Set, Unset, WriteOnly }
+    public enum MecanimDirection { UsingAnimatorMethods, UsingBoltProperties, ToMecanim, MecanimToProperty, Both, Set, Unset, WriteOnly, None }
     public enum TransformSpaces { Local, World }
     public enum StringEncodings { ASCII, UTF8 }
     [Flags] public enum NetworkPropertyFlags { None = 0, Readable = 1, Writable = 2 }
