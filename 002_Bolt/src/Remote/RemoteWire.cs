@@ -11,7 +11,7 @@ namespace Bolt.Api
     /// <summary>
     /// How values travel in requests, replies and events: a lone message travels as itself; any other list of
     /// values travels as a message whose field i holds value i, a plain value in its well-known wrapper
-    /// message, an array as a repeated field and a null as an absent field.
+    /// message, an array as a repeated field and a null (argument or array item) as an absent field.
     /// </summary>
     internal static class RemoteWire
     {
@@ -26,7 +26,10 @@ namespace Bolt.Api
                 if (values[i] is Array array && !(array is byte[]))
                 {
                     foreach (object item in array)
-                        WriteField(output, i + 1, item);
+                    {
+                        if (item != null)
+                            WriteField(output, i + 1, item);
+                    }
                 }
                 else if (values[i] != null)
                     WriteField(output, i + 1, values[i]);
