@@ -20,7 +20,6 @@ public static partial class Program
     static partial void RunLegacy()
     {
         Console.WriteLine("J5 legacy 0.x code");
-        BoltFactories.Register(typeof(IPlaceFirework).Assembly);
         BoltInternal.BoltCore.isServer = true;
         BoltInternal.BoltCore.isClient = false;
         BoltConnection toClient = new BoltConnection("client");

@@ -58,7 +58,11 @@ public static partial class Program
         Console.WriteLine("J3 command: Input.Confirm={0} Input.TimeStamp={1} Result.TimeStamp={2}",
             command.Input.Confirm, command.Input.TimeStamp, command.Result.TimeStamp);
 
-        // J4: the asset name table.
+        // J4: the scene table, filled as the host's scene list would, and the asset name table.
+        BoltScenes.nameLookup["Arena"] = 3;
+        BoltScenes.indexLookup[3] = "Arena";
+        int arena = BoltInternal.BoltScenes_Internal.GetSceneIndex("Arena");
+        Console.WriteLine("J4 scene: Arena -> {0} -> {1}", arena, BoltInternal.BoltScenes_Internal.GetSceneName(arena));
         Console.WriteLine("J4 asset: {0}", BoltAssets.Combine(BoltAssets.TankState.ToString(), BoltAssets.TankState.TankTransform));
 
         RunLegacy();

@@ -113,6 +113,16 @@ namespace Bolt.Tests.BoltUser
         }
 
         [Fact]
+        public void J4_SceneTableLooksUpBothWaysAndRefusesUnknownNames()
+        {
+            BoltScenes.nameLookup["Arena"] = 3;
+            BoltScenes.indexLookup[3] = "Arena";
+
+            Assert.Equal("Arena", BoltInternal.BoltScenes_Internal.GetSceneName(BoltInternal.BoltScenes_Internal.GetSceneIndex("Arena")));
+            Assert.Throws<System.Collections.Generic.KeyNotFoundException>(() => BoltInternal.BoltScenes_Internal.GetSceneIndex("Nowhere"));
+        }
+
+        [Fact]
         public void OnlyTheOwnerWritesAndAnotherPeersWriteOnlyLogs()
         {
             ISharedDropState proxy = BoltNetwork.Instantiate(typeof(ISharedDropState), peer).GetState<ISharedDropState>();

@@ -22,7 +22,6 @@ namespace BoltUser.Tests
 
         public LegacyTests()
         {
-            BoltFactories.Register(typeof(IPlaceFirework).Assembly);
             BoltInternal.BoltCore.isServer = true;
             BoltInternal.BoltCore.isClient = false;
             BoltInternal.BoltCore.frame = 0;
