@@ -13,8 +13,8 @@ namespace Bolt.Api
     {
         private static readonly string[] ServiceAttributes =
         {
-            "GDGGHADBCCBEFCF", "EDBFFFEHDAHFCBH", "RemoteService", "RpcService", "RpcServiceMetaData", "ServiceDescriptor",
-            "ServiceDesc", "RpcServiceInterfaceName", "Service", "GrpcService", "BackwardCompatiblePrefix"
+            "GDGGHADBCCBEFCF", "EDBFFFEHDAHFCBH", "RemoteService", "RpcService", "ServiceDescriptor", "GrpcService",
+            "BackwardCompatiblePrefix"
         };
         private static readonly string[] ListenerAttributes =
         {
@@ -22,7 +22,7 @@ namespace Bolt.Api
         };
         private static readonly string[] EventAttributes =
         {
-            "CCCGAEBEHHDBGEG", "DFHBGFBAFHCDFEH", "RemoteEvent", "RemoteMethod", "RpcName", "RpcMethodDesc"
+            "CCCGAEBEHHDBGEG", "DFHBGFBAFHCDFEH", "RemoteEvent", "RemoteMethod", "RpcName"
         };
 
         public static string ServiceName(Type client)
