@@ -32,6 +32,4 @@ public static partial class Program
 
 		RunRemote();
 	}
-
-	static partial void RunRemote();
 }

@@ -9,7 +9,7 @@ public static partial class Program
 	/// J8, J9: the host starts the backend, creates a client on a connection to it, calls a remote method and
 	/// registers a listener for the events the backend pushes.
 	/// </summary>
-	static partial void RunRemote()
+	static void RunRemote()
 	{
 		BackendServer backend = new BackendServer();
 		backend.Handle<GGGAGGAEECFDFHD, GGBBHAFHBFBDCBE>("FriendsRemoteService", "getPlayerFriendsCount2",
