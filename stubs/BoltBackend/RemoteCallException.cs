@@ -5,13 +5,11 @@ namespace BoltBackend
 {
     public class RemoteCallException : Exception
     {
-        public string Service { get; }
         public string Method { get; }
 
         public RemoteCallException(string service, string method, string message, Exception inner = null)
             : base(service + "." + method + ": " + message, inner)
         {
-            Service = service;
             Method = method;
         }
     }
