@@ -10,11 +10,9 @@ using Bolt.Api;
 /// </summary>
 public class BoltClient : IRpcService
 {
-    private string serviceName;
-
     public BoltConnection Connection { get; set; }
 
-    public string ServiceName => serviceName ??= RemoteRoutes.ServiceName(GetType());
+    public string ServiceName => RemoteRoutes.ServiceName(GetType());
 
     protected async Task<TResult> CallRemote<TResult>(string method, CancellationToken cancellationToken, params object[] arguments)
     {
