@@ -6,13 +6,9 @@ public class ADAGEABCFEAABFD : BoltClient { }
 
 public class RemoteService : BoltClient { }
 
-public class BoltRemoteApi : BoltClient { }
-
 public class AbstractRpcClient : BoltClient { }
 
 public class RpcClientBase : BoltClient { }
-
-public interface IBoltRemoteApi : IRpcService { }
 
 public interface RpcService : IRpcService { }
 
