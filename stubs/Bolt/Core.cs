@@ -60,8 +60,6 @@ namespace Photon.Bolt
 
         static ulong lastNetworkId;
 
-        internal static NetworkId NextNetworkId() { return new NetworkId(++lastNetworkId); }
-
         /// <summary>
         /// Attaches a new entity whose state is made by the state factory registered for that state type. With no source
         /// this peer owns it; with a source it is the proxy of an entity that peer owns.
@@ -69,18 +67,24 @@ namespace Photon.Bolt
         public static BoltEntity Instantiate(Type state, CoreConnection source = null)
         {
             NetworkState serializer = Factory.NewState(state);
-            BoltEntity unityObject = new UnityEngine.GameObject(state.Name).AddComponent<BoltEntity>();
-            Entity entity = new Entity
+            BoltEntity unityObject = Attach(state.Name, serializer, source);
+            serializer.Entity = unityObject.entity;
+            return unityObject;
+        }
+
+        /// <summary>Attaches a new entity, with the next network id, on a new game object of that name.</summary>
+        internal static BoltEntity Attach(string name, NetworkState serializer, CoreConnection source)
+        {
+            BoltEntity unityObject = new UnityEngine.GameObject(name).AddComponent<BoltEntity>();
+            unityObject.entity = new Entity
             {
                 UnityObject = unityObject,
                 Serializer = serializer,
                 IsOwner = source == null,
                 Source = source,
-                NetworkId = NextNetworkId(),
+                NetworkId = new NetworkId(++lastNetworkId),
                 IsAttached = true
             };
-            serializer.Entity = entity;
-            unityObject.entity = entity;
             return unityObject;
         }
 

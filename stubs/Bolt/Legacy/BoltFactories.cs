@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using UdpKit;
-using UnityEngine;
 
 /// <summary>The event, state and command factories of the user assembly, the registered receivers, and the entities whose state is of this generation.</summary>
 public static class BoltFactories
@@ -66,13 +65,11 @@ public static class BoltFactories
     /// </summary>
     public static BoltEntity Instantiate(Type stateType, BoltConnection source = null)
     {
-        BoltEntity unityObject = new GameObject(stateType.Name).AddComponent<BoltEntity>();
-        Bolt.Entity entity = new Bolt.Entity { UnityObject = unityObject, IsOwner = source == null, Source = source, NetworkId = BoltNetwork.NextNetworkId(), IsAttached = true };
-        unityObject.entity = entity;
+        BoltEntity unityObject = BoltNetwork.Attach(stateType.Name, null, source);
         BoltState state = (BoltState)Get(states, stateType).Create();
         state._entity = unityObject;
         BoltEntityLegacy.Data(unityObject).state = state;
-        entities[entity.NetworkId.PackedValue] = unityObject;
+        entities[unityObject.networkId.PackedValue] = unityObject;
         state.Initialize();
         return unityObject;
     }
