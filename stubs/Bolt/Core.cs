@@ -54,7 +54,6 @@ namespace Photon.Bolt
         public static bool isRunning { get { return CoreRuntime.isServer || CoreRuntime.isClient; } }
         public static bool IsServer { get { return isServer; } }
         public static bool IsClient { get { return isClient; } }
-        public static bool IsRunning { get { return isRunning; } }
         public static int frame { get { return CoreRuntime.frame; } }
         public static IEnumerable<CoreConnection> connections { get { return CoreRuntime.connections; } }
 
@@ -171,8 +170,6 @@ namespace Bolt
 
         internal Event(Event_Meta meta) : base(meta) { }
 
-        public bool IsGlobalEvent { get { return (object)TargetEntity == null; } }
-
         internal void IncrementRefs() { ++refs; }
 
         internal void DecrementRefs()
@@ -255,8 +252,6 @@ namespace Bolt
             byKey[factory.TypeKey] = factory;
             byType[factory.TypeObject] = factory;
         }
-
-        public static bool IsRegistered(UniqueId key) { return byKey.ContainsKey(key); }
 
         static IFactory Get(UniqueId key)
         {

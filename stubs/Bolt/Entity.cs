@@ -64,22 +64,6 @@ namespace Photon.Bolt
             entity.Commands.Enqueue((Command)((NetworkObj)data).Root);
         }
 
-        /// <summary>The owner takes control of its own entity.</summary>
-        public void TakeControl()
-        {
-            if (!isOwner) throw new BoltException("Only the owner can take control of an entity");
-            entity.HasControl = true;
-            entity.Controller = null;
-        }
-
-        /// <summary>The owner hands control to the peer behind the connection.</summary>
-        public void AssignControl(CoreConnection connection)
-        {
-            if (!isOwner) throw new BoltException("Only the owner can assign control of an entity");
-            entity.HasControl = false;
-            entity.Controller = connection;
-        }
-
         public override string ToString() { return isAttached ? entity.ToString() : "[BoltEntity detached]"; }
     }
 

@@ -21,7 +21,6 @@ namespace Bolt
         public UniqueId(byte[] bytes) { guid = new Guid(bytes); }
         public UniqueId(string guid) { this.guid = new Guid(guid); }
 
-        public bool IsNone { get { return guid == Guid.Empty; } }
         public bool Equals(UniqueId other) { return guid == other.guid; }
         public override bool Equals(object obj) { return obj is UniqueId u && Equals(u); }
         public override int GetHashCode() { return guid.GetHashCode(); }
@@ -46,7 +45,6 @@ namespace Bolt
     {
         public readonly ulong PackedValue;
         public NetworkId(ulong packedValue) { PackedValue = packedValue; }
-        public bool IsZero { get { return PackedValue == 0; } }
         public bool Equals(NetworkId other) { return PackedValue == other.PackedValue; }
         public override bool Equals(object obj) { return obj is NetworkId n && Equals(n); }
         public override int GetHashCode() { return PackedValue.GetHashCode(); }

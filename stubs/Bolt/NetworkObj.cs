@@ -36,7 +36,6 @@ namespace Bolt
     {
         /// <summary>Calls the callback each time the property at this path really changes.</summary>
         void AddCallback(string path, Action callback);
-        void RemoveCallback(string path, Action callback);
     }
 
     public interface IProtocolToken { }
@@ -196,11 +195,6 @@ namespace Bolt
             list.Add(callback);
         }
 
-        internal void RemoveCallback(string path, Action callback)
-        {
-            if (callbacks.TryGetValue(path, out List<Action> list)) list.Remove(callback);
-        }
-
         /// <summary>Marks the property changed, fires a set trigger and calls the callbacks registered for its path.</summary>
         public void PropertyChanged(int propertyIndex)
         {
@@ -230,25 +224,8 @@ namespace Bolt
         }
     }
 
-    /// <summary>A networked transform: the engine transform it follows and its last position and rotation.</summary>
-    public class NetworkTransform
-    {
-        public Transform Simulate;
-        public Transform Render;
-        public Vector3 Position;
-        public Quaternion Rotation = Quaternion.identity;
-        public void SetTransforms(Transform simulate) { SetTransforms(simulate, null); }
-        public void SetTransforms(Transform simulate, Transform render)
-        {
-            Simulate = simulate;
-            Render = render;
-            if (simulate != null)
-            {
-                Position = simulate.position;
-                Rotation = simulate.rotation;
-            }
-        }
-    }
+    /// <summary>The networked transform a transform property hands out; this project calls none of its members.</summary>
+    public class NetworkTransform { }
 
     /// <summary>One storage slot; a property uses the field of its kind.</summary>
     public struct NetworkValue
@@ -300,7 +277,6 @@ namespace Bolt
         internal NetworkState(NetworkState_Meta meta) : base(meta) { }
 
         public void AddCallback(string path, Action callback) { Storage.AddCallback(path, callback); }
-        public void RemoveCallback(string path, Action callback) { Storage.RemoveCallback(path, callback); }
         public void Dispose() { }
     }
 
@@ -366,25 +342,11 @@ namespace Bolt
         internal override void Set(ref NetworkValue value, Vector3 item) { value.Vector3 = item; }
     }
 
-    public class NetworkArray_Quaternion : NetworkArray_Values<Quaternion>
-    {
-        public NetworkArray_Quaternion(int length, int stride) : base(length, stride) { }
-        internal override Quaternion Get(NetworkValue value) { return value.Quaternion; }
-        internal override void Set(ref NetworkValue value, Quaternion item) { value.Quaternion = item; }
-    }
-
     public class NetworkArray_String : NetworkArray_Values<string>
     {
         public NetworkArray_String(int length, int stride) : base(length, stride) { }
         internal override string Get(NetworkValue value) { return value.String; }
         internal override void Set(ref NetworkValue value, string item) { value.String = item; }
-    }
-
-    public class NetworkArray_Entity : NetworkArray_Values<Entity>
-    {
-        public NetworkArray_Entity(int length, int stride) : base(length, stride) { }
-        internal override Entity Get(NetworkValue value) { return value.Entity; }
-        internal override void Set(ref NetworkValue value, Entity item) { value.Entity = item; }
     }
 
     public class NetworkArray_ProtocolToken : NetworkArray_Values<IProtocolToken>

@@ -178,8 +178,6 @@ namespace Bolt
     public class NetworkProperty_Color : NetworkProperty { }
     public class NetworkProperty_Color32 : NetworkProperty { }
     public class NetworkProperty_PrefabId : NetworkProperty { }
-    public class NetworkProperty_Matrix4x4 : NetworkProperty { }
-    public class NetworkProperty_Object : NetworkProperty { }
 
     /// <summary>A row of a meta's property table: the property and the object slot that holds it.</summary>
     public class NetworkPropertyInfo
