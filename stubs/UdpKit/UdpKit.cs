@@ -19,7 +19,8 @@ namespace UdpKit
     public class UdpStream
     {
         public byte[] Data;
-        public int Ptr;
+        /// <summary>The next bit to write or read.</summary>
+        public int Position;
         public int Length;
 
         public UdpStream(byte[] data) : this(data, data.Length) { }
@@ -29,27 +30,25 @@ namespace UdpKit
             Length = length << 3;
         }
 
-        public int Position { get { return Ptr; } set { Ptr = value; } }
-        public bool CanWrite(int bits) { return Ptr + bits <= Length; }
-        public bool CanRead(int bits) { return Ptr + bits <= Length; }
+        bool Fits(int bits) { return Position + bits <= Length; }
 
         void WriteBits(ulong value, int bits)
         {
-            if (!CanWrite(bits)) throw new InvalidOperationException("UdpStream overflow: " + bits + " bits at " + Ptr + " of " + Length);
-            for (int i = 0; i < bits; ++i, ++Ptr)
+            if (!Fits(bits)) throw new InvalidOperationException("UdpStream overflow: " + bits + " bits at " + Position + " of " + Length);
+            for (int i = 0; i < bits; ++i, ++Position)
             {
-                int mask = 1 << (Ptr & 7);
-                if (((value >> i) & 1UL) != 0) Data[Ptr >> 3] |= (byte)mask;
-                else Data[Ptr >> 3] &= (byte)~mask;
+                int mask = 1 << (Position & 7);
+                if (((value >> i) & 1UL) != 0) Data[Position >> 3] |= (byte)mask;
+                else Data[Position >> 3] &= (byte)~mask;
             }
         }
 
         ulong ReadBits(int bits)
         {
-            if (!CanRead(bits)) throw new InvalidOperationException("UdpStream underflow: " + bits + " bits at " + Ptr + " of " + Length);
+            if (!Fits(bits)) throw new InvalidOperationException("UdpStream underflow: " + bits + " bits at " + Position + " of " + Length);
             ulong value = 0;
-            for (int i = 0; i < bits; ++i, ++Ptr)
-                if ((Data[Ptr >> 3] & (1 << (Ptr & 7))) != 0) value |= 1UL << i;
+            for (int i = 0; i < bits; ++i, ++Position)
+                if ((Data[Position >> 3] & (1 << (Position & 7))) != 0) value |= 1UL << i;
             return value;
         }
 
@@ -82,7 +81,7 @@ namespace UdpKit
 
 namespace UdpKit.Platform
 {
-    public abstract class UdpPlatform { }
+    internal static class NamespaceMarker { }
 }
 
 namespace UdpKit.Platform.Photon
