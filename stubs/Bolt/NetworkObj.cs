@@ -211,17 +211,11 @@ namespace Bolt
         }
     }
 
-    /// <summary>A local trigger: the frame it was last set on and the bits of the frames it was set in.</summary>
+    /// <summary>A local trigger: the frame it was last updated on, which PropertyChanged compares with the core's frame.</summary>
     public struct NetworkTrigger
     {
         public int Frame;
-        public int History;
-        public void Update(int frame, bool set)
-        {
-            if (frame > Frame) History <<= Math.Min(31, frame - Frame);
-            Frame = frame;
-            if (set) History |= 1;
-        }
+        public void Update(int frame, bool set) { Frame = frame; }
     }
 
     /// <summary>The networked transform a transform property hands out; this project calls none of its members.</summary>
