@@ -67,7 +67,7 @@ namespace Bolt
 
         public UniqueId TypeKey { get { return this is IFactory f ? f.TypeKey : UniqueId.None; } }
 
-        /// <summary>Runs after the generated InitMeta has filled the table; every slot must then hold a property.</summary>
+        /// <summary>Runs after the generated InitMeta has filled the table; a meta that made no table gets one of CountProperties empty slots.</summary>
         internal virtual void InitMeta()
         {
             if (Properties == null) Properties = new NetworkPropertyInfo[CountProperties];
