@@ -54,13 +54,10 @@ namespace Photon.Bolt
         public static bool isRunning { get { return CoreRuntime.isServer || CoreRuntime.isClient; } }
         public static bool IsServer { get { return isServer; } }
         public static bool IsClient { get { return isClient; } }
-        public static bool IsRunning { get { return isRunning; } }
         public static int frame { get { return CoreRuntime.frame; } }
         public static IEnumerable<CoreConnection> connections { get { return CoreRuntime.connections; } }
 
         static ulong lastNetworkId;
-
-        internal static NetworkId NextNetworkId() { return new NetworkId(++lastNetworkId); }
 
         /// <summary>
         /// Attaches a new entity whose state is made by the state factory registered for that state type. With no source
@@ -69,18 +66,24 @@ namespace Photon.Bolt
         public static BoltEntity Instantiate(Type state, CoreConnection source = null)
         {
             NetworkState serializer = Factory.NewState(state);
-            BoltEntity unityObject = new UnityEngine.GameObject(state.Name).AddComponent<BoltEntity>();
-            Entity entity = new Entity
+            BoltEntity unityObject = Attach(state.Name, serializer, source);
+            serializer.Entity = unityObject.entity;
+            return unityObject;
+        }
+
+        /// <summary>Attaches a new entity, with the next network id, on a new game object of that name.</summary>
+        internal static BoltEntity Attach(string name, NetworkState serializer, CoreConnection source)
+        {
+            BoltEntity unityObject = new UnityEngine.GameObject(name).AddComponent<BoltEntity>();
+            unityObject.entity = new Entity
             {
                 UnityObject = unityObject,
                 Serializer = serializer,
                 IsOwner = source == null,
                 Source = source,
-                NetworkId = NextNetworkId(),
+                NetworkId = new NetworkId(++lastNetworkId),
                 IsAttached = true
             };
-            serializer.Entity = entity;
-            unityObject.entity = entity;
             return unityObject;
         }
 
@@ -167,8 +170,6 @@ namespace Bolt
 
         internal Event(Event_Meta meta) : base(meta) { }
 
-        public bool IsGlobalEvent { get { return (object)TargetEntity == null; } }
-
         internal void IncrementRefs() { ++refs; }
 
         internal void DecrementRefs()
@@ -251,8 +252,6 @@ namespace Bolt
             byKey[factory.TypeKey] = factory;
             byType[factory.TypeObject] = factory;
         }
-
-        public static bool IsRegistered(UniqueId key) { return byKey.ContainsKey(key); }
 
         static IFactory Get(UniqueId key)
         {
