@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Reflection.Emit;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
 
@@ -108,14 +109,10 @@ namespace Il2CppInterop.Runtime
             if (klass.ValueType == null)
             {
                 klass.ValueType = type;
-                klass.Size = (int)typeof(StandInRuntime).GetMethod(nameof(SizeOf), BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod(type).Invoke(null, null);
+                klass.Size = RuntimeHelpers.SizeOf(type.TypeHandle);
             }
             return klass.Handle;
         }
-
-        private static int SizeOf<T>() where T : unmanaged => sizeof(T);
-
-        private static T Read<T>(IntPtr data) where T : unmanaged => *(T*)data;
 
         private static NativeClass ClassAt(IntPtr handle) => Classes.TryGetValue(handle, out NativeClass klass) ? klass : throw new ArgumentException($"0x{handle:x} is no class");
 
@@ -409,7 +406,7 @@ namespace Il2CppInterop.Runtime
             if (o.Text != null)
                 return o.Text;
             if (o.Class.ValueType != null)
-                return typeof(StandInRuntime).GetMethod(nameof(Read), BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod(o.Class.ValueType).Invoke(null, new object[] { value + HeaderSize }).ToString();
+                return RuntimeHelpers.Box(ref *(byte*)(value + HeaderSize), o.Class.ValueType.TypeHandle).ToString();
             return o.Class.FullName;
         }
 
