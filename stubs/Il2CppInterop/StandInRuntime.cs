@@ -163,11 +163,17 @@ namespace Il2CppInterop.Runtime
                 if (at > 0 && (split < 0 || at < split))
                     split = at;
             }
-            method.Name = split < 0 ? HandNamed(text) : text.Substring(0, split);
-            method.Signature = split < 0 ? "" : text.Substring(split + 1);
+            if (split >= 0)
+            {
+                method.Name = text.Substring(0, split);
+                method.Signature = text.Substring(split + 1);
+                return;
+            }
+            method.Name = HandNamed(text);
+            method.Signature = "";
             // A hand-named RaiseEntity or CreateConnection names its parameter in words.
             Match raise = Regex.Match(method.Name, "^(Raise|Create)(Entity|Connection)?$");
-            if (split < 0 && raise.Success)
+            if (raise.Success)
             {
                 method.Name = raise.Groups[1].Value;
                 method.Signature = $"Static_{method.Class.Name}_" + (raise.Groups[2].Success ? "Bolt" + raise.Groups[2].Value + "_" : "") + "0";
