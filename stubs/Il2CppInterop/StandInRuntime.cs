@@ -337,11 +337,7 @@ namespace Il2CppInterop.Runtime
             return Box(ValueClassOf(valueType), arg);
         }
 
-        private static IntPtr StaticValue(NativeClass klass, string name)
-        {
-            StaticField field = StaticFieldsByName.TryGetValue((klass.Handle, name), out StaticField f) ? f : null;
-            return field?.Value ?? IntPtr.Zero;
-        }
+        private static IntPtr StaticValue(NativeClass klass, string name) => StaticFieldsByName.TryGetValue((klass.Handle, name), out StaticField field) ? field.Value : IntPtr.Zero;
 
         // ---- objects, boxes, strings ----
 
