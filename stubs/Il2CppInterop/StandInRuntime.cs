@@ -101,7 +101,11 @@ namespace Il2CppInterop.Runtime
             return klass;
         }
 
-        public static IntPtr NestedClassOf(IntPtr enclosing, string name) => ClassOf(ClassAt(enclosing).Assembly, ClassAt(enclosing).Namespace, ClassAt(enclosing).Name + "/" + name);
+        public static IntPtr NestedClassOf(IntPtr enclosing, string name)
+        {
+            NativeClass outer = ClassAt(enclosing);
+            return ClassOf(outer.Assembly, outer.Namespace, outer.Name + "/" + name);
+        }
 
         public static IntPtr ValueClassOf(Type type)
         {
