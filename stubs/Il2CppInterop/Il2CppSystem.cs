@@ -57,7 +57,6 @@ namespace Il2CppSystem
     public class Array : Object { public Array(nint pointer) : base(pointer) { } }
     public class ValueType : Object { public ValueType(nint pointer) : base(pointer) { } }
     public class Nullable : Object { public Nullable(nint pointer) : base(pointer) { } }
-    public class Void : ValueType { public Void(nint pointer) : base(pointer) { } }
     public class Int16 : ValueType { public Int16(nint pointer) : base(pointer) { } }
     public class Int32 : ValueType { public Int32(nint pointer) : base(pointer) { } }
     public class Int64 : ValueType { public Int64(nint pointer) : base(pointer) { } }
