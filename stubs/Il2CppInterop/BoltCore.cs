@@ -113,13 +113,11 @@ namespace Photon.Bolt
         public NetworkTransform(IntPtr pointer) : base(pointer) { }
     }
 
-    /// <summary>Same bytes as Bolt.UniqueId, converted both ways.</summary>
+    /// <summary>Same bytes as Bolt.UniqueId.</summary>
     public struct UniqueId
     {
         public global::Bolt.UniqueId Id;
 
-        public static implicit operator global::Bolt.UniqueId(UniqueId id) => id.Id;
-        public static implicit operator UniqueId(global::Bolt.UniqueId id) => new UniqueId { Id = id };
         public override string ToString() => Id.ToString();
     }
 
