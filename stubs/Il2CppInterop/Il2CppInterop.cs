@@ -148,12 +148,10 @@ namespace Il2CppInterop.Common.Attributes
 }
 
 // Namespaces the proxies import and use nothing from.
-namespace Il2CppInterop.Common { internal static class Imported { } }
 namespace Il2CppInterop.Common.XrefScans { internal static class Imported { } }
 namespace Il2CppInterop.Common.Host { internal static class Imported { } }
 namespace Il2CppInterop.Common.Maps { internal static class Imported { } }
 namespace Il2CppInterop.Runtime.Injection { internal static class Imported { } }
-namespace Il2CppInterop.Runtime.Runtime { internal static class Imported { } }
 namespace Il2CppInterop.Runtime.Attributes { internal static class Imported { } }
 namespace Il2CppInterop.Runtime.InteropTypes.Fields { internal static class Imported { } }
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Class { internal static class Imported { } }

@@ -80,11 +80,8 @@ namespace Il2CppSystem.Collections.Generic
 }
 
 // Namespaces the proxies import and use nothing from.
-namespace Il2CppSystem.Collections { internal static class Imported { } }
 namespace Il2CppSystem.Collections.ObjectModel { internal static class Imported { } }
 namespace Il2CppSystem.Reflection { internal static class Imported { } }
 namespace Il2CppSystem.IO { internal static class Imported { } }
-namespace Il2CppSystem.Text { internal static class Imported { } }
 namespace Il2CppSystem.Text.RegularExpressions { internal static class Imported { } }
-namespace Il2CppSystem.Runtime { internal static class Imported { } }
 namespace Il2CppSystem.Runtime.CompilerServices { internal static class Imported { } }
