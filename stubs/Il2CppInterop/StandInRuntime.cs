@@ -1,7 +1,4 @@
-// Stand-in for the IL2CPP runtime of the game, in memory, written from this project's calls: classes, methods by
-// (class, token), objects with their fields, boxes in unmanaged memory, strings and static fields. Every result is
-// computed from what was passed in or stored; the game's side (an example or a test) sets fields and says what a
-// named native method does.
+// Stand-in for the IL2CPP runtime of the game, in memory, written from this project's calls.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -28,6 +25,11 @@ namespace Il2CppInterop.Runtime
         public IntPtr this[int index] => slots[index];
     }
 
+    /// <summary>
+    /// Classes, methods by (class, token), objects with their fields, boxes in unmanaged memory, strings and static
+    /// fields. Every result is computed from what was passed in or stored; the game's side (an example or a test) sets
+    /// fields and says what a named native method does.
+    /// </summary>
     public static unsafe class StandInRuntime
     {
         /// <summary>Every object starts with two pointer-sized words (its class first), as in the runtime it stands in for.</summary>
