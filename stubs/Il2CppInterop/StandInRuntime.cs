@@ -1,12 +1,10 @@
-// Stand-in for the IL2CPP runtime of the game, in memory, written from this project's calls: classes, methods by
-// (class, token), objects with their fields, boxes in unmanaged memory, strings and static fields. Every result is
-// computed from what was passed in or stored; the game's side (an example or a test) sets fields and says what a
-// named native method does.
+// Stand-in for the IL2CPP runtime of the game, in memory, written from this project's calls.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Reflection.Emit;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
 
@@ -27,6 +25,11 @@ namespace Il2CppInterop.Runtime
         public IntPtr this[int index] => slots[index];
     }
 
+    /// <summary>
+    /// Classes, methods by (class, token), objects with their fields, boxes in unmanaged memory, strings and static
+    /// fields. Every result is computed from what was passed in or stored; the game's side (an example or a test) sets
+    /// fields and says what a named native method does.
+    /// </summary>
     public static unsafe class StandInRuntime
     {
         /// <summary>Every object starts with two pointer-sized words (its class first), as in the runtime it stands in for.</summary>
@@ -100,7 +103,11 @@ namespace Il2CppInterop.Runtime
             return klass;
         }
 
-        public static IntPtr NestedClassOf(IntPtr enclosing, string name) => ClassOf(ClassAt(enclosing).Assembly, ClassAt(enclosing).Namespace, ClassAt(enclosing).Name + "/" + name);
+        public static IntPtr NestedClassOf(IntPtr enclosing, string name)
+        {
+            NativeClass outer = ClassAt(enclosing);
+            return ClassOf(outer.Assembly, outer.Namespace, outer.Name + "/" + name);
+        }
 
         public static IntPtr ValueClassOf(Type type)
         {
@@ -108,14 +115,10 @@ namespace Il2CppInterop.Runtime
             if (klass.ValueType == null)
             {
                 klass.ValueType = type;
-                klass.Size = (int)typeof(StandInRuntime).GetMethod(nameof(SizeOf), BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod(type).Invoke(null, null);
+                klass.Size = RuntimeHelpers.SizeOf(type.TypeHandle);
             }
             return klass.Handle;
         }
-
-        private static int SizeOf<T>() where T : unmanaged => sizeof(T);
-
-        private static T Read<T>(IntPtr data) where T : unmanaged => *(T*)data;
 
         private static NativeClass ClassAt(IntPtr handle) => Classes.TryGetValue(handle, out NativeClass klass) ? klass : throw new ArgumentException($"0x{handle:x} is no class");
 
@@ -166,11 +169,17 @@ namespace Il2CppInterop.Runtime
                 if (at > 0 && (split < 0 || at < split))
                     split = at;
             }
-            method.Name = split < 0 ? HandNamed(text) : text.Substring(0, split);
-            method.Signature = split < 0 ? "" : text.Substring(split + 1);
+            if (split >= 0)
+            {
+                method.Name = text.Substring(0, split);
+                method.Signature = text.Substring(split + 1);
+                return;
+            }
+            method.Name = HandNamed(text);
+            method.Signature = "";
             // A hand-named RaiseEntity or CreateConnection names its parameter in words.
             Match raise = Regex.Match(method.Name, "^(Raise|Create)(Entity|Connection)?$");
-            if (split < 0 && raise.Success)
+            if (raise.Success)
             {
                 method.Name = raise.Groups[1].Value;
                 method.Signature = $"Static_{method.Class.Name}_" + (raise.Groups[2].Success ? "Bolt" + raise.Groups[2].Value + "_" : "") + "0";
@@ -334,11 +343,7 @@ namespace Il2CppInterop.Runtime
             return Box(ValueClassOf(valueType), arg);
         }
 
-        private static IntPtr StaticValue(NativeClass klass, string name)
-        {
-            StaticField field = StaticFieldsByName.TryGetValue((klass.Handle, name), out StaticField f) ? f : null;
-            return field?.Value ?? IntPtr.Zero;
-        }
+        private static IntPtr StaticValue(NativeClass klass, string name) => StaticFieldsByName.TryGetValue((klass.Handle, name), out StaticField field) ? field.Value : IntPtr.Zero;
 
         // ---- objects, boxes, strings ----
 
@@ -409,7 +414,7 @@ namespace Il2CppInterop.Runtime
             if (o.Text != null)
                 return o.Text;
             if (o.Class.ValueType != null)
-                return typeof(StandInRuntime).GetMethod(nameof(Read), BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod(o.Class.ValueType).Invoke(null, new object[] { value + HeaderSize }).ToString();
+                return RuntimeHelpers.Box(ref *(byte*)(value + HeaderSize), o.Class.ValueType.TypeHandle).ToString();
             return o.Class.FullName;
         }
 
