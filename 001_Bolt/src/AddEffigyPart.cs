@@ -114,13 +114,13 @@ using Bolt;
 		
 		[System.Obsolete("This method is obsolete, use 'Create' instead")] 
 		public static global::AddEffigyPart Raise(BoltConnection connection) { 
-			// Sending to one connection reuses the OnlyOwner target code.
-			return Raise((byte)Bolt.EntityTargets.OnlyOwner, connection, Bolt.ReliabilityModes.ReliableOrdered);
+			// Sending to one connection uses the specific-connection target code.
+			return Raise((byte)10, connection, Bolt.ReliabilityModes.ReliableOrdered);
 		}
 		
 		[System.Obsolete("This method is obsolete, use 'Create' instead")] 
 		public static global::AddEffigyPart Raise(BoltConnection connection, Bolt.ReliabilityModes reliability) { 
-			return Raise((byte)Bolt.EntityTargets.OnlyOwner, connection, reliability);
+			return Raise((byte)10, connection, reliability);
 		} 		
 		
 		[System.Obsolete("This method is obsolete, use 'Create' instead")] 
@@ -176,11 +176,11 @@ using Bolt;
 		} 
 		
 		public static global::AddEffigyPart Create(BoltConnection connection) { 
-			return Create((byte)Bolt.EntityTargets.OnlyOwner, connection, Bolt.ReliabilityModes.ReliableOrdered);
+			return Create((byte)10, connection, Bolt.ReliabilityModes.ReliableOrdered);
 		}
 		
 		public static global::AddEffigyPart Create(BoltConnection connection, Bolt.ReliabilityModes reliability) { 
-			return Create((byte)Bolt.EntityTargets.OnlyOwner, connection, reliability);
+			return Create((byte)10, connection, reliability);
 		} 		
 		
 		public static global::AddEffigyPart Create() { 
