@@ -118,12 +118,12 @@ public class BRPlayerGameOver : Bolt.Event {
 
 	[System.Obsolete("This method is obsolete, use 'Create' instead")]
 	public static BRPlayerGameOver Raise (BoltConnection connection) {
-		return Create((byte)Bolt.EntityTargets.OnlyController, connection, Bolt.ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, Bolt.ReliabilityModes.ReliableOrdered);
 	}
 
 	[System.Obsolete("This method is obsolete, use 'Create' instead")]
 	public static BRPlayerGameOver Raise (BoltConnection connection, Bolt.ReliabilityModes reliability) {
-		return Create((byte)Bolt.EntityTargets.OnlyController, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 
 	[System.Obsolete("This method is obsolete, use 'Create' instead")]
@@ -161,15 +161,15 @@ public class BRPlayerGameOver : Bolt.Event {
 	}
 
 	/// <summary>
-	/// Aims the event at one connection through OnlyController. Reliability defaults to
+	/// Aims the event at one specific connection. Reliability defaults to
 	/// ReliableOrdered.
 	/// </summary>
 	public static BRPlayerGameOver Create (BoltConnection connection) {
-		return Create((byte)Bolt.EntityTargets.OnlyController, connection, Bolt.ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, Bolt.ReliabilityModes.ReliableOrdered);
 	}
 
 	public static BRPlayerGameOver Create (BoltConnection connection, Bolt.ReliabilityModes reliability) {
-		return Create((byte)Bolt.EntityTargets.OnlyController, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 
 	/// <summary>
