@@ -541,9 +541,9 @@ internal class RockThrowerState : Bolt.NetworkState, IRockThrowerState, IBuildin
 		{
 			BoltEntity __old = base.Storage.Values[OffsetStorage].Entity;
 			base.Storage.Values[OffsetStorage].Entity = value;
-			// Only whether the entity is null is compared. Replacing one non-null entity with
-			// another stores the new one without marking the property changed.
-			if (NetworkValue.Diff((__old != null), (value != null)))
+			// The entities themselves are compared, so replacing one non-null entity with
+			// another marks the property changed.
+			if (NetworkValue.Diff(__old, value))
 			{
 				base.Storage.PropertyChanged(OffsetProperties);
 			}
