@@ -450,8 +450,8 @@ class TrapRabbitState : NetworkState , ITrapRabbitState
       set {
         BoltEntity prevValue = Storage.Values[OffsetStorage  ].Entity;
         Storage.Values[OffsetStorage  ].Entity = value;
-        // The comparison is made on the entities cast to bool, not on the references themselves.
-        if (NetworkValue.Diff((bool)prevValue, (bool)value)) Storage.PropertyChanged(OffsetProperties  );
+        // The comparison is made on the entity references themselves.
+        if (NetworkValue.Diff(prevValue, value)) Storage.PropertyChanged(OffsetProperties  );
       }
     }
        public int BuildingHits {
