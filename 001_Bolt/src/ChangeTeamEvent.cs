@@ -47,7 +47,7 @@ public class ChangeTeamEvent : Bolt.Event {
   }
   [System.ObsoleteAttribute("This method is obsolete, use \'Create\' instead")]
   static ChangeTeamEvent Raise(byte targets, BoltConnection connection, Bolt.ReliabilityModes reliability) {
-    var ev = Bolt.Factory.NewEvent(ChangeTeamEvent_Meta.Instance.TypeKey) as ChangeTeamEvent;
+    var ev = Bolt.Factory.NewEvent(((Bolt.IFactory)ChangeTeamEvent_Meta.Instance).TypeKey) as ChangeTeamEvent;
     ev.Targets = targets;
     ev.TargetConnection = connection;
     ev.Reliability = reliability;
@@ -84,7 +84,7 @@ public class ChangeTeamEvent : Bolt.Event {
   /// again each time.
   /// </summary>
   static ChangeTeamEvent Create(byte targets, BoltConnection connection, Bolt.ReliabilityModes reliability) {
-    var ev = Bolt.Factory.NewEvent(ChangeTeamEvent_Meta.Instance.TypeKey) as ChangeTeamEvent;
+    var ev = Bolt.Factory.NewEvent(((Bolt.IFactory)ChangeTeamEvent_Meta.Instance).TypeKey) as ChangeTeamEvent;
     ev.Targets = targets;
     ev.TargetConnection = connection;
     ev.Reliability = reliability;
