@@ -62,7 +62,7 @@ public class EventInventoryDurabilityUpdate : Bolt.Event
         if (BoltCore.isServer == false)
             throw new BoltException("You are not the server of, you can not raise this event");
 
-        EventInventoryDurabilityUpdate evnt = Factory.NewEvent(EventInventoryDurabilityUpdate_Meta.Instance.TypeKey) as EventInventoryDurabilityUpdate;
+        EventInventoryDurabilityUpdate evnt = Factory.NewEvent(((Bolt.IFactory)EventInventoryDurabilityUpdate_Meta.Instance).TypeKey) as EventInventoryDurabilityUpdate;
         evnt.Targets = targets;
         evnt.TargetConnection = connection;
         evnt.Reliability = reliability;
@@ -113,7 +113,7 @@ public class EventInventoryDurabilityUpdate : Bolt.Event
         if (BoltCore.isServer == false)
             throw new BoltException("You are not the server of, you can not raise this event");
 
-        EventInventoryDurabilityUpdate evnt = Factory.NewEvent(EventInventoryDurabilityUpdate_Meta.Instance.TypeKey) as EventInventoryDurabilityUpdate;
+        EventInventoryDurabilityUpdate evnt = Factory.NewEvent(((Bolt.IFactory)EventInventoryDurabilityUpdate_Meta.Instance).TypeKey) as EventInventoryDurabilityUpdate;
         evnt.Targets = targets;
         evnt.TargetConnection = connection;
         evnt.Reliability = reliability;
