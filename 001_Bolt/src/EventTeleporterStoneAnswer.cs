@@ -42,7 +42,7 @@ public class EventTeleporterStoneAnswer : Bolt.Event
         if (BoltCore.isServer == false)
             throw new BoltException("You are not the server of, you can not raise this event");
 
-        EventTeleporterStoneAnswer evnt = Factory.NewEvent(EventTeleporterStoneAnswer_Meta.Instance.TypeKey) as EventTeleporterStoneAnswer;
+        EventTeleporterStoneAnswer evnt = Factory.NewEvent(((Bolt.IFactory)EventTeleporterStoneAnswer_Meta.Instance).TypeKey) as EventTeleporterStoneAnswer;
         evnt.Targets = targets;
         evnt.TargetConnection = connection;
         evnt.Reliability = reliability;
@@ -93,7 +93,7 @@ public class EventTeleporterStoneAnswer : Bolt.Event
         if (BoltCore.isServer == false)
             throw new BoltException("You are not the server of, you can not raise this event");
 
-        EventTeleporterStoneAnswer evnt = Factory.NewEvent(EventTeleporterStoneAnswer_Meta.Instance.TypeKey) as EventTeleporterStoneAnswer;
+        EventTeleporterStoneAnswer evnt = Factory.NewEvent(((Bolt.IFactory)EventTeleporterStoneAnswer_Meta.Instance).TypeKey) as EventTeleporterStoneAnswer;
         evnt.Targets = targets;
         evnt.TargetConnection = connection;
         evnt.Reliability = reliability;
