@@ -53,9 +53,9 @@ internal class GardenDirtPileState : global::Bolt.NetworkState, global::IGardenD
     set  {
       global::BoltEntity prev = Storage.Values[2 + OffsetStorage].Entity;
       Storage.Values[2 + OffsetStorage].Entity = value;
-      // The change check compares the two entities only after converting them to bool. The change
-      // notification depends on whether each side converts to true, not on which entity it is.
-      if (global::Bolt.NetworkValue.Diff((bool)prev, (bool)value)) {
+      // The change check compares the two entities themselves. The change notification depends
+      // on which entity each side refers to.
+      if (global::Bolt.NetworkValue.Diff(prev, value)) {
         Storage.PropertyChanged(2 + OffsetProperties);
       }
     }
