@@ -23,7 +23,7 @@ public class INestableScrewStructureState : Il2CppObjectBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
-            IntPtr* intPtr = null;
+            System.IntPtr* intPtr = null;
             // The getter is abstract natively, so the real implementation is looked up on the
             // object's runtime class through the virtual table, and a direct call would have no
             // body to run.
