@@ -36,6 +36,6 @@ public class IPlaneCrashIndexListener : Il2CppObjectBase
 		// The class pointer must be set before the token lookup below, which needs it to find
 		// OnEvent.
 		Il2CppClassPointerStore<IPlaneCrashIndexListener>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "", "IPlaneCrashIndexListener");
-		NativeMethodInfoPtr_OnEvent_Public_Abstract_Virtual_New_Void_PlaneCrashIndex_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPlaneCrashIndexListener>.NativeClassPtr, 100666509u);
+		NativeMethodInfoPtr_OnEvent_Public_Abstract_Virtual_New_Void_PlaneCrashIndex_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPlaneCrashIndexListener>.NativeClassPtr, 100666509);
 	}
 }
