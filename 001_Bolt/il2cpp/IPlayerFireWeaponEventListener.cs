@@ -31,7 +31,7 @@ public class IPlayerFireWeaponEventListener : Il2CppObjectBase
 	{
 		// The class pointer must be set before the token lookup that depends on it.
 		Il2CppClassPointerStore<IPlayerFireWeaponEventListener>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "", "IPlayerFireWeaponEventListener");
-		IPlayerFireWeaponEventListener.NativeMethodInfoPtr_OnEvent_Public_Abstract_Virtual_New_Void_PlayerFireWeaponEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPlayerFireWeaponEventListener>.NativeClassPtr, 100669627u);
+		IPlayerFireWeaponEventListener.NativeMethodInfoPtr_OnEvent_Public_Abstract_Virtual_New_Void_PlayerFireWeaponEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPlayerFireWeaponEventListener>.NativeClassPtr, 100669627);
 	}
 
 	public IPlayerFireWeaponEventListener(IntPtr pointer)
