@@ -30,7 +30,7 @@ public class ISetTrappedEnemyListener : Il2CppObjectBase
     {
         Il2CppClassPointerStore<ISetTrappedEnemyListener>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "", "ISetTrappedEnemyListener");
         // Resolved by metadata token, so it relies on the token matching the loaded assembly.
-        ISetTrappedEnemyListener.NativeMethodInfoPtr_OnEvent_Public_Abstract_Virtual_New_Void_SetTrappedEnemy_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISetTrappedEnemyListener>.NativeClassPtr, 100669051U);
+        ISetTrappedEnemyListener.NativeMethodInfoPtr_OnEvent_Public_Abstract_Virtual_New_Void_SetTrappedEnemy_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISetTrappedEnemyListener>.NativeClassPtr, 100669051);
     }
     
     public ISetTrappedEnemyListener(IntPtr pointer) : base(pointer)
