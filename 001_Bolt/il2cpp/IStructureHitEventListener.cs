@@ -31,7 +31,7 @@ public class IStructureHitEventListener : Il2CppObjectBase
     {
         Il2CppClassPointerStore<IStructureHitEventListener>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "", "IStructureHitEventListener");
         // The token ties this handle to the one native assembly it came from.
-        IStructureHitEventListener.NativeMethodInfoPtr_OnEvent_Public_Abstract_Virtual_New_Void_StructureHitEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStructureHitEventListener>.NativeClassPtr, 100673121U);
+        IStructureHitEventListener.NativeMethodInfoPtr_OnEvent_Public_Abstract_Virtual_New_Void_StructureHitEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStructureHitEventListener>.NativeClassPtr, 100673121);
     }
 
     public IStructureHitEventListener(IntPtr pointer) : base(pointer)
