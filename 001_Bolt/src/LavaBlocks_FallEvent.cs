@@ -67,13 +67,13 @@ public class LavaBlocks_FallEvent : global::Bolt.Event
 	[Obsolete("This method is obsolete, use 'Create' instead")]
 	public new static global::LavaBlocks_FallEvent Raise(global::BoltConnection connection)
 	{
-		return Create((byte)global::Bolt.GlobalTargets.OnlyServer, connection, global::Bolt.ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, global::Bolt.ReliabilityModes.ReliableOrdered);
 	}
 
 	[Obsolete("This method is obsolete, use 'Create' instead")]
 	public new static global::LavaBlocks_FallEvent Raise(global::BoltConnection connection, Bolt.ReliabilityModes reliability)
 	{
-		return Create((byte)global::Bolt.GlobalTargets.OnlyServer, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 
 	[Obsolete("This method is obsolete, use 'Create' instead")]
@@ -130,16 +130,16 @@ public class LavaBlocks_FallEvent : global::Bolt.Event
 	}
 
 	/// <summary>
-	/// Connection sends are addressed with OnlyServer as the targets.
+	/// Connection sends are addressed to that specific connection as the target.
 	/// </summary>
 	public new static global::LavaBlocks_FallEvent Create(global::BoltConnection connection)
 	{
-		return Create((byte)global::Bolt.GlobalTargets.OnlyServer, connection, global::Bolt.ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, global::Bolt.ReliabilityModes.ReliableOrdered);
 	}
 
 	public new static global::LavaBlocks_FallEvent Create(global::BoltConnection connection, Bolt.ReliabilityModes reliability)
 	{
-		return Create((byte)global::Bolt.GlobalTargets.OnlyServer, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 
 	/// <summary>
