@@ -169,7 +169,7 @@ internal class InteractCommandInput : Bolt.NetworkCommand_Data, IInteractCommand
         {
             BoltEntity oldValue = this.Storage.Values[OffsetStorage].Entity;
             this.Storage.Values[OffsetStorage].Entity = value;
-            if (Bolt.NetworkValue.Diff(oldValue != null, value != null))
+            if (Bolt.NetworkValue.Diff(oldValue, value))
             {
                 this.Storage.PropertyChanged(OffsetProperties);
             }
