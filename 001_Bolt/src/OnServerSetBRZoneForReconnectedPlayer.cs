@@ -67,14 +67,14 @@ public class OnServerSetBRZoneForReconnectedPlayer : Bolt.Event {
 
 	[System.Obsolete("This method is obsolete, use 'Create' instead")]
 	public static OnServerSetBRZoneForReconnectedPlayer Raise (BoltConnection connection) {
-		// To reach just the reconnecting player, pass their connection. That sets OnlyController
-		// with ReliableOrdered.
-		return Create((byte)Bolt.EntityTargets.OnlyController, connection, Bolt.ReliabilityModes.ReliableOrdered);
+		// To reach just the reconnecting player, pass their connection. That targets that specific
+		// connection with ReliableOrdered.
+		return Create((byte)10, connection, Bolt.ReliabilityModes.ReliableOrdered);
 	}
 
 	[System.Obsolete("This method is obsolete, use 'Create' instead")]
 	public static OnServerSetBRZoneForReconnectedPlayer Raise (BoltConnection connection, Bolt.ReliabilityModes reliability) {
-		return Create((byte)Bolt.EntityTargets.OnlyController, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 
 	[System.Obsolete("This method is obsolete, use 'Create' instead")]
@@ -115,11 +115,11 @@ public class OnServerSetBRZoneForReconnectedPlayer : Bolt.Event {
 	/// The usual path for the reconnect case, aiming at one connection with ReliableOrdered.
 	/// </summary>
 	public static OnServerSetBRZoneForReconnectedPlayer Create (BoltConnection connection) {
-		return Create((byte)Bolt.EntityTargets.OnlyController, connection, Bolt.ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, Bolt.ReliabilityModes.ReliableOrdered);
 	}
 
 	public static OnServerSetBRZoneForReconnectedPlayer Create (BoltConnection connection, Bolt.ReliabilityModes reliability) {
-		return Create((byte)Bolt.EntityTargets.OnlyController, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 
 	/// <summary>
