@@ -63,8 +63,8 @@ internal class PayloadBase_Meta : NetworkState_Meta, ISerializerFactory, IFactor
 		// The type id must be the same on every peer and must not collide with the other states
 		// here, which use 36, 37 and 39.
 		TypeId = new TypeId(35);
-		// Eight storage slots but seven properties: Position claims five slots (storageIndices:
-		// 5), and the other six take one each.
+		// Eight storage slots but seven properties: the interpolated Position takes two slots, and
+		// the other six take one each.
 		CountStorage = 8;
 		CountObjects = 1;
 		CountProperties = 7;
@@ -96,7 +96,7 @@ internal class PayloadBase_Meta : NetworkState_Meta, ISerializerFactory, IFactor
 			NetworkProperty_Integer prop = new NetworkProperty_Integer();
 			prop.PropertyMeta = this;
 			prop.Settings_Property(name: "CurrentOwner", storageIndices: 1, propertyFlags: unchecked((int)0xc0000000));
-			// The data offset jumps from 0 to 1 while the storage position follows Position's five
+			// The data offset goes from 0 to 1 while the storage position follows Position's two
 			// slots. The two offsets are counted independently.
 			prop.Settings_Offsets(dataOffset: 1, bitOffset: 2);
 			prop.Settings_Mecanim(mecanimMode: MecanimMode.Disabled, mecanimDirection: MecanimDirection.ToMecanim, mecanimMultiplier: 0f, mecanimLayer: 0);
