@@ -30,14 +30,14 @@ class PlayerCharacterState_Meta : Bolt.NetworkState_Meta, Bolt.ISerializerFactor
 	{
 		// Type id 40; the other states in these files use 37, 38 and 39.
 		TypeId = new Bolt.TypeId(40);
-		CountStorage = 28;
+		CountStorage = 30;
 		CountObjects = 1;
-		CountProperties = 25;
-		Properties = new Bolt.NetworkPropertyInfo[25];
-		// Five bits write the property count 25 (binary 11001).
+		CountProperties = 26;
+		Properties = new Bolt.NetworkPropertyInfo[26];
+		// Five bits write the property count 26 (binary 11010).
 		PropertyIdBits = 5;
 		PacketMaxBits = 512;
-		// At most 16 properties and 512 bits of this state go into one packet, fewer than its 25
+		// At most 16 properties and 512 bits of this state go into one packet, fewer than its 26
 		// properties.
 		PacketMaxProperties = 16;
 		PacketMaxPropertiesBits = 5;
