@@ -23,9 +23,9 @@ internal class RabbitCage : NetworkState, IRabbitCage, IBuildingDestructibleStat
 		{
 			BoltEntity entity = Storage.Values[OffsetStorage].Entity;
 			Storage.Values[OffsetStorage].Entity = value;
-			// Only the presence of an entity is compared here. Replacing one live entity with
-			// another live entity does not mark the property as changed.
-			if (NetworkValue.Diff((bool)entity, (bool)value))
+			// Entities are compared by identity, so replacing one live entity with another
+			// marks the property as changed.
+			if (NetworkValue.Diff(entity, value))
 			{
 				Storage.PropertyChanged(OffsetProperties);
 			}
