@@ -14,6 +14,7 @@ public partial class Resin3dPrinterSetBusyEvent : global::Bolt.Event
         }
     public bool IsBusy {
         get;
+        set;
     }
 
     public override string ToString()
