@@ -33,7 +33,7 @@ public class ServerSharkSelection : Bolt.Event {
 	[Obsolete("This method is obsolete, use 'Create' instead")]
 	static ServerSharkSelection Raise ( byte targets, BoltConnection connection, ReliabilityModes reliability ) {
 		if ( !BoltNetwork.isServer ) throw new BoltException("You are not the server of, you can not raise this event");
-		var ev = (ServerSharkSelection)Factory.NewEvent(ServerSharkSelection_Meta.Instance.TypeKey);
+		var ev = (ServerSharkSelection)Factory.NewEvent(((IFactory)ServerSharkSelection_Meta.Instance).TypeKey);
 		ev.Targets = targets;
 		ev.TargetConnection = connection;
 		ev.Reliability = reliability;
@@ -77,7 +77,7 @@ public class ServerSharkSelection : Bolt.Event {
 	static ServerSharkSelection Create ( byte targets, BoltConnection connection, ReliabilityModes reliability ) {
 		if ( !BoltNetwork.isServer ) throw new BoltException("You are not the server of, you can not raise this event");
 
-		var ev = (ServerSharkSelection)Factory.NewEvent(ServerSharkSelection_Meta.Instance.TypeKey);
+		var ev = (ServerSharkSelection)Factory.NewEvent(((IFactory)ServerSharkSelection_Meta.Instance).TypeKey);
 		ev.Targets = targets;
 		ev.TargetConnection = connection;
 		ev.Reliability = reliability;
