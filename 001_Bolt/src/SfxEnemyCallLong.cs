@@ -129,14 +129,14 @@ public class SfxEnemyCallLong : Bolt.Event
   
   public static SfxEnemyCallLong Create(BoltConnection connection)
   {
-    // One-connection sends pair the OnlyServer value with TargetConnection; the connection decides
-    // who receives it.
-    return Create((byte)Bolt.GlobalTargets.OnlyServer, connection, Bolt.ReliabilityModes.ReliableOrdered);
+    // One-connection sends pair the specific-connection value with TargetConnection; the connection
+    // decides who receives it.
+    return Create((byte)10, connection, Bolt.ReliabilityModes.ReliableOrdered);
   }
   
   public static SfxEnemyCallLong Create(BoltConnection connection, ReliabilityModes reliability)
   {
-    return Create((byte)Bolt.GlobalTargets.OnlyServer, connection, reliability);
+    return Create((byte)10, connection, reliability);
   }
   
   public static SfxEnemyCallLong Create()
