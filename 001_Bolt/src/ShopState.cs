@@ -32,7 +32,7 @@ class ShopState : Bolt.NetworkState, IShopState, IActivableState {
         // together.
         var before = Storage.Values[OffsetStorage + 5].Entity;
         Storage.Values[OffsetStorage + 5].Entity = value;
-        if (Bolt.NetworkValue.Diff((bool)before, (bool)value)) Storage.PropertyChanged(OffsetProperties + 3);
+        if (Bolt.NetworkValue.Diff(before, value)) Storage.PropertyChanged(OffsetProperties + 3);
       }
     }
   }
