@@ -99,7 +99,7 @@ public class UpdateScoreEvent : Bolt.Event {
 	static private UpdateScoreEvent Raise(byte targets, BoltConnection connection, Bolt.ReliabilityModes reliability) {
 		// The same server check as Create, so this obsolete path also throws on clients.
 		if (!BoltCore.isServer) throw new BoltException("You are not the server of, you can not raise this event");
-		var evnt = Factory.NewEvent(UpdateScoreEvent_Meta.Instance.TypeKey) as UpdateScoreEvent;
+		var evnt = Factory.NewEvent(((Bolt.IFactory)UpdateScoreEvent_Meta.Instance).TypeKey) as UpdateScoreEvent;
 		if (evnt == null) return null;
 		evnt.Targets = targets;
 		evnt.TargetConnection = connection;
@@ -146,7 +146,7 @@ public class UpdateScoreEvent : Bolt.Event {
 	/// </summary>
 	static private UpdateScoreEvent Create(byte targets, BoltConnection connection, Bolt.ReliabilityModes reliability) {
 		if (!BoltCore.isServer) throw new BoltException("You are not the server of, you can not raise this event");
-		var evnt = Factory.NewEvent(UpdateScoreEvent_Meta.Instance.TypeKey) as UpdateScoreEvent;
+		var evnt = Factory.NewEvent(((Bolt.IFactory)UpdateScoreEvent_Meta.Instance).TypeKey) as UpdateScoreEvent;
 		// A null from the factory, or an object of another type, leaves the event unraised instead
 		// of throwing.
 		if (evnt == null) return null;
