@@ -10,9 +10,9 @@ internal class ItemHolderState : Bolt.NetworkState, IItemHolderState, IBuildingD
         set {
             BoltEntity _old = this.Storage.Values[OffsetStorage + 0].Entity;
             this.Storage.Values[OffsetStorage + 0].Entity = value;
-            // Only the change between null and non-null is compared. Replacing one non-null entity
-            // with another stores the new entity but raises no PropertyChanged.
-            if (Bolt.NetworkValue.Diff((_old != null), (value != null))) { 
+            // The entity references are compared, so replacing one non-null entity with another
+            // also raises PropertyChanged.
+            if (Bolt.NetworkValue.Diff(_old, value)) { 
               this.Storage.PropertyChanged(OffsetProperties + 0); 
             }
         }
