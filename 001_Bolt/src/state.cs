@@ -17,13 +17,13 @@ internal class TreeHouseState : NetworkState, ITreeHouseState, IBuildingDestruct
 		}
 		set
 		{
-			// Entity references are compared through their bool conversion, so only a change
-			// between set and unset marks the property dirty.
+			// Entity references are compared, so assigning a different entity marks
+			// the property dirty.
 			BoltEntity previous = Storage.Values[OffsetStorage].Entity;
 			Storage.Values[OffsetStorage].Entity = value;
 			// PropertyChanged is raised only when the value really differs, so writing the same
 			// value again queues nothing for sending.
-			if (NetworkValue.Diff((bool)previous, (bool)value))
+			if (NetworkValue.Diff(previous, value))
 			{
 				Storage.PropertyChanged(OffsetProperties);
 			}
