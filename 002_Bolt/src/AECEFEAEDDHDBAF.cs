@@ -223,8 +223,8 @@ public sealed partial class AECEFEAEDDHDBAF : pb::IMessage<AECEFEAEDDHDBAF>, pb:
         if (other.FHEEGDFDAFCBCDD != 0) {
             FHEEGDFDAFCBCDD = other.FHEEGDFDAFCBCDD;
         }
-        // Add throws ArgumentException when a key from the other table already exists here.
-        scores_.Add(other.scores_);
+        // Entries from the other table overwrite any value already stored under the same key.
+        scores_.MergeFrom(other.scores_);
         if (other.FGFDGDCEDECBGHB != null) {
             if (playersOrder_ == null) {
                 playersOrder_ = new DHHFDFBBADDCGBC();
