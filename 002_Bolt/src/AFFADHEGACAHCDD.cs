@@ -47,6 +47,7 @@ public sealed class AFFADHEGACAHCDD : pb::IMessage<AFFADHEGACAHCDD>
     private global::HGBEEGCEBFGEEBD nested_;
     [global::System.Diagnostics.DebuggerNonUserCode]
     public global::HGBEEGCEBFGEEBD AAHAEGFCFABHGBD {
+      get { return nested_; }
       set {
         nested_ = value;
       }
