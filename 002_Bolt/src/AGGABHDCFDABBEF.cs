@@ -34,7 +34,7 @@ public sealed class AGGABHDCFDABBEF : pb::IMessage<AGGABHDCFDABBEF> {
     clone.curveName_ = curveName_;
     clone.costGuid_ = costGuid_;
     clone.energyCost_ = energyCost_;
-    clone.error_ = error_;
+    clone.error_ = error_ != null ? error_.Clone() : null;
     return clone;
   }
 
