@@ -428,6 +428,7 @@ public sealed partial class RecordEntry : pb::IMessage<RecordEntry> {
   private DFACBDCGHDHCCFB kind_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public DFACBDCGHDHCCFB Kind {
+    get { return kind_; }
     set {
       kind_ = value;
     }
