@@ -244,7 +244,7 @@ public sealed class DAFGBCBDGEHEBDD : pb::IMessage<DAFGBCBDGEHEBDD> {
     public static pb::MessageParser<DAFGBCBDGEHEBDD> Parser { get { return _parser; } }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-        get { return global::BoltApiReflection.Descriptor.MessageTypes[0]; }
+        get { return global::BoltApiReflection.Descriptor.MessageTypes[1]; }
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
