@@ -71,6 +71,7 @@ namespace Bolt.Api{
     private int entityType_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public EntityKind EntityType {
+      get { return (EntityKind) entityType_; }
       set {
         entityType_ = (int) value;
       }
@@ -100,6 +101,7 @@ namespace Bolt.Api{
     private int analyticsAccountType_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public AnalyticsAccountCategory AnalyticsAccountType {
+      get { return (AnalyticsAccountCategory) analyticsAccountType_; }
       set {
         analyticsAccountType_ = (int) value;
       }
