@@ -171,9 +171,9 @@ public sealed class UnityObjectState : pb::IMessage<UnityObjectState> {
 	[DebuggerNonUserCode]
 	public UnityObjectState Clone() {
 		var o = new UnityObjectState();
-		o.Identity = Identity;
-		o.Transform = Transform;
-		o.Properties = Properties;
+		o.Identity = identity_ != null ? identity_.Clone() : null;
+		o.Transform = transform_ != null ? transform_.Clone() : null;
+		o.Properties = properties_ != null ? properties_.Clone() : null;
 		return o;
 	}
 	[DebuggerNonUserCode]
