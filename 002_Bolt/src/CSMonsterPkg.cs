@@ -289,9 +289,8 @@ public sealed partial class CSMonsterPkg : pb::IMessage<CSMonsterPkg>
       return;
     }
     {
-        // The map merges first. A key already present here makes MapField.Add throw, and then none
-        // of the scalar fields below are merged.
-        userData_.Add(other.userData_);
+        // The map merges first. A key already present here takes the value from other.
+        userData_.MergeFrom(other.userData_);
       // Only non-default values overwrite, so a merge can never reset a field to empty, zero or
       // Invaild.
       if (other.ActorId.Length != 0) {
