@@ -30,8 +30,8 @@ public sealed class GDFACCDHDHBDDBG : pb::IMessage<GDFACCDHDHBDDBG>
     public GDFACCDHDHBDDBG Clone() {
       GDFACCDHDHBDDBG clone;
       clone = new GDFACCDHDHBDDBG();
-      clone.players.Add(DFBBEFEBGFBGBAF);
-      clone.contexts.Add(HACCGGCAAHBGABG);
+      clone.players.Add(DFBBEFEBGFBGBAF.Clone());
+      clone.contexts.Add(HACCGGCAAHBGABG.Clone());
       return clone;
     }
 
