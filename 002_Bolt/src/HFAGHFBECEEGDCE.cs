@@ -28,7 +28,7 @@ public sealed class HFAGHFBECEEGDCE : pb::IMessage<HFAGHFBECEEGDCE>
       HFAGHFBECEEGDCE clone;
       clone = new HFAGHFBECEEGDCE();
       clone.AABGAFDBEDEDACC = AABGAFDBEDEDACC;
-      clone.userInfo.Add(ACBECBACGCEDGFH);
+      clone.userInfo.Add(ACBECBACGCEDGFH.Clone());
       return clone;
     }
 
