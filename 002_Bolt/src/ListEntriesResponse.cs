@@ -49,7 +49,7 @@ public sealed class ListEntriesResponse : IMessage<ListEntriesResponse>, IMessag
 	public ListEntriesResponse Clone()
 	{
 		ListEntriesResponse clone = new ListEntriesResponse();
-		clone.MergeFrom(this);
+		clone.items_.Add(this.items_.Clone());
 		return clone;
 	}
 
