@@ -44,7 +44,7 @@ public sealed class LogInRsp : IMessage<LogInRsp>, IMessage, IEquatable<LogInRsp
 	[DebuggerNonUserCode]
 	public LogInRsp Clone()
 	{
-		return new LogInRsp { LoginRes = this.LoginRes };
+		return new LogInRsp { LoginRes = (this.loginres_ != null) ? this.loginres_.Clone() : null };
 	}
 
 	[DebuggerNonUserCode]
