@@ -462,6 +462,9 @@ public sealed partial class CGABDBHFBAHEGHH : pb::IMessage<CGABDBHFBAHEGHH>, pb:
           CEAABHCCBECAFDD = input.ReadString();
           break;
         }
+        default:
+          input.SkipLastField();
+          break;
       }
     }
   }
@@ -593,6 +596,9 @@ public sealed partial class CABCGAFADCHDEHA : pb::IMessage<CABCGAFADCHDEHA>, pb:
           AEHDAHGCHADHFAB = input.ReadBool();
           break;
         }
+        default:
+          input.SkipLastField();
+          break;
       }
     }
   }
