@@ -680,9 +680,9 @@ public sealed partial class ReplayHeader : pb::IMessage<ReplayHeader>
         {
             MapId = other.MapId;
         }
-        // MapField.Add throws ArgumentException when a key from other already exists here. Merging
-        // two headers that share a scene key therefore fails instead of overwriting.
-        SceneVersion.Add(other.SceneVersion);
+        // Each entry from other is stored by its key, so a shared scene key takes the value from
+        // other.
+        SceneVersion.MergeFrom(other.SceneVersion);
         if (other.AuditTags != null)
         {
             if (AuditTags == null)
