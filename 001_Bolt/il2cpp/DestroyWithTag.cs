@@ -233,35 +233,35 @@ public class DestroyWithTag : Bolt.Event
         // native type sits at the global namespace level.
         Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "", "DestroyWithTag");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667790u);
-        NativeMethodInfoPtr_get_Entity_Public_get_BoltEntity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667791u);
-        NativeMethodInfoPtr_set_Entity_Public_set_Void_BoltEntity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667792u);
-        NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667793u);
-        NativeMethodInfoPtr_Raise_Public_Static_DestroyWithTag_BoltEntity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667794u);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667790);
+        NativeMethodInfoPtr_get_Entity_Public_get_BoltEntity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667791);
+        NativeMethodInfoPtr_set_Entity_Public_set_Void_BoltEntity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667792);
+        NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667793);
+        NativeMethodInfoPtr_Raise_Public_Static_DestroyWithTag_BoltEntity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667794);
         // Several pointers resolved here, such as the EntityTargets, GlobalTargets,
         // ReliabilityModes and private Byte/BoltConnection overloads, have no managed wrapper in
         // this class. They are resolved anyway and kept for later use.
-        NativeMethodInfoPtr_Raise_Public_Static_DestroyWithTag_BoltEntity_EntityTargets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667795u);
-        NativeMethodInfoPtr_Raise_Private_Static_DestroyWithTag_Byte_BoltConnection_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667796u);
-        NativeMethodInfoPtr_Raise_Public_Static_DestroyWithTag_GlobalTargets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667797u);
-        NativeMethodInfoPtr_Raise_Public_Static_DestroyWithTag_GlobalTargets_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667798u);
-        NativeMethodInfoPtr_Raise_Public_Static_DestroyWithTag_BoltConnection_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667799u);
-        NativeMethodInfoPtr_Raise_Public_Static_DestroyWithTag_BoltConnection_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667800u);
-        NativeMethodInfoPtr_Raise_Public_Static_DestroyWithTag_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667801u);
-        NativeMethodInfoPtr_Raise_Public_Static_DestroyWithTag_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667802u);
-        NativeMethodInfoPtr_Create_Public_Static_DestroyWithTag_BoltEntity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667803u);
-        NativeMethodInfoPtr_Create_Public_Static_DestroyWithTag_BoltEntity_EntityTargets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667804u);
-        NativeMethodInfoPtr_Create_Private_Static_DestroyWithTag_Byte_BoltConnection_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667805u);
-        NativeMethodInfoPtr_Create_Public_Static_DestroyWithTag_GlobalTargets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667806u);
-        NativeMethodInfoPtr_Create_Public_Static_DestroyWithTag_GlobalTargets_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667807u);
-        NativeMethodInfoPtr_Create_Public_Static_DestroyWithTag_BoltConnection_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667808u);
-        NativeMethodInfoPtr_Create_Public_Static_DestroyWithTag_BoltConnection_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667809u);
-        NativeMethodInfoPtr_Create_Public_Static_DestroyWithTag_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667810u);
-        NativeMethodInfoPtr_Create_Public_Static_DestroyWithTag_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667811u);
+        NativeMethodInfoPtr_Raise_Public_Static_DestroyWithTag_BoltEntity_EntityTargets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667795);
+        NativeMethodInfoPtr_Raise_Private_Static_DestroyWithTag_Byte_BoltConnection_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667796);
+        NativeMethodInfoPtr_Raise_Public_Static_DestroyWithTag_GlobalTargets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667797);
+        NativeMethodInfoPtr_Raise_Public_Static_DestroyWithTag_GlobalTargets_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667798);
+        NativeMethodInfoPtr_Raise_Public_Static_DestroyWithTag_BoltConnection_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667799);
+        NativeMethodInfoPtr_Raise_Public_Static_DestroyWithTag_BoltConnection_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667800);
+        NativeMethodInfoPtr_Raise_Public_Static_DestroyWithTag_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667801);
+        NativeMethodInfoPtr_Raise_Public_Static_DestroyWithTag_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667802);
+        NativeMethodInfoPtr_Create_Public_Static_DestroyWithTag_BoltEntity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667803);
+        NativeMethodInfoPtr_Create_Public_Static_DestroyWithTag_BoltEntity_EntityTargets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667804);
+        NativeMethodInfoPtr_Create_Private_Static_DestroyWithTag_Byte_BoltConnection_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667805);
+        NativeMethodInfoPtr_Create_Public_Static_DestroyWithTag_GlobalTargets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667806);
+        NativeMethodInfoPtr_Create_Public_Static_DestroyWithTag_GlobalTargets_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667807);
+        NativeMethodInfoPtr_Create_Public_Static_DestroyWithTag_BoltConnection_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667808);
+        NativeMethodInfoPtr_Create_Public_Static_DestroyWithTag_BoltConnection_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667809);
+        NativeMethodInfoPtr_Create_Public_Static_DestroyWithTag_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667810);
+        NativeMethodInfoPtr_Create_Public_Static_DestroyWithTag_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667811);
         // The metadata tokens run in one unbroken sequence in declaration order. Adding, removing
         // or reordering a native method shifts every later token, so all of these lookups would
         // then point at the wrong methods.
-        NativeMethodInfoPtr_GetEntityNetworkIdValue_Public_NetworkId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667812u);
+        NativeMethodInfoPtr_GetEntityNetworkIdValue_Public_NetworkId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DestroyWithTag>.NativeClassPtr, 100667812);
     }
 
     /// <summary>

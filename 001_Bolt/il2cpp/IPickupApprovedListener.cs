@@ -27,7 +27,7 @@ public class IPickupApprovedListener : Il2CppObjectBase
 	static IPickupApprovedListener()
 	{
 		Il2CppClassPointerStore<IPickupApprovedListener>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "", "IPickupApprovedListener");
-		NativeMethodInfoPtr_OnEvent_Public_Abstract_Virtual_New_Void_PickupApproved_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPickupApprovedListener>.NativeClassPtr, 100668136u);
+		NativeMethodInfoPtr_OnEvent_Public_Abstract_Virtual_New_Void_PickupApproved_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPickupApprovedListener>.NativeClassPtr, 100668136);
 	}
 
 	/// <summary>

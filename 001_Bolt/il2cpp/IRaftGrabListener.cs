@@ -29,7 +29,7 @@ public class IRaftGrabListener : Il2CppObjectBase
 		// The class is resolved once, before first use, by assembly, empty namespace and name; the
 		// method is then found by its metadata token.
 		Il2CppClassPointerStore<IRaftGrabListener>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "", "IRaftGrabListener");
-		NativeMethodInfoPtr_OnEvent_Public_Abstract_Virtual_New_Void_RaftGrab_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IRaftGrabListener>.NativeClassPtr, 100667464u);
+		NativeMethodInfoPtr_OnEvent_Public_Abstract_Virtual_New_Void_RaftGrab_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IRaftGrabListener>.NativeClassPtr, 100667464);
 	}
 
 	public IRaftGrabListener(nint pointer)

@@ -44,7 +44,7 @@ public class ITimeOfDayState : Il2CppObjectBase
 	{
 		// The class pointer must be set before the method token lookup below, which depends on it.
 		Il2CppClassPointerStore<ITimeOfDayState>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "", "ITimeOfDayState");
-		ITimeOfDayState.NativeMethodInfoPtr_get_TimeOfDay_Public_Abstract_Virtual_New_get_NetworkArray_Integer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITimeOfDayState>.NativeClassPtr, 100664795U);
+		ITimeOfDayState.NativeMethodInfoPtr_get_TimeOfDay_Public_Abstract_Virtual_New_get_NetworkArray_Integer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITimeOfDayState>.NativeClassPtr, 100664795);
 	}
 
 	public ITimeOfDayState(IntPtr pointer) : base(pointer)

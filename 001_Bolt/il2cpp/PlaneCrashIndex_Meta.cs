@@ -168,14 +168,14 @@ public class PlaneCrashIndex_Meta : Event_Meta
 		NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlaneCrashIndex_Meta>.NativeClassPtr, "Instance");
 		// Each method is resolved by its metadata token, not by name. The tokens only hold for the
 		// exact bolt.user.dll build they came from.
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaneCrashIndex_Meta>.NativeClassPtr, 100666501u);
-		NativeMethodInfoPtr_Bolt_IFactory_get_TypeId_Private_Virtual_Final_New_get_TypeId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaneCrashIndex_Meta>.NativeClassPtr, 100666502u);
-		NativeMethodInfoPtr_Bolt_IFactory_get_TypeKey_Private_Virtual_Final_New_get_UniqueId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaneCrashIndex_Meta>.NativeClassPtr, 100666503u);
-		NativeMethodInfoPtr_Bolt_IFactory_get_TypeObject_Private_Virtual_Final_New_get_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaneCrashIndex_Meta>.NativeClassPtr, 100666504u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaneCrashIndex_Meta>.NativeClassPtr, 100666501);
+		NativeMethodInfoPtr_Bolt_IFactory_get_TypeId_Private_Virtual_Final_New_get_TypeId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaneCrashIndex_Meta>.NativeClassPtr, 100666502);
+		NativeMethodInfoPtr_Bolt_IFactory_get_TypeKey_Private_Virtual_Final_New_get_UniqueId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaneCrashIndex_Meta>.NativeClassPtr, 100666503);
+		NativeMethodInfoPtr_Bolt_IFactory_get_TypeObject_Private_Virtual_Final_New_get_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaneCrashIndex_Meta>.NativeClassPtr, 100666504);
 		// This pointer is resolved but not used by any member shown in this file.
-		NativeMethodInfoPtr_InitObject_Internal_Virtual_Void_NetworkObj_Offsets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaneCrashIndex_Meta>.NativeClassPtr, 100666505u);
-		NativeMethodInfoPtr_InitMeta_Internal_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaneCrashIndex_Meta>.NativeClassPtr, 100666506u);
-		NativeMethodInfoPtr_Bolt_IFactory_Create_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaneCrashIndex_Meta>.NativeClassPtr, 100666507u);
-		NativeMethodInfoPtr_Bolt_IEventFactory_Dispatch_Private_Virtual_Final_New_Void_Event_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaneCrashIndex_Meta>.NativeClassPtr, 100666508u);
+		NativeMethodInfoPtr_InitObject_Internal_Virtual_Void_NetworkObj_Offsets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaneCrashIndex_Meta>.NativeClassPtr, 100666505);
+		NativeMethodInfoPtr_InitMeta_Internal_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaneCrashIndex_Meta>.NativeClassPtr, 100666506);
+		NativeMethodInfoPtr_Bolt_IFactory_Create_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaneCrashIndex_Meta>.NativeClassPtr, 100666507);
+		NativeMethodInfoPtr_Bolt_IEventFactory_Dispatch_Private_Virtual_Final_New_Void_Event_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaneCrashIndex_Meta>.NativeClassPtr, 100666508);
 	}
 }

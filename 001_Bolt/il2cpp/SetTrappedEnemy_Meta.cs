@@ -158,14 +158,14 @@ public class SetTrappedEnemy_Meta : Event_Meta
         SetTrappedEnemy_Meta.NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetTrappedEnemy_Meta>.NativeClassPtr, "Instance");
         // Method handles are looked up by metadata token, so they depend on the token values
         // matching the loaded native assembly.
-        SetTrappedEnemy_Meta.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SetTrappedEnemy_Meta>.NativeClassPtr, 100669043U);
-        SetTrappedEnemy_Meta.NativeMethodInfoPtr_Bolt_IFactory_get_TypeId_Private_Virtual_Final_New_get_TypeId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SetTrappedEnemy_Meta>.NativeClassPtr, 100669044U);
-        SetTrappedEnemy_Meta.NativeMethodInfoPtr_Bolt_IFactory_get_TypeKey_Private_Virtual_Final_New_get_UniqueId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SetTrappedEnemy_Meta>.NativeClassPtr, 100669045U);
-        SetTrappedEnemy_Meta.NativeMethodInfoPtr_Bolt_IFactory_get_TypeObject_Private_Virtual_Final_New_get_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SetTrappedEnemy_Meta>.NativeClassPtr, 100669046U);
-        SetTrappedEnemy_Meta.NativeMethodInfoPtr_InitObject_Internal_Virtual_Void_NetworkObj_Offsets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SetTrappedEnemy_Meta>.NativeClassPtr, 100669047U);
-        SetTrappedEnemy_Meta.NativeMethodInfoPtr_InitMeta_Internal_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SetTrappedEnemy_Meta>.NativeClassPtr, 100669048U);
-        SetTrappedEnemy_Meta.NativeMethodInfoPtr_Bolt_IFactory_Create_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SetTrappedEnemy_Meta>.NativeClassPtr, 100669049U);
-        SetTrappedEnemy_Meta.NativeMethodInfoPtr_Bolt_IEventFactory_Dispatch_Private_Virtual_Final_New_Void_Event_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SetTrappedEnemy_Meta>.NativeClassPtr, 100669050U);
+        SetTrappedEnemy_Meta.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SetTrappedEnemy_Meta>.NativeClassPtr, 100669043);
+        SetTrappedEnemy_Meta.NativeMethodInfoPtr_Bolt_IFactory_get_TypeId_Private_Virtual_Final_New_get_TypeId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SetTrappedEnemy_Meta>.NativeClassPtr, 100669044);
+        SetTrappedEnemy_Meta.NativeMethodInfoPtr_Bolt_IFactory_get_TypeKey_Private_Virtual_Final_New_get_UniqueId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SetTrappedEnemy_Meta>.NativeClassPtr, 100669045);
+        SetTrappedEnemy_Meta.NativeMethodInfoPtr_Bolt_IFactory_get_TypeObject_Private_Virtual_Final_New_get_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SetTrappedEnemy_Meta>.NativeClassPtr, 100669046);
+        SetTrappedEnemy_Meta.NativeMethodInfoPtr_InitObject_Internal_Virtual_Void_NetworkObj_Offsets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SetTrappedEnemy_Meta>.NativeClassPtr, 100669047);
+        SetTrappedEnemy_Meta.NativeMethodInfoPtr_InitMeta_Internal_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SetTrappedEnemy_Meta>.NativeClassPtr, 100669048);
+        SetTrappedEnemy_Meta.NativeMethodInfoPtr_Bolt_IFactory_Create_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SetTrappedEnemy_Meta>.NativeClassPtr, 100669049);
+        SetTrappedEnemy_Meta.NativeMethodInfoPtr_Bolt_IEventFactory_Dispatch_Private_Virtual_Final_New_Void_Event_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SetTrappedEnemy_Meta>.NativeClassPtr, 100669050);
     }
     
     /// <summary>

@@ -154,14 +154,14 @@ public class StructureHitEvent_Meta : Event_Meta
         StructureHitEvent_Meta.NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StructureHitEvent_Meta>.NativeClassPtr, "Instance");
         // Methods are found by metadata token, so these numbers only match the one native assembly
         // they were read from.
-        StructureHitEvent_Meta.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StructureHitEvent_Meta>.NativeClassPtr, 100673113U);
-        StructureHitEvent_Meta.NativeMethodInfoPtr_Bolt_IFactory_get_TypeId_Private_Virtual_Final_New_get_TypeId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StructureHitEvent_Meta>.NativeClassPtr, 100673114U);
-        StructureHitEvent_Meta.NativeMethodInfoPtr_Bolt_IFactory_get_TypeKey_Private_Virtual_Final_New_get_UniqueId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StructureHitEvent_Meta>.NativeClassPtr, 100673115U);
-        StructureHitEvent_Meta.NativeMethodInfoPtr_Bolt_IFactory_get_TypeObject_Private_Virtual_Final_New_get_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StructureHitEvent_Meta>.NativeClassPtr, 100673116U);
-        StructureHitEvent_Meta.NativeMethodInfoPtr_InitObject_Internal_Virtual_Void_NetworkObj_Offsets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StructureHitEvent_Meta>.NativeClassPtr, 100673117U);
-        StructureHitEvent_Meta.NativeMethodInfoPtr_InitMeta_Internal_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StructureHitEvent_Meta>.NativeClassPtr, 100673118U);
-        StructureHitEvent_Meta.NativeMethodInfoPtr_Bolt_IFactory_Create_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StructureHitEvent_Meta>.NativeClassPtr, 100673119U);
-        StructureHitEvent_Meta.NativeMethodInfoPtr_Bolt_IEventFactory_Dispatch_Private_Virtual_Final_New_Void_Event_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StructureHitEvent_Meta>.NativeClassPtr, 100673120U);
+        StructureHitEvent_Meta.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StructureHitEvent_Meta>.NativeClassPtr, 100673113);
+        StructureHitEvent_Meta.NativeMethodInfoPtr_Bolt_IFactory_get_TypeId_Private_Virtual_Final_New_get_TypeId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StructureHitEvent_Meta>.NativeClassPtr, 100673114);
+        StructureHitEvent_Meta.NativeMethodInfoPtr_Bolt_IFactory_get_TypeKey_Private_Virtual_Final_New_get_UniqueId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StructureHitEvent_Meta>.NativeClassPtr, 100673115);
+        StructureHitEvent_Meta.NativeMethodInfoPtr_Bolt_IFactory_get_TypeObject_Private_Virtual_Final_New_get_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StructureHitEvent_Meta>.NativeClassPtr, 100673116);
+        StructureHitEvent_Meta.NativeMethodInfoPtr_InitObject_Internal_Virtual_Void_NetworkObj_Offsets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StructureHitEvent_Meta>.NativeClassPtr, 100673117);
+        StructureHitEvent_Meta.NativeMethodInfoPtr_InitMeta_Internal_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StructureHitEvent_Meta>.NativeClassPtr, 100673118);
+        StructureHitEvent_Meta.NativeMethodInfoPtr_Bolt_IFactory_Create_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StructureHitEvent_Meta>.NativeClassPtr, 100673119);
+        StructureHitEvent_Meta.NativeMethodInfoPtr_Bolt_IEventFactory_Dispatch_Private_Virtual_Final_New_Void_Event_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StructureHitEvent_Meta>.NativeClassPtr, 100673120);
     }
 
     /// <summary>

@@ -59,8 +59,8 @@ public class TimeOfDayState : NetworkState
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TimeOfDayState>.NativeClassPtr);
 		// Tokens here and in the other classes must match the loaded native assembly, or the
 		// lookups fail.
-		TimeOfDayState.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeOfDayState>.NativeClassPtr, 100664796U);
-		TimeOfDayState.NativeMethodInfoPtr_get_TimeOfDay_Public_Virtual_Final_New_get_NetworkArray_Integer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeOfDayState>.NativeClassPtr, 100664797U);
+		TimeOfDayState.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeOfDayState>.NativeClassPtr, 100664796);
+		TimeOfDayState.NativeMethodInfoPtr_get_TimeOfDay_Public_Virtual_Final_New_get_NetworkArray_Integer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeOfDayState>.NativeClassPtr, 100664797);
 	}
 
 	/// <summary>

@@ -125,14 +125,14 @@ public class TimeOfDayState_Meta : NetworkState_Meta
 		// Every lookup below depends on this class pointer, so it must stay first.
 		Il2CppClassPointerStore<TimeOfDayState_Meta>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.user.dll", "", "TimeOfDayState_Meta");
 		TimeOfDayState_Meta.NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimeOfDayState_Meta>.NativeClassPtr, "Instance");
-		TimeOfDayState_Meta.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeOfDayState_Meta>.NativeClassPtr, 100664799U);
-		TimeOfDayState_Meta.NativeMethodInfoPtr_Bolt_IFactory_get_TypeId_Private_Virtual_Final_New_get_TypeId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeOfDayState_Meta>.NativeClassPtr, 100664800U);
-		TimeOfDayState_Meta.NativeMethodInfoPtr_Bolt_IFactory_get_TypeKey_Private_Virtual_Final_New_get_UniqueId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeOfDayState_Meta>.NativeClassPtr, 100664801U);
-		TimeOfDayState_Meta.NativeMethodInfoPtr_Bolt_IFactory_get_TypeObject_Private_Virtual_Final_New_get_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeOfDayState_Meta>.NativeClassPtr, 100664802U);
+		TimeOfDayState_Meta.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeOfDayState_Meta>.NativeClassPtr, 100664799);
+		TimeOfDayState_Meta.NativeMethodInfoPtr_Bolt_IFactory_get_TypeId_Private_Virtual_Final_New_get_TypeId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeOfDayState_Meta>.NativeClassPtr, 100664800);
+		TimeOfDayState_Meta.NativeMethodInfoPtr_Bolt_IFactory_get_TypeKey_Private_Virtual_Final_New_get_UniqueId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeOfDayState_Meta>.NativeClassPtr, 100664801);
+		TimeOfDayState_Meta.NativeMethodInfoPtr_Bolt_IFactory_get_TypeObject_Private_Virtual_Final_New_get_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeOfDayState_Meta>.NativeClassPtr, 100664802);
 		// The pointer is resolved but no member of this class invokes it.
-		TimeOfDayState_Meta.NativeMethodInfoPtr_InitObject_Internal_Virtual_Void_NetworkObj_Offsets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeOfDayState_Meta>.NativeClassPtr, 100664803U);
-		TimeOfDayState_Meta.NativeMethodInfoPtr_InitMeta_Internal_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeOfDayState_Meta>.NativeClassPtr, 100664804U);
-		TimeOfDayState_Meta.NativeMethodInfoPtr_Bolt_IFactory_Create_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeOfDayState_Meta>.NativeClassPtr, 100664805U);
+		TimeOfDayState_Meta.NativeMethodInfoPtr_InitObject_Internal_Virtual_Void_NetworkObj_Offsets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeOfDayState_Meta>.NativeClassPtr, 100664803);
+		TimeOfDayState_Meta.NativeMethodInfoPtr_InitMeta_Internal_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeOfDayState_Meta>.NativeClassPtr, 100664804);
+		TimeOfDayState_Meta.NativeMethodInfoPtr_Bolt_IFactory_Create_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeOfDayState_Meta>.NativeClassPtr, 100664805);
 	}
 
 	public TimeOfDayState_Meta(IntPtr pointer) : base(pointer)

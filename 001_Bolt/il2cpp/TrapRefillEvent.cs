@@ -42,27 +42,27 @@ public class TrapRefillEvent : Bolt.Event
     IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr);
     // Each method is found by its metadata token, so these constants must match the native
     // assembly exactly; a mismatch yields a wrong or missing method with no compile-time error.
-    TrapRefillEvent.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672499U);
-    TrapRefillEvent.NativeMethodInfoPtr_get_TargetTrap_Public_get_BoltEntity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672500U);
-    TrapRefillEvent.NativeMethodInfoPtr_set_TargetTrap_Public_set_Void_BoltEntity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672501U);
-    TrapRefillEvent.NativeMethodInfoPtr_get_ItemId_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672502U);
-    TrapRefillEvent.NativeMethodInfoPtr_set_ItemId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672503U);
-    TrapRefillEvent.NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672504U);
-    TrapRefillEvent.NativeMethodInfoPtr_Raise_Private_Static_TrapRefillEvent_Byte_BoltConnection_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672505U);
-    TrapRefillEvent.NativeMethodInfoPtr_Raise_Public_Static_TrapRefillEvent_GlobalTargets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672506U);
-    TrapRefillEvent.NativeMethodInfoPtr_Raise_Public_Static_TrapRefillEvent_GlobalTargets_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672507U);
-    TrapRefillEvent.NativeMethodInfoPtr_Raise_Public_Static_TrapRefillEvent_BoltConnection_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672508U);
-    TrapRefillEvent.NativeMethodInfoPtr_Raise_Public_Static_TrapRefillEvent_BoltConnection_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672509U);
-    TrapRefillEvent.NativeMethodInfoPtr_Raise_Public_Static_TrapRefillEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672510U);
-    TrapRefillEvent.NativeMethodInfoPtr_Raise_Public_Static_TrapRefillEvent_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672511U);
-    TrapRefillEvent.NativeMethodInfoPtr_Create_Private_Static_TrapRefillEvent_Byte_BoltConnection_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672512U);
-    TrapRefillEvent.NativeMethodInfoPtr_Create_Public_Static_TrapRefillEvent_GlobalTargets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672513U);
-    TrapRefillEvent.NativeMethodInfoPtr_Create_Public_Static_TrapRefillEvent_GlobalTargets_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672514U);
-    TrapRefillEvent.NativeMethodInfoPtr_Create_Public_Static_TrapRefillEvent_BoltConnection_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672515U);
-    TrapRefillEvent.NativeMethodInfoPtr_Create_Public_Static_TrapRefillEvent_BoltConnection_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672516U);
-    TrapRefillEvent.NativeMethodInfoPtr_Create_Public_Static_TrapRefillEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672517U);
-    TrapRefillEvent.NativeMethodInfoPtr_Create_Public_Static_TrapRefillEvent_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672518U);
-    TrapRefillEvent.NativeMethodInfoPtr_GetTargetTrapNetworkIdValue_Public_NetworkId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672519U);
+    TrapRefillEvent.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672499);
+    TrapRefillEvent.NativeMethodInfoPtr_get_TargetTrap_Public_get_BoltEntity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672500);
+    TrapRefillEvent.NativeMethodInfoPtr_set_TargetTrap_Public_set_Void_BoltEntity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672501);
+    TrapRefillEvent.NativeMethodInfoPtr_get_ItemId_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672502);
+    TrapRefillEvent.NativeMethodInfoPtr_set_ItemId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672503);
+    TrapRefillEvent.NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672504);
+    TrapRefillEvent.NativeMethodInfoPtr_Raise_Private_Static_TrapRefillEvent_Byte_BoltConnection_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672505);
+    TrapRefillEvent.NativeMethodInfoPtr_Raise_Public_Static_TrapRefillEvent_GlobalTargets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672506);
+    TrapRefillEvent.NativeMethodInfoPtr_Raise_Public_Static_TrapRefillEvent_GlobalTargets_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672507);
+    TrapRefillEvent.NativeMethodInfoPtr_Raise_Public_Static_TrapRefillEvent_BoltConnection_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672508);
+    TrapRefillEvent.NativeMethodInfoPtr_Raise_Public_Static_TrapRefillEvent_BoltConnection_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672509);
+    TrapRefillEvent.NativeMethodInfoPtr_Raise_Public_Static_TrapRefillEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672510);
+    TrapRefillEvent.NativeMethodInfoPtr_Raise_Public_Static_TrapRefillEvent_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672511);
+    TrapRefillEvent.NativeMethodInfoPtr_Create_Private_Static_TrapRefillEvent_Byte_BoltConnection_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672512);
+    TrapRefillEvent.NativeMethodInfoPtr_Create_Public_Static_TrapRefillEvent_GlobalTargets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672513);
+    TrapRefillEvent.NativeMethodInfoPtr_Create_Public_Static_TrapRefillEvent_GlobalTargets_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672514);
+    TrapRefillEvent.NativeMethodInfoPtr_Create_Public_Static_TrapRefillEvent_BoltConnection_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672515);
+    TrapRefillEvent.NativeMethodInfoPtr_Create_Public_Static_TrapRefillEvent_BoltConnection_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672516);
+    TrapRefillEvent.NativeMethodInfoPtr_Create_Public_Static_TrapRefillEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672517);
+    TrapRefillEvent.NativeMethodInfoPtr_Create_Public_Static_TrapRefillEvent_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672518);
+    TrapRefillEvent.NativeMethodInfoPtr_GetTargetTrapNetworkIdValue_Public_NetworkId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TrapRefillEvent>.NativeClassPtr, 100672519);
   }
 
   [CallerCount(0)]

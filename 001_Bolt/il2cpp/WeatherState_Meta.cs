@@ -135,14 +135,14 @@ public class WeatherState_Meta : NetworkState_Meta
 		WeatherState_Meta.NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeatherState_Meta>.NativeClassPtr, "Instance");
 		// Methods are resolved by metadata token, so these numbers must match the native assembly
 		// they are loaded with.
-		WeatherState_Meta.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeatherState_Meta>.NativeClassPtr, 100664788U);
-		WeatherState_Meta.NativeMethodInfoPtr_Bolt_IFactory_get_TypeId_Private_Virtual_Final_New_get_TypeId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeatherState_Meta>.NativeClassPtr, 100664789U);
-		WeatherState_Meta.NativeMethodInfoPtr_Bolt_IFactory_get_TypeKey_Private_Virtual_Final_New_get_UniqueId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeatherState_Meta>.NativeClassPtr, 100664790U);
-		WeatherState_Meta.NativeMethodInfoPtr_Bolt_IFactory_get_TypeObject_Private_Virtual_Final_New_get_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeatherState_Meta>.NativeClassPtr, 100664791U);
+		WeatherState_Meta.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeatherState_Meta>.NativeClassPtr, 100664788);
+		WeatherState_Meta.NativeMethodInfoPtr_Bolt_IFactory_get_TypeId_Private_Virtual_Final_New_get_TypeId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeatherState_Meta>.NativeClassPtr, 100664789);
+		WeatherState_Meta.NativeMethodInfoPtr_Bolt_IFactory_get_TypeKey_Private_Virtual_Final_New_get_UniqueId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeatherState_Meta>.NativeClassPtr, 100664790);
+		WeatherState_Meta.NativeMethodInfoPtr_Bolt_IFactory_get_TypeObject_Private_Virtual_Final_New_get_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeatherState_Meta>.NativeClassPtr, 100664791);
 		// The pointer is resolved here but no member of this class calls it.
-		WeatherState_Meta.NativeMethodInfoPtr_InitObject_Internal_Virtual_Void_NetworkObj_Offsets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeatherState_Meta>.NativeClassPtr, 100664792U);
-		WeatherState_Meta.NativeMethodInfoPtr_InitMeta_Internal_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeatherState_Meta>.NativeClassPtr, 100664793U);
-		WeatherState_Meta.NativeMethodInfoPtr_Bolt_IFactory_Create_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeatherState_Meta>.NativeClassPtr, 100664794U);
+		WeatherState_Meta.NativeMethodInfoPtr_InitObject_Internal_Virtual_Void_NetworkObj_Offsets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeatherState_Meta>.NativeClassPtr, 100664792);
+		WeatherState_Meta.NativeMethodInfoPtr_InitMeta_Internal_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeatherState_Meta>.NativeClassPtr, 100664793);
+		WeatherState_Meta.NativeMethodInfoPtr_Bolt_IFactory_Create_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeatherState_Meta>.NativeClassPtr, 100664794);
 	}
 
 	/// <summary>

@@ -260,29 +260,29 @@ public class doReleaseFromTrap : Event
         // Each method is resolved by its metadata token against the class found above, and the
         // tokens run in order; they must match the loaded assembly exactly or the wrong method is
         // called.
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668374u);
-        NativeMethodInfoPtr_get_target_Public_get_BoltEntity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668375u);
-        NativeMethodInfoPtr_set_target_Public_set_Void_BoltEntity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668376u);
-        NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668377u);
-        NativeMethodInfoPtr_Raise_Public_Static_doReleaseFromTrap_BoltEntity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668378u);
-        NativeMethodInfoPtr_Raise_Public_Static_doReleaseFromTrap_BoltEntity_EntityTargets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668379u);
-        NativeMethodInfoPtr_Raise_Private_Static_doReleaseFromTrap_Byte_BoltConnection_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668380u);
-        NativeMethodInfoPtr_Raise_Public_Static_doReleaseFromTrap_GlobalTargets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668381u);
-        NativeMethodInfoPtr_Raise_Public_Static_doReleaseFromTrap_GlobalTargets_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668382u);
-        NativeMethodInfoPtr_Raise_Public_Static_doReleaseFromTrap_BoltConnection_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668383u);
-        NativeMethodInfoPtr_Raise_Public_Static_doReleaseFromTrap_BoltConnection_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668384u);
-        NativeMethodInfoPtr_Raise_Public_Static_doReleaseFromTrap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668385u);
-        NativeMethodInfoPtr_Raise_Public_Static_doReleaseFromTrap_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668386u);
-        NativeMethodInfoPtr_Create_Public_Static_doReleaseFromTrap_BoltEntity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668387u);
-        NativeMethodInfoPtr_Create_Public_Static_doReleaseFromTrap_BoltEntity_EntityTargets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668388u);
-        NativeMethodInfoPtr_Create_Private_Static_doReleaseFromTrap_Byte_BoltConnection_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668389u);
-        NativeMethodInfoPtr_Create_Public_Static_doReleaseFromTrap_GlobalTargets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668390u);
-        NativeMethodInfoPtr_Create_Public_Static_doReleaseFromTrap_GlobalTargets_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668391u);
-        NativeMethodInfoPtr_Create_Public_Static_doReleaseFromTrap_BoltConnection_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668392u);
-        NativeMethodInfoPtr_Create_Public_Static_doReleaseFromTrap_BoltConnection_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668393u);
-        NativeMethodInfoPtr_Create_Public_Static_doReleaseFromTrap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668394u);
-        NativeMethodInfoPtr_Create_Public_Static_doReleaseFromTrap_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668395u);
-        NativeMethodInfoPtr_GettargetNetworkIdValue_Public_NetworkId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668396u);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668374);
+        NativeMethodInfoPtr_get_target_Public_get_BoltEntity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668375);
+        NativeMethodInfoPtr_set_target_Public_set_Void_BoltEntity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668376);
+        NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668377);
+        NativeMethodInfoPtr_Raise_Public_Static_doReleaseFromTrap_BoltEntity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668378);
+        NativeMethodInfoPtr_Raise_Public_Static_doReleaseFromTrap_BoltEntity_EntityTargets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668379);
+        NativeMethodInfoPtr_Raise_Private_Static_doReleaseFromTrap_Byte_BoltConnection_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668380);
+        NativeMethodInfoPtr_Raise_Public_Static_doReleaseFromTrap_GlobalTargets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668381);
+        NativeMethodInfoPtr_Raise_Public_Static_doReleaseFromTrap_GlobalTargets_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668382);
+        NativeMethodInfoPtr_Raise_Public_Static_doReleaseFromTrap_BoltConnection_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668383);
+        NativeMethodInfoPtr_Raise_Public_Static_doReleaseFromTrap_BoltConnection_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668384);
+        NativeMethodInfoPtr_Raise_Public_Static_doReleaseFromTrap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668385);
+        NativeMethodInfoPtr_Raise_Public_Static_doReleaseFromTrap_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668386);
+        NativeMethodInfoPtr_Create_Public_Static_doReleaseFromTrap_BoltEntity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668387);
+        NativeMethodInfoPtr_Create_Public_Static_doReleaseFromTrap_BoltEntity_EntityTargets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668388);
+        NativeMethodInfoPtr_Create_Private_Static_doReleaseFromTrap_Byte_BoltConnection_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668389);
+        NativeMethodInfoPtr_Create_Public_Static_doReleaseFromTrap_GlobalTargets_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668390);
+        NativeMethodInfoPtr_Create_Public_Static_doReleaseFromTrap_GlobalTargets_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668391);
+        NativeMethodInfoPtr_Create_Public_Static_doReleaseFromTrap_BoltConnection_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668392);
+        NativeMethodInfoPtr_Create_Public_Static_doReleaseFromTrap_BoltConnection_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668393);
+        NativeMethodInfoPtr_Create_Public_Static_doReleaseFromTrap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668394);
+        NativeMethodInfoPtr_Create_Public_Static_doReleaseFromTrap_ReliabilityModes_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668395);
+        NativeMethodInfoPtr_GettargetNetworkIdValue_Public_NetworkId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<doReleaseFromTrap>.NativeClassPtr, 100668396);
     }
 
     /// <summary>
