@@ -16,10 +16,6 @@ namespace Il2CppInterop.Runtime
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static IntPtr GetIl2CppMethodByToken(IntPtr klass, int token) => StandInRuntime.MethodOf(klass, token, new System.Diagnostics.StackFrame(1).GetMethod()?.DeclaringType);
 
-        // Some proxies write their tokens as unsigned numbers.
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public static IntPtr GetIl2CppMethodByToken(IntPtr klass, uint token) => StandInRuntime.MethodOf(klass, (int)token, new System.Diagnostics.StackFrame(1).GetMethod()?.DeclaringType);
-
         public static IntPtr GetIl2CppField(IntPtr klass, string fieldName) => StandInRuntime.FieldOf(klass, fieldName);
 
         public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj) => obj == null ? IntPtr.Zero : obj.Pointer;
