@@ -47,19 +47,19 @@ public class AllReadyEvent : Bolt.Event
   }
 
   /// <summary>
-  /// Sending to one connection uses OnlyServer as the target byte. The connection field then picks
+  /// Sending to one connection uses the specific-connection target byte. The connection field then picks
   /// the actual recipient.
   /// </summary>
   [System.Obsolete("This method is obsolete, use 'Create' instead")]
   static public AllReadyEvent Raise(global::BoltConnection connection)
   {
-    return Create((Byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.ReliableOrdered);
+    return Create((Byte)10, connection, ReliabilityModes.ReliableOrdered);
   }
 
   [System.Obsolete("This method is obsolete, use 'Create' instead")]
   static public AllReadyEvent Raise(global::BoltConnection connection, ReliabilityModes reliability)
   {
-    return Create((Byte)GlobalTargets.OnlyServer, connection, reliability);
+    return Create((Byte)10, connection, reliability);
   }
 
   [System.Obsolete("This method is obsolete, use 'Create' instead")]
@@ -106,12 +106,12 @@ public class AllReadyEvent : Bolt.Event
 
   static public AllReadyEvent Create(global::BoltConnection connection)
   {
-      return Create((Byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.ReliableOrdered);
+      return Create((Byte)10, connection, ReliabilityModes.ReliableOrdered);
   }
 
   static public AllReadyEvent Create(global::BoltConnection connection, ReliabilityModes reliability)
   {
-      return Create((Byte)GlobalTargets.OnlyServer, connection, reliability);
+      return Create((Byte)10, connection, reliability);
   }
 
   /// <summary>
