@@ -87,13 +87,13 @@ public class AttackEvent_BossAttack : Bolt.Event
 
 	public static AttackEvent_BossAttack Create (BoltConnection connection)
 	{
-		// A given connection is paired with Others.
-		return Create ((byte)Bolt.GlobalTargets.Others, connection, Bolt.ReliabilityModes.ReliableOrdered);
+		// A given connection is paired with the specific-connection code.
+		return Create ((byte)10, connection, Bolt.ReliabilityModes.ReliableOrdered);
 	}
 
 	public static AttackEvent_BossAttack Create (BoltConnection connection, Bolt.ReliabilityModes reliability)
 	{
-		return Create ((byte)Bolt.GlobalTargets.Others, connection, reliability);
+		return Create ((byte)10, connection, reliability);
 	}
 
 	public static AttackEvent_BossAttack Create ()
@@ -155,12 +155,12 @@ public class AttackEvent_BossAttack : Bolt.Event
 
 	public static bool Post (BoltConnection connection, int attackIndex)
 	{
-		return Post ((byte)Bolt.GlobalTargets.Others, connection, Bolt.ReliabilityModes.ReliableOrdered, attackIndex);
+		return Post ((byte)10, connection, Bolt.ReliabilityModes.ReliableOrdered, attackIndex);
 	}
 
 	public static bool Post (BoltConnection connection, Bolt.ReliabilityModes reliability, int attackIndex)
 	{
-		return Post ((byte)Bolt.GlobalTargets.Others, connection, reliability, attackIndex);
+		return Post ((byte)10, connection, reliability, attackIndex);
 	}
 
 	public static bool Post (int attackIndex)
