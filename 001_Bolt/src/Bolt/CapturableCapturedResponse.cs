@@ -54,12 +54,12 @@ namespace Bolt {
 		
 		[System.Obsolete("This method is obsolete, use 'Create' instead")]
 		public static CapturableCapturedResponse Raise(Bolt.BoltConnection connection) {
-			return Create((byte)Bolt.GlobalTargets.OnlyServer, connection, Bolt.ReliabilityModes.Unreliable);
+			return Create((byte)10, connection, Bolt.ReliabilityModes.Unreliable);
 		}
 		
 		[System.Obsolete("This method is obsolete, use 'Create' instead")]
 		public static CapturableCapturedResponse Raise(Bolt.BoltConnection connection, Bolt.ReliabilityModes reliability) {
-			return Create((byte)Bolt.GlobalTargets.OnlyServer, connection, reliability);
+			return Create((byte)10, connection, reliability);
 		}
 		
 		[System.Obsolete("This method is obsolete, use 'Create' instead")]
@@ -97,11 +97,11 @@ namespace Bolt {
 		}
 
 		public static CapturableCapturedResponse Create(Bolt.BoltConnection connection) {
-			return Create((byte)Bolt.GlobalTargets.OnlyServer, connection, Bolt.ReliabilityModes.Unreliable);
+			return Create((byte)10, connection, Bolt.ReliabilityModes.Unreliable);
 		}
 
 		public static CapturableCapturedResponse Create(Bolt.BoltConnection connection, Bolt.ReliabilityModes reliability) {
-			return Create((byte)Bolt.GlobalTargets.OnlyServer, connection, reliability);
+			return Create((byte)10, connection, reliability);
 		}
 
 		/// <summary>
