@@ -63,12 +63,12 @@ namespace Bolt {
 		
 		[System.Obsolete("This method is obsolete, use 'Create' instead")]
 		public static DestroyHorseResponse Raise(Bolt.BoltConnection connection) {
-			return Create((byte)Bolt.GlobalTargets.OnlyServer, connection, Bolt.ReliabilityModes.Unreliable);
+			return Create((byte)10, connection, Bolt.ReliabilityModes.Unreliable);
 		}
 		
 		[System.Obsolete("This method is obsolete, use 'Create' instead")]
 		public static DestroyHorseResponse Raise(Bolt.BoltConnection connection, Bolt.ReliabilityModes reliability) {
-			return Create((byte)Bolt.GlobalTargets.OnlyServer, connection, reliability);
+			return Create((byte)10, connection, reliability);
 		}
 		
 		[System.Obsolete("This method is obsolete, use 'Create' instead")]
@@ -119,13 +119,13 @@ namespace Bolt {
 		}
 
 		public static DestroyHorseResponse Create(Bolt.BoltConnection connection) {
-			// Passing a connection selects OnlyServer as the global target, sending Unreliable by
+			// Passing a connection targets that specific connection, sending Unreliable by
 			// default.
-			return Create((byte)Bolt.GlobalTargets.OnlyServer, connection, Bolt.ReliabilityModes.Unreliable);
+			return Create((byte)10, connection, Bolt.ReliabilityModes.Unreliable);
 		}
 
 		public static DestroyHorseResponse Create(Bolt.BoltConnection connection, Bolt.ReliabilityModes reliability) {
-			return Create((byte)Bolt.GlobalTargets.OnlyServer, connection, reliability);
+			return Create((byte)10, connection, reliability);
 		}
 
 		/// <summary>
