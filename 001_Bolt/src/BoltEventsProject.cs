@@ -76,12 +76,12 @@ public class SendUserData : Event {
 	}
 
 	public static SendUserData Create(BoltConnection connection) {
-		// OnlySelf paired with a connection sends the event to that connection alone.
-		return Create((byte)GlobalTargets.OnlySelf, connection, ReliabilityModes.ReliableOrdered);
+		// The specific-connection code paired with a connection sends the event to that connection alone.
+		return Create((byte)10, connection, ReliabilityModes.ReliableOrdered);
 	}
 
 	public static SendUserData Create(BoltConnection connection, ReliabilityModes reliability) {
-		return Create((byte)GlobalTargets.OnlySelf, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 
 	public static SendUserData Create() {
@@ -129,11 +129,11 @@ public class SendUserData : Event {
 	}
 
 	public static bool Post(BoltConnection connection, String username) {
-		return Post((byte)GlobalTargets.OnlySelf, connection, ReliabilityModes.ReliableOrdered, username);
+		return Post((byte)10, connection, ReliabilityModes.ReliableOrdered, username);
 	}
 
 	public static bool Post(BoltConnection connection, ReliabilityModes reliability, String username) {
-		return Post((byte)GlobalTargets.OnlySelf, connection, reliability, username);
+		return Post((byte)10, connection, reliability, username);
 	}
 
 	public static bool Post(String username) {
@@ -260,11 +260,11 @@ public class SendGameOverEvent : Event {
 	}
 
 	public static SendGameOverEvent Create(BoltConnection connection) {
-		return Create((byte)GlobalTargets.OnlySelf, connection, ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, ReliabilityModes.ReliableOrdered);
 	}
 
 	public static SendGameOverEvent Create(BoltConnection connection, ReliabilityModes reliability) {
-		return Create((byte)GlobalTargets.OnlySelf, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 
 	public static SendGameOverEvent Create() {
@@ -296,11 +296,11 @@ public class SendGameOverEvent : Event {
 	}
 
 	public static bool Post(BoltConnection connection, Int32 winnerBoatId) {
-		return Post((byte)GlobalTargets.OnlySelf, connection, ReliabilityModes.ReliableOrdered, winnerBoatId);
+		return Post((byte)10, connection, ReliabilityModes.ReliableOrdered, winnerBoatId);
 	}
 
 	public static bool Post(BoltConnection connection, ReliabilityModes reliability, Int32 winnerBoatId) {
-		return Post((byte)GlobalTargets.OnlySelf, connection, reliability, winnerBoatId);
+		return Post((byte)10, connection, reliability, winnerBoatId);
 	}
 
 	public static bool Post(Int32 winnerBoatId) {
