@@ -64,13 +64,13 @@ public class SfxEnemyJumpAttack : Bolt.Event
 	[System.ObsoleteAttribute("This method is obsolete, use 'Create' instead")]
 	public static SfxEnemyJumpAttack Raise(BoltConnection connection)
 	{
-		return Create((Byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.Unreliable);
+		return Create((Byte)10, connection, ReliabilityModes.Unreliable);
 	}
 
 	[System.ObsoleteAttribute("This method is obsolete, use 'Create' instead")]
 	public static SfxEnemyJumpAttack Raise(BoltConnection connection, ReliabilityModes reliability)
 	{
-		return Create((Byte)GlobalTargets.OnlyServer, connection, reliability);
+		return Create((Byte)10, connection, reliability);
 	}
 
 	[System.ObsoleteAttribute("This method is obsolete, use 'Create' instead")]
@@ -135,14 +135,14 @@ public class SfxEnemyJumpAttack : Bolt.Event
 
 	public static SfxEnemyJumpAttack Create(BoltConnection connection)
 	{
-		// Sending to a single connection reuses the OnlyServer target byte and relies on
+		// Sending to a single connection uses the specific-connection target byte and relies on
 		// TargetConnection to pick the receiver.
-		return Create((Byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.Unreliable);
+		return Create((Byte)10, connection, ReliabilityModes.Unreliable);
 	}
 
 	public static SfxEnemyJumpAttack Create(BoltConnection connection, ReliabilityModes reliability)
 	{
-		return Create((Byte)GlobalTargets.OnlyServer, connection, reliability);
+		return Create((Byte)10, connection, reliability);
 	}
 
 	/// <summary>
@@ -300,13 +300,13 @@ public class SfxEnemyHurt : Bolt.Event
 	[System.ObsoleteAttribute("This method is obsolete, use 'Create' instead")]
 	public static SfxEnemyHurt Raise(BoltConnection connection)
 	{
-		return Create((Byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.Unreliable);
+		return Create((Byte)10, connection, ReliabilityModes.Unreliable);
 	}
 
 	[System.ObsoleteAttribute("This method is obsolete, use 'Create' instead")]
 	public static SfxEnemyHurt Raise(BoltConnection connection, ReliabilityModes reliability)
 	{
-		return Create((Byte)GlobalTargets.OnlyServer, connection, reliability);
+		return Create((Byte)10, connection, reliability);
 	}
 
 	[System.ObsoleteAttribute("This method is obsolete, use 'Create' instead")]
@@ -361,13 +361,13 @@ public class SfxEnemyHurt : Bolt.Event
 
 	public static SfxEnemyHurt Create(BoltConnection connection)
 	{
-		// A single connection is addressed with the OnlyServer byte plus TargetConnection.
-		return Create((Byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.Unreliable);
+		// A single connection is addressed with the specific-connection byte plus TargetConnection.
+		return Create((Byte)10, connection, ReliabilityModes.Unreliable);
 	}
 
 	public static SfxEnemyHurt Create(BoltConnection connection, ReliabilityModes reliability)
 	{
-		return Create((Byte)GlobalTargets.OnlyServer, connection, reliability);
+		return Create((Byte)10, connection, reliability);
 	}
 
 	public static SfxEnemyHurt Create()
@@ -509,13 +509,13 @@ public class SfxEnemyDie : Bolt.Event
 	[System.ObsoleteAttribute("This method is obsolete, use 'Create' instead")]
 	public static SfxEnemyDie Raise(BoltConnection connection)
 	{
-		return Create((Byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.Unreliable);
+		return Create((Byte)10, connection, ReliabilityModes.Unreliable);
 	}
 
 	[System.ObsoleteAttribute("This method is obsolete, use 'Create' instead")]
 	public static SfxEnemyDie Raise(BoltConnection connection, ReliabilityModes reliability)
 	{
-		return Create((Byte)GlobalTargets.OnlyServer, connection, reliability);
+		return Create((Byte)10, connection, reliability);
 	}
 
 	[System.ObsoleteAttribute("This method is obsolete, use 'Create' instead")]
@@ -569,13 +569,13 @@ public class SfxEnemyDie : Bolt.Event
 
 	public static SfxEnemyDie Create(BoltConnection connection)
 	{
-		// A single connection is addressed with the OnlyServer byte plus TargetConnection.
-		return Create((Byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.Unreliable);
+		// A single connection is addressed with the specific-connection byte plus TargetConnection.
+		return Create((Byte)10, connection, ReliabilityModes.Unreliable);
 	}
 
 	public static SfxEnemyDie Create(BoltConnection connection, ReliabilityModes reliability)
 	{
-		return Create((Byte)GlobalTargets.OnlyServer, connection, reliability);
+		return Create((Byte)10, connection, reliability);
 	}
 
 	public static SfxEnemyDie Create()
@@ -717,13 +717,13 @@ public class SfxEnemyPlayerSighted : Bolt.Event
 	[System.ObsoleteAttribute("This method is obsolete, use 'Create' instead")]
 	public static SfxEnemyPlayerSighted Raise(BoltConnection connection)
 	{
-		return Create((Byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.Unreliable);
+		return Create((Byte)10, connection, ReliabilityModes.Unreliable);
 	}
 
 	[System.ObsoleteAttribute("This method is obsolete, use 'Create' instead")]
 	public static SfxEnemyPlayerSighted Raise(BoltConnection connection, ReliabilityModes reliability)
 	{
-		return Create((Byte)GlobalTargets.OnlyServer, connection, reliability);
+		return Create((Byte)10, connection, reliability);
 	}
 
 	[System.ObsoleteAttribute("This method is obsolete, use 'Create' instead")]
@@ -777,13 +777,13 @@ public class SfxEnemyPlayerSighted : Bolt.Event
 
 	public static SfxEnemyPlayerSighted Create(BoltConnection connection)
 	{
-		// A single connection is addressed with the OnlyServer byte plus TargetConnection.
-		return Create((Byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.Unreliable);
+		// A single connection is addressed with the specific-connection byte plus TargetConnection.
+		return Create((Byte)10, connection, ReliabilityModes.Unreliable);
 	}
 
 	public static SfxEnemyPlayerSighted Create(BoltConnection connection, ReliabilityModes reliability)
 	{
-		return Create((Byte)GlobalTargets.OnlyServer, connection, reliability);
+		return Create((Byte)10, connection, reliability);
 	}
 
 	public static SfxEnemyPlayerSighted Create()
