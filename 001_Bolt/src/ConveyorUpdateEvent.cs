@@ -74,13 +74,13 @@ public class ConveyorUpdateEvent : Bolt.Event
   [System.Obsolete("This method is obsolete, use 'Create' instead")]
   static public ConveyorUpdateEvent Raise(global::BoltConnection connection)
   {
-    return Create((Byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.ReliableOrdered);
+    return Create((Byte)10, connection, ReliabilityModes.ReliableOrdered);
   }
 
   [System.Obsolete("This method is obsolete, use 'Create' instead")]
   static public ConveyorUpdateEvent Raise(global::BoltConnection connection, ReliabilityModes reliability)
   {
-    return Create((Byte)GlobalTargets.OnlyServer, connection, reliability);
+    return Create((Byte)10, connection, reliability);
   }
 
   [System.Obsolete("This method is obsolete, use 'Create' instead")]
@@ -123,17 +123,17 @@ public class ConveyorUpdateEvent : Bolt.Event
   }
 
   /// <summary>
-  /// Sending to a single connection uses OnlyServer as the target byte, with the connection
+  /// Sending to a single connection uses the specific-connection target byte, with the connection
   /// choosing the recipient.
   /// </summary>
   static public ConveyorUpdateEvent Create(global::BoltConnection connection)
   {
-      return Create((Byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.ReliableOrdered);
+      return Create((Byte)10, connection, ReliabilityModes.ReliableOrdered);
   }
 
   static public ConveyorUpdateEvent Create(global::BoltConnection connection, ReliabilityModes reliability)
   {
-      return Create((Byte)GlobalTargets.OnlyServer, connection, reliability);
+      return Create((Byte)10, connection, reliability);
   }
 
   static public ConveyorUpdateEvent Create()
