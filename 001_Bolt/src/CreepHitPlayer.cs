@@ -88,14 +88,13 @@ using Bolt;
 		
 		[System.Obsolete("This method is obsolete, use 'Create' instead")] 
 		public static global::CreepHitPlayer Raise(BoltConnection connection) { 
-			// Sending to one connection reuses the EntityTargets.OnlyOwner value as the target
-			// code.
-			return Raise((byte)Bolt.EntityTargets.OnlyOwner, connection, Bolt.ReliabilityModes.ReliableOrdered);
+			// Sending to one connection uses the specific-connection target code.
+			return Raise((byte)10, connection, Bolt.ReliabilityModes.ReliableOrdered);
 		}
 		
 		[System.Obsolete("This method is obsolete, use 'Create' instead")] 
 		public static global::CreepHitPlayer Raise(BoltConnection connection, Bolt.ReliabilityModes reliability) { 
-			return Raise((byte)Bolt.EntityTargets.OnlyOwner, connection, reliability);
+			return Raise((byte)10, connection, reliability);
 		} 		
 		
 		[System.Obsolete("This method is obsolete, use 'Create' instead")] 
@@ -153,11 +152,11 @@ using Bolt;
 		} 
 		
 		public static global::CreepHitPlayer Create(BoltConnection connection) { 
-			return Create((byte)Bolt.EntityTargets.OnlyOwner, connection, Bolt.ReliabilityModes.ReliableOrdered);
+			return Create((byte)10, connection, Bolt.ReliabilityModes.ReliableOrdered);
 		}
 		
 		public static global::CreepHitPlayer Create(BoltConnection connection, Bolt.ReliabilityModes reliability) { 
-			return Create((byte)Bolt.EntityTargets.OnlyOwner, connection, reliability);
+			return Create((byte)10, connection, reliability);
 		} 		
 		
 		public static global::CreepHitPlayer Create() { 
