@@ -80,13 +80,13 @@ public class CrumblingTiles_TileEvent : global::Bolt.Event
 	[Obsolete("This method is obsolete, use 'Create' instead")]
 	public new static global::CrumblingTiles_TileEvent Raise(global::BoltConnection connection)
 	{
-		return Create((byte)global::Bolt.GlobalTargets.OnlyServer, connection, global::Bolt.ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, global::Bolt.ReliabilityModes.ReliableOrdered);
 	}
 
 	[Obsolete("This method is obsolete, use 'Create' instead")]
 	public new static global::CrumblingTiles_TileEvent Raise(global::BoltConnection connection, Bolt.ReliabilityModes reliability)
 	{
-		return Create((byte)global::Bolt.GlobalTargets.OnlyServer, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 
 	[Obsolete("This method is obsolete, use 'Create' instead")]
@@ -148,17 +148,17 @@ public class CrumblingTiles_TileEvent : global::Bolt.Event
 	}
 
 	/// <summary>
-	/// Sending on a connection always sets the targets to OnlyServer; that value goes with the
+	/// Sending on a connection always sets the specific-connection targets; that value goes with the
 	/// connection.
 	/// </summary>
 	public new static global::CrumblingTiles_TileEvent Create(global::BoltConnection connection)
 	{
-		return Create((byte)global::Bolt.GlobalTargets.OnlyServer, connection, global::Bolt.ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, global::Bolt.ReliabilityModes.ReliableOrdered);
 	}
 
 	public new static global::CrumblingTiles_TileEvent Create(global::BoltConnection connection, Bolt.ReliabilityModes reliability)
 	{
-		return Create((byte)global::Bolt.GlobalTargets.OnlyServer, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 
 	/// <summary>
