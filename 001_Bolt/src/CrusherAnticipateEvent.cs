@@ -60,13 +60,13 @@ public class CrusherAnticipateEvent : Bolt.Event
   [System.Obsolete("This method is obsolete, use 'Create' instead")]
   static public CrusherAnticipateEvent Raise(global::BoltConnection connection)
   {
-    return Create((Byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.ReliableOrdered);
+    return Create((Byte)10, connection, ReliabilityModes.ReliableOrdered);
   }
 
   [System.Obsolete("This method is obsolete, use 'Create' instead")]
   static public CrusherAnticipateEvent Raise(global::BoltConnection connection, ReliabilityModes reliability)
   {
-    return Create((Byte)GlobalTargets.OnlyServer, connection, reliability);
+    return Create((Byte)10, connection, reliability);
   }
 
   [System.Obsolete("This method is obsolete, use 'Create' instead")]
@@ -110,16 +110,16 @@ public class CrusherAnticipateEvent : Bolt.Event
   }
 
   /// <summary>
-  /// For one connection, OnlyServer is the target byte and the connection selects the recipient.
+  /// For one connection, the specific-connection code is the target byte and the connection selects the recipient.
   /// </summary>
   static public CrusherAnticipateEvent Create(global::BoltConnection connection)
   {
-      return Create((Byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.ReliableOrdered);
+      return Create((Byte)10, connection, ReliabilityModes.ReliableOrdered);
   }
 
   static public CrusherAnticipateEvent Create(global::BoltConnection connection, ReliabilityModes reliability)
   {
-      return Create((Byte)GlobalTargets.OnlyServer, connection, reliability);
+      return Create((Byte)10, connection, reliability);
   }
 
   /// <summary>
