@@ -84,13 +84,13 @@ public class EventInventoryDurabilityUpdate : Bolt.Event
     [Obsolete("This method is obsolete, use 'Create' instead")]
     public static EventInventoryDurabilityUpdate Raise(BoltConnection connection)
     {
-        return EventInventoryDurabilityUpdate.Create((byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.ReliableOrdered);
+        return EventInventoryDurabilityUpdate.Create((byte)10, connection, ReliabilityModes.ReliableOrdered);
     }
 
     [Obsolete("This method is obsolete, use 'Create' instead")]
     public static EventInventoryDurabilityUpdate Raise(BoltConnection connection, ReliabilityModes reliability)
     {
-        return EventInventoryDurabilityUpdate.Create((byte)GlobalTargets.OnlyServer, connection, reliability);
+        return EventInventoryDurabilityUpdate.Create((byte)10, connection, reliability);
     }
 
     [Obsolete("This method is obsolete, use 'Create' instead")]
@@ -131,16 +131,16 @@ public class EventInventoryDurabilityUpdate : Bolt.Event
     }
 
     /// <summary>
-    /// Passing a connection sets Targets to OnlyServer with that connection as the destination.
+    /// Passing a connection sets Targets to the specific-connection code with that connection as the destination.
     /// </summary>
     public static EventInventoryDurabilityUpdate Create(BoltConnection connection)
     {
-        return EventInventoryDurabilityUpdate.Create((byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.ReliableOrdered);
+        return EventInventoryDurabilityUpdate.Create((byte)10, connection, ReliabilityModes.ReliableOrdered);
     }
 
     public static EventInventoryDurabilityUpdate Create(BoltConnection connection, ReliabilityModes reliability)
     {
-        return EventInventoryDurabilityUpdate.Create((byte)GlobalTargets.OnlyServer, connection, reliability);
+        return EventInventoryDurabilityUpdate.Create((byte)10, connection, reliability);
     }
 
     public static EventInventoryDurabilityUpdate Create()
