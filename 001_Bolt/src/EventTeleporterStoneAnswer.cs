@@ -64,13 +64,13 @@ public class EventTeleporterStoneAnswer : Bolt.Event
     [Obsolete("This method is obsolete, use 'Create' instead")]
     public static EventTeleporterStoneAnswer Raise(BoltConnection connection)
     {
-        return EventTeleporterStoneAnswer.Create((byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.ReliableOrdered);
+        return EventTeleporterStoneAnswer.Create((byte)10, connection, ReliabilityModes.ReliableOrdered);
     }
 
     [Obsolete("This method is obsolete, use 'Create' instead")]
     public static EventTeleporterStoneAnswer Raise(BoltConnection connection, ReliabilityModes reliability)
     {
-        return EventTeleporterStoneAnswer.Create((byte)GlobalTargets.OnlyServer, connection, reliability);
+        return EventTeleporterStoneAnswer.Create((byte)10, connection, reliability);
     }
 
     [Obsolete("This method is obsolete, use 'Create' instead")]
@@ -111,17 +111,17 @@ public class EventTeleporterStoneAnswer : Bolt.Event
     }
 
     /// <summary>
-    /// Passing a connection sets Targets to OnlyServer and directs the event at that connection,
+    /// Passing a connection sets Targets to the specific-connection code and directs the event at that connection,
     /// for example answering the player who asked.
     /// </summary>
     public static EventTeleporterStoneAnswer Create(BoltConnection connection)
     {
-        return EventTeleporterStoneAnswer.Create((byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.ReliableOrdered);
+        return EventTeleporterStoneAnswer.Create((byte)10, connection, ReliabilityModes.ReliableOrdered);
     }
 
     public static EventTeleporterStoneAnswer Create(BoltConnection connection, ReliabilityModes reliability)
     {
-        return EventTeleporterStoneAnswer.Create((byte)GlobalTargets.OnlyServer, connection, reliability);
+        return EventTeleporterStoneAnswer.Create((byte)10, connection, reliability);
     }
 
     /// <summary>
