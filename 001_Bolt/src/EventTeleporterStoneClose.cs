@@ -55,13 +55,13 @@ public class EventTeleporterStoneClose : Bolt.Event
     [Obsolete("This method is obsolete, use 'Create' instead")]
     public static EventTeleporterStoneClose Raise(BoltConnection connection)
     {
-        return EventTeleporterStoneClose.Create((byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.ReliableOrdered);
+        return EventTeleporterStoneClose.Create((byte)10, connection, ReliabilityModes.ReliableOrdered);
     }
 
     [Obsolete("This method is obsolete, use 'Create' instead")]
     public static EventTeleporterStoneClose Raise(BoltConnection connection, ReliabilityModes reliability)
     {
-        return EventTeleporterStoneClose.Create((byte)GlobalTargets.OnlyServer, connection, reliability);
+        return EventTeleporterStoneClose.Create((byte)10, connection, reliability);
     }
 
     [Obsolete("This method is obsolete, use 'Create' instead")]
@@ -103,17 +103,17 @@ public class EventTeleporterStoneClose : Bolt.Event
     }
 
     /// <summary>
-    /// Passing a connection sets Targets to OnlyServer and aims the event at that single
+    /// Passing a connection sets Targets to the specific-connection code and aims the event at that single
     /// connection.
     /// </summary>
     public static EventTeleporterStoneClose Create(BoltConnection connection)
     {
-        return EventTeleporterStoneClose.Create((byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.ReliableOrdered);
+        return EventTeleporterStoneClose.Create((byte)10, connection, ReliabilityModes.ReliableOrdered);
     }
 
     public static EventTeleporterStoneClose Create(BoltConnection connection, ReliabilityModes reliability)
     {
-        return EventTeleporterStoneClose.Create((byte)GlobalTargets.OnlyServer, connection, reliability);
+        return EventTeleporterStoneClose.Create((byte)10, connection, reliability);
     }
 
     /// <summary>
