@@ -64,13 +64,13 @@ public class EventTeleporterStoneExecution : Bolt.Event
     [Obsolete("This method is obsolete, use 'Create' instead")]
     public static EventTeleporterStoneExecution Raise(BoltConnection connection)
     {
-        return EventTeleporterStoneExecution.Create((byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.ReliableOrdered);
+        return EventTeleporterStoneExecution.Create((byte)10, connection, ReliabilityModes.ReliableOrdered);
     }
 
     [Obsolete("This method is obsolete, use 'Create' instead")]
     public static EventTeleporterStoneExecution Raise(BoltConnection connection, ReliabilityModes reliability)
     {
-        return EventTeleporterStoneExecution.Create((byte)GlobalTargets.OnlyServer, connection, reliability);
+        return EventTeleporterStoneExecution.Create((byte)10, connection, reliability);
     }
 
     [Obsolete("This method is obsolete, use 'Create' instead")]
@@ -111,16 +111,16 @@ public class EventTeleporterStoneExecution : Bolt.Event
     }
 
     /// <summary>
-    /// Passing a connection sets Targets to OnlyServer with that connection as the destination.
+    /// Passing a connection sets Targets to the specific-connection code with that connection as the destination.
     /// </summary>
     public static EventTeleporterStoneExecution Create(BoltConnection connection)
     {
-        return EventTeleporterStoneExecution.Create((byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.ReliableOrdered);
+        return EventTeleporterStoneExecution.Create((byte)10, connection, ReliabilityModes.ReliableOrdered);
     }
 
     public static EventTeleporterStoneExecution Create(BoltConnection connection, ReliabilityModes reliability)
     {
-        return EventTeleporterStoneExecution.Create((byte)GlobalTargets.OnlyServer, connection, reliability);
+        return EventTeleporterStoneExecution.Create((byte)10, connection, reliability);
     }
 
     public static EventTeleporterStoneExecution Create()
