@@ -97,14 +97,14 @@ public class Event_ChangeBloodType : Bolt.Event
 
 	public static Event_ChangeBloodType Create (BoltConnection connection)
 	{
-		// A given connection is paired with Others, so the event goes to that peer rather than to
-		// the server.
-		return Create ((byte)Bolt.GlobalTargets.Others, connection, Bolt.ReliabilityModes.ReliableOrdered);
+		// A given connection is paired with the specific-connection code, so the event goes to that
+		// peer alone.
+		return Create ((byte)10, connection, Bolt.ReliabilityModes.ReliableOrdered);
 	}
 
 	public static Event_ChangeBloodType Create (BoltConnection connection, Bolt.ReliabilityModes reliability)
 	{
-		return Create ((byte)Bolt.GlobalTargets.Others, connection, reliability);
+		return Create ((byte)10, connection, reliability);
 	}
 
 	public static Event_ChangeBloodType Create ()
@@ -168,12 +168,12 @@ public class Event_ChangeBloodType : Bolt.Event
 
 	public static bool Post (BoltConnection connection, bool Poison, int RandomSpriteIndex)
 	{
-		return Post ((byte)Bolt.GlobalTargets.Others, connection, Bolt.ReliabilityModes.ReliableOrdered, Poison, RandomSpriteIndex);
+		return Post ((byte)10, connection, Bolt.ReliabilityModes.ReliableOrdered, Poison, RandomSpriteIndex);
 	}
 
 	public static bool Post (BoltConnection connection, Bolt.ReliabilityModes reliability, bool Poison, int RandomSpriteIndex)
 	{
-		return Post ((byte)Bolt.GlobalTargets.Others, connection, reliability, Poison, RandomSpriteIndex);
+		return Post ((byte)10, connection, reliability, Poison, RandomSpriteIndex);
 	}
 
 	public static bool Post (bool Poison, int RandomSpriteIndex)
