@@ -101,13 +101,13 @@ public class Event_CreatureSetAsControlled : Bolt.Event
 
 	public static Event_CreatureSetAsControlled Create (BoltConnection connection)
 	{
-		// Targets Others together with the given connection, so only that peer receives it.
-		return Create ((byte)Bolt.GlobalTargets.Others, connection, Bolt.ReliabilityModes.ReliableOrdered);
+		// Targets the specific-connection code together with the given connection, so only that peer receives it.
+		return Create ((byte)10, connection, Bolt.ReliabilityModes.ReliableOrdered);
 	}
 
 	public static Event_CreatureSetAsControlled Create (BoltConnection connection, Bolt.ReliabilityModes reliability)
 	{
-		return Create ((byte)Bolt.GlobalTargets.Others, connection, reliability);
+		return Create ((byte)10, connection, reliability);
 	}
 
 	public static Event_CreatureSetAsControlled Create ()
@@ -172,12 +172,12 @@ public class Event_CreatureSetAsControlled : Bolt.Event
 
 	public static bool Post (BoltConnection connection, bool Controlled, BoltEntity Wizard, float Time)
 	{
-		return Post ((byte)Bolt.GlobalTargets.Others, connection, Bolt.ReliabilityModes.ReliableOrdered, Controlled, Wizard, Time);
+		return Post ((byte)10, connection, Bolt.ReliabilityModes.ReliableOrdered, Controlled, Wizard, Time);
 	}
 
 	public static bool Post (BoltConnection connection, Bolt.ReliabilityModes reliability, bool Controlled, BoltEntity Wizard, float Time)
 	{
-		return Post ((byte)Bolt.GlobalTargets.Others, connection, reliability, Controlled, Wizard, Time);
+		return Post ((byte)10, connection, reliability, Controlled, Wizard, Time);
 	}
 
 	public static bool Post (bool Controlled, BoltEntity Wizard, float Time)
