@@ -61,13 +61,13 @@ public class FallingHazardSpawnEvent : Bolt.Event
   [System.Obsolete("This method is obsolete, use 'Create' instead")]
   static public FallingHazardSpawnEvent Raise(global::BoltConnection connection)
   {
-    return Create((Byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.ReliableOrdered);
+    return Create((Byte)10, connection, ReliabilityModes.ReliableOrdered);
   }
 
   [System.Obsolete("This method is obsolete, use 'Create' instead")]
   static public FallingHazardSpawnEvent Raise(global::BoltConnection connection, ReliabilityModes reliability)
   {
-    return Create((Byte)GlobalTargets.OnlyServer, connection, reliability);
+    return Create((Byte)10, connection, reliability);
   }
 
   [System.Obsolete("This method is obsolete, use 'Create' instead")]
@@ -111,16 +111,16 @@ public class FallingHazardSpawnEvent : Bolt.Event
   }
 
   /// <summary>
-  /// A single recipient is chosen by the connection, with OnlyServer as the target byte.
+  /// A single recipient is chosen by the connection, with the specific-connection target byte.
   /// </summary>
   static public FallingHazardSpawnEvent Create(global::BoltConnection connection)
   {
-      return Create((Byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.ReliableOrdered);
+      return Create((Byte)10, connection, ReliabilityModes.ReliableOrdered);
   }
 
   static public FallingHazardSpawnEvent Create(global::BoltConnection connection, ReliabilityModes reliability)
   {
-      return Create((Byte)GlobalTargets.OnlyServer, connection, reliability);
+      return Create((Byte)10, connection, reliability);
   }
 
   /// <summary>
