@@ -68,13 +68,13 @@ public class Game_DropHeadEvent : global::Bolt.Event
 	[Obsolete("This method is obsolete, use 'Create' instead")]
 	public new static global::Game_DropHeadEvent Raise(global::BoltConnection connection)
 	{
-		return Create((byte)global::Bolt.GlobalTargets.OnlyServer, connection, global::Bolt.ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, global::Bolt.ReliabilityModes.ReliableOrdered);
 	}
 
 	[Obsolete("This method is obsolete, use 'Create' instead")]
 	public new static global::Game_DropHeadEvent Raise(global::BoltConnection connection, Bolt.ReliabilityModes reliability)
 	{
-		return Create((byte)global::Bolt.GlobalTargets.OnlyServer, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 
 	[Obsolete("This method is obsolete, use 'Create' instead")]
@@ -131,16 +131,16 @@ public class Game_DropHeadEvent : global::Bolt.Event
 	}
 
 	/// <summary>
-	/// The connection overloads fix the targets to OnlyServer.
+	/// The connection overloads fix the targets to that specific connection.
 	/// </summary>
 	public new static global::Game_DropHeadEvent Create(global::BoltConnection connection)
 	{
-		return Create((byte)global::Bolt.GlobalTargets.OnlyServer, connection, global::Bolt.ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, global::Bolt.ReliabilityModes.ReliableOrdered);
 	}
 
 	public new static global::Game_DropHeadEvent Create(global::BoltConnection connection, Bolt.ReliabilityModes reliability)
 	{
-		return Create((byte)global::Bolt.GlobalTargets.OnlyServer, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 
 	/// <summary>
