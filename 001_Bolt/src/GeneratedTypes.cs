@@ -66,13 +66,13 @@ public class RotationEvent
   [System.ObsoleteAttribute("This method is obsolete, use 'Create' instead")]
   public static RotationEvent Raise(BoltConnection connection)
   {
-    return Create((byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.ReliableOrdered);
+    return Create((byte)10, connection, ReliabilityModes.ReliableOrdered);
   }
 
   [System.ObsoleteAttribute("This method is obsolete, use 'Create' instead")]
   public static RotationEvent Raise(BoltConnection connection, ReliabilityModes reliability)
   {
-    return Create((byte)GlobalTargets.OnlyServer, connection, reliability);
+    return Create((byte)10, connection, reliability);
   }
 
 
@@ -89,7 +89,7 @@ public class RotationEvent
   }
 
   /// <summary>
-  /// All public Create overloads end here. Passing a connection targets OnlyServer with that
+  /// All public Create overloads end here. Passing a connection targets that specific
   /// connection, no arguments means AllClients, and the default reliability is ReliableOrdered. It
   /// returns null when the factory does not yield a RotationEvent.
   /// </summary>
@@ -122,12 +122,12 @@ public class RotationEvent
 
   public static RotationEvent Create(BoltConnection connection)
   {
-    return Create((byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.ReliableOrdered);
+    return Create((byte)10, connection, ReliabilityModes.ReliableOrdered);
   }
 
   public static RotationEvent Create(BoltConnection connection, ReliabilityModes reliability)
   {
-    return Create((byte)GlobalTargets.OnlyServer, connection, reliability);
+    return Create((byte)10, connection, reliability);
   }
 
 
@@ -304,13 +304,13 @@ public class PositionEvent
   [System.ObsoleteAttribute("This method is obsolete, use 'Create' instead")]
   public static PositionEvent Raise(BoltConnection connection)
   {
-    return Create((byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.ReliableOrdered);
+    return Create((byte)10, connection, ReliabilityModes.ReliableOrdered);
   }
 
   [System.ObsoleteAttribute("This method is obsolete, use 'Create' instead")]
   public static PositionEvent Raise(BoltConnection connection, ReliabilityModes reliability)
   {
-    return Create((byte)GlobalTargets.OnlyServer, connection, reliability);
+    return Create((byte)10, connection, reliability);
   }
 
 
@@ -327,7 +327,7 @@ public class PositionEvent
   }
 
   /// <summary>
-  /// Same routing as RotationEvent.Create: a connection means OnlyServer, no arguments means
+  /// Same routing as RotationEvent.Create: a connection means that specific connection, no arguments means
   /// AllClients, and the result is null when the factory yields no PositionEvent.
   /// </summary>
   private static PositionEvent Create(byte targets, BoltConnection connection, ReliabilityModes reliability)
@@ -358,12 +358,12 @@ public class PositionEvent
 
   public static PositionEvent Create(BoltConnection connection)
   {
-    return Create((byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.ReliableOrdered);
+    return Create((byte)10, connection, ReliabilityModes.ReliableOrdered);
   }
 
   public static PositionEvent Create(BoltConnection connection, ReliabilityModes reliability)
   {
-    return Create((byte)GlobalTargets.OnlyServer, connection, reliability);
+    return Create((byte)10, connection, reliability);
   }
 
 
@@ -530,13 +530,13 @@ public class VehicleSpawnEvent
   [System.ObsoleteAttribute("This method is obsolete, use 'Create' instead")]
   public static VehicleSpawnEvent Raise(BoltConnection connection)
   {
-    return Create((byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.ReliableOrdered);
+    return Create((byte)10, connection, ReliabilityModes.ReliableOrdered);
   }
 
   [System.ObsoleteAttribute("This method is obsolete, use 'Create' instead")]
   public static VehicleSpawnEvent Raise(BoltConnection connection, ReliabilityModes reliability)
   {
-    return Create((byte)GlobalTargets.OnlyServer, connection, reliability);
+    return Create((byte)10, connection, reliability);
   }
 
 
@@ -583,12 +583,12 @@ public class VehicleSpawnEvent
 
   public static VehicleSpawnEvent Create(BoltConnection connection)
   {
-    return Create((byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.ReliableOrdered);
+    return Create((byte)10, connection, ReliabilityModes.ReliableOrdered);
   }
 
   public static VehicleSpawnEvent Create(BoltConnection connection, ReliabilityModes reliability)
   {
-    return Create((byte)GlobalTargets.OnlyServer, connection, reliability);
+    return Create((byte)10, connection, reliability);
   }
 
 
