@@ -76,13 +76,13 @@ public class GlobalEvent_ForceDungRequest : Bolt.Event
 
 	public static GlobalEvent_ForceDungRequest Create (BoltConnection connection)
 	{
-		// A given connection is paired with Others.
-		return Create ((byte)Bolt.GlobalTargets.Others, connection, Bolt.ReliabilityModes.ReliableOrdered);
+		// A given connection is paired with the specific-connection code.
+		return Create ((byte)10, connection, Bolt.ReliabilityModes.ReliableOrdered);
 	}
 
 	public static GlobalEvent_ForceDungRequest Create (BoltConnection connection, Bolt.ReliabilityModes reliability)
 	{
-		return Create ((byte)Bolt.GlobalTargets.Others, connection, reliability);
+		return Create ((byte)10, connection, reliability);
 	}
 
 	public static GlobalEvent_ForceDungRequest Create ()
@@ -141,12 +141,12 @@ public class GlobalEvent_ForceDungRequest : Bolt.Event
 
 	public static bool Post (BoltConnection connection)
 	{
-		return Post ((byte)Bolt.GlobalTargets.Others, connection, Bolt.ReliabilityModes.ReliableOrdered);
+		return Post ((byte)10, connection, Bolt.ReliabilityModes.ReliableOrdered);
 	}
 
 	public static bool Post (BoltConnection connection, Bolt.ReliabilityModes reliability)
 	{
-		return Post ((byte)Bolt.GlobalTargets.Others, connection, reliability);
+		return Post ((byte)10, connection, reliability);
 	}
 
 	public static bool Post ()
