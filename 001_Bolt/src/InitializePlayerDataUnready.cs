@@ -71,12 +71,12 @@ public class InitializePlayerDataUnready : Bolt.Event {
 	
 	[Obsolete("This method is obsolete, use 'Create' instead")]
 	public static InitializePlayerDataUnready Raise(BoltConnection connection) {
-		return Create((byte)Bolt.GlobalTargets.OnlySelf, connection, Bolt.ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, Bolt.ReliabilityModes.ReliableOrdered);
 	}
 	
 	[Obsolete("This method is obsolete, use 'Create' instead")]
 	public static InitializePlayerDataUnready Raise(BoltConnection connection, Bolt.ReliabilityModes reliability) {
-		return Create((byte)Bolt.GlobalTargets.OnlySelf, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 	
 	[Obsolete("This method is obsolete, use 'Create' instead")]
@@ -134,15 +134,15 @@ public class InitializePlayerDataUnready : Bolt.Event {
 	}
 	
 	/// <summary>
-	/// Sending to one connection uses OnlySelf as the flag and relies on TargetConnection for
+	/// Sending to one connection uses the specific-connection flag and relies on TargetConnection for
 	/// delivery.
 	/// </summary>
 	static public InitializePlayerDataUnready Create(BoltConnection connection) {
-		return Create((byte)Bolt.GlobalTargets.OnlySelf, connection, Bolt.ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, Bolt.ReliabilityModes.ReliableOrdered);
 	}
 	
 	static public InitializePlayerDataUnready Create(BoltConnection connection, Bolt.ReliabilityModes reliability) {
-		return Create((byte)Bolt.GlobalTargets.OnlySelf, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 	
 	/// <summary>
