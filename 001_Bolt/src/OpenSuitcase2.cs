@@ -72,13 +72,13 @@ using Bolt;
 		
 		[System.Obsolete("This method is obsolete, use 'Create' instead")] 
 		public static global::OpenSuitcase2 Raise(BoltConnection connection) { 
-			// A single-connection send is encoded with the EntityTargets.OnlyOwner code.
-			return Raise((byte)Bolt.EntityTargets.OnlyOwner, connection, Bolt.ReliabilityModes.ReliableOrdered);
+			// A single-connection send is encoded with the specific-connection code.
+			return Raise((byte)10, connection, Bolt.ReliabilityModes.ReliableOrdered);
 		}
 		
 		[System.Obsolete("This method is obsolete, use 'Create' instead")] 
 		public static global::OpenSuitcase2 Raise(BoltConnection connection, Bolt.ReliabilityModes reliability) { 
-			return Raise((byte)Bolt.EntityTargets.OnlyOwner, connection, reliability);
+			return Raise((byte)10, connection, reliability);
 		} 		
 		
 		[System.Obsolete("This method is obsolete, use 'Create' instead")] 
@@ -135,11 +135,11 @@ using Bolt;
 		} 
 		
 		public static global::OpenSuitcase2 Create(BoltConnection connection) { 
-			return Create((byte)Bolt.EntityTargets.OnlyOwner, connection, Bolt.ReliabilityModes.ReliableOrdered);
+			return Create((byte)10, connection, Bolt.ReliabilityModes.ReliableOrdered);
 		}
 		
 		public static global::OpenSuitcase2 Create(BoltConnection connection, Bolt.ReliabilityModes reliability) { 
-			return Create((byte)Bolt.EntityTargets.OnlyOwner, connection, reliability);
+			return Create((byte)10, connection, reliability);
 		} 		
 		
 		public static global::OpenSuitcase2 Create() { 
