@@ -71,12 +71,12 @@ public class PlayerDropEvent : Bolt.Event {
 	
 	[Obsolete("This method is obsolete, use 'Create' instead")]
 	public static PlayerDropEvent Raise(BoltConnection connection) {
-		return Create((byte)Bolt.GlobalTargets.OnlySelf, connection, Bolt.ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, Bolt.ReliabilityModes.ReliableOrdered);
 	}
 	
 	[Obsolete("This method is obsolete, use 'Create' instead")]
 	public static PlayerDropEvent Raise(BoltConnection connection, Bolt.ReliabilityModes reliability) {
-		return Create((byte)Bolt.GlobalTargets.OnlySelf, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 	
 	[Obsolete("This method is obsolete, use 'Create' instead")]
@@ -134,15 +134,15 @@ public class PlayerDropEvent : Bolt.Event {
 	}
 	
 	/// <summary>
-	/// Sending to one connection uses OnlySelf as the target flag, leaving delivery to
+	/// Sending to one connection uses the specific-connection target flag, leaving delivery to
 	/// TargetConnection.
 	/// </summary>
 	static public PlayerDropEvent Create(BoltConnection connection) {
-		return Create((byte)Bolt.GlobalTargets.OnlySelf, connection, Bolt.ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, Bolt.ReliabilityModes.ReliableOrdered);
 	}
 	
 	static public PlayerDropEvent Create(BoltConnection connection, Bolt.ReliabilityModes reliability) {
-		return Create((byte)Bolt.GlobalTargets.OnlySelf, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 	
 	/// <summary>
