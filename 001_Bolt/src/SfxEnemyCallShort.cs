@@ -129,14 +129,14 @@ public class SfxEnemyCallShort : Bolt.Event
   
   public static SfxEnemyCallShort Create(BoltConnection connection)
   {
-    // A send to one connection uses the OnlyServer value with TargetConnection, and the connection
+    // A send to one connection uses the specific-connection value with TargetConnection, and the connection
     // names the receiver.
-    return Create((byte)Bolt.GlobalTargets.OnlyServer, connection, Bolt.ReliabilityModes.ReliableOrdered);
+    return Create((byte)10, connection, Bolt.ReliabilityModes.ReliableOrdered);
   }
   
   public static SfxEnemyCallShort Create(BoltConnection connection, ReliabilityModes reliability)
   {
-    return Create((byte)Bolt.GlobalTargets.OnlyServer, connection, reliability);
+    return Create((byte)10, connection, reliability);
   }
   
   public static SfxEnemyCallShort Create()
