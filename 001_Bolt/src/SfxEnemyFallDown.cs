@@ -129,14 +129,14 @@ public class SfxEnemyFallDown : Bolt.Event
   
   public static SfxEnemyFallDown Create(BoltConnection connection)
   {
-    // Single-connection sends pair OnlyServer with TargetConnection, and the connection picks the
+    // Single-connection sends pair the specific-connection value with TargetConnection, and the connection picks the
     // receiver.
-    return Create((byte)Bolt.GlobalTargets.OnlyServer, connection, Bolt.ReliabilityModes.ReliableOrdered);
+    return Create((byte)10, connection, Bolt.ReliabilityModes.ReliableOrdered);
   }
   
   public static SfxEnemyFallDown Create(BoltConnection connection, ReliabilityModes reliability)
   {
-    return Create((byte)Bolt.GlobalTargets.OnlyServer, connection, reliability);
+    return Create((byte)10, connection, reliability);
   }
   
   public static SfxEnemyFallDown Create()
