@@ -137,14 +137,14 @@ public class SfxEnemyJumpLandHeavy : Bolt.Event
   
   public static SfxEnemyJumpLandHeavy Create(BoltConnection connection)
   {
-    // Sending to one connection reuses the OnlyServer target value together with TargetConnection,
-    // so the connection, not the target value, picks the receiver.
-    return Create((byte)Bolt.GlobalTargets.OnlyServer, connection, Bolt.ReliabilityModes.ReliableOrdered);
+    // Sending to one connection uses the specific-connection target value together with
+    // TargetConnection, so the connection picks the receiver.
+    return Create((byte)10, connection, Bolt.ReliabilityModes.ReliableOrdered);
   }
   
   public static SfxEnemyJumpLandHeavy Create(BoltConnection connection, ReliabilityModes reliability)
   {
-    return Create((byte)Bolt.GlobalTargets.OnlyServer, connection, reliability);
+    return Create((byte)10, connection, reliability);
   }
   
   public static SfxEnemyJumpLandHeavy Create()
