@@ -53,13 +53,13 @@ public class TankHonkEvent : Bolt.Event
 	[global::System.Obsolete("This method is obsolete, use 'Create' instead")]
 	public static TankHonkEvent Raise(BoltConnection connection)
 	{
-		return Create((byte)GlobalTargets.OnlySelf, connection, ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, ReliabilityModes.ReliableOrdered);
 	}
 	
 	[global::System.Obsolete("This method is obsolete, use 'Create' instead")]
 	public static TankHonkEvent Raise(BoltConnection connection, Bolt.ReliabilityModes reliability)
 	{
-		return Create((byte)GlobalTargets.OnlySelf, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 	
 	[global::System.Obsolete("This method is obsolete, use 'Create' instead")]
@@ -79,7 +79,7 @@ public class TankHonkEvent : Bolt.Event
 			return null;
 		}
 		ev.Targets = targets ;
-		// The connection is only meaningful with the OnlySelf target, as set by the connection
+		// The connection is only meaningful with the specific-connection target, as set by the connection
 		// overloads. Global-target overloads pass null here.
 		ev.TargetConnection = connection ;
 		ev.Reliability = reliability ;
@@ -100,16 +100,16 @@ public class TankHonkEvent : Bolt.Event
 	}
 	
 	/// <summary>
-	/// This sends to a single connection by pairing that connection with the OnlySelf target byte.
+	/// This sends to a single connection by pairing that connection with the specific-connection target byte.
 	/// </summary>
 	public static TankHonkEvent Create(BoltConnection connection)
 	{
-		return Create((byte)GlobalTargets.OnlySelf, connection, ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, ReliabilityModes.ReliableOrdered);
 	}
 	
 	public static TankHonkEvent Create(BoltConnection connection, Bolt.ReliabilityModes reliability)
 	{
-		return Create((byte)GlobalTargets.OnlySelf, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 	
 	/// <summary>
@@ -298,13 +298,13 @@ public class TankShootStopEvent : Bolt.Event
 	[global::System.Obsolete("This method is obsolete, use 'Create' instead")]
 	public static TankShootStopEvent Raise(BoltConnection connection)
 	{
-		return Create((byte)GlobalTargets.OnlySelf, connection, ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, ReliabilityModes.ReliableOrdered);
 	}
 	
 	[global::System.Obsolete("This method is obsolete, use 'Create' instead")]
 	public static TankShootStopEvent Raise(BoltConnection connection, Bolt.ReliabilityModes reliability)
 	{
-		return Create((byte)GlobalTargets.OnlySelf, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 	
 	[global::System.Obsolete("This method is obsolete, use 'Create' instead")]
@@ -340,12 +340,12 @@ public class TankShootStopEvent : Bolt.Event
 	
 	public static TankShootStopEvent Create(BoltConnection connection)
 	{
-		return Create((byte)GlobalTargets.OnlySelf, connection, ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, ReliabilityModes.ReliableOrdered);
 	}
 	
 	public static TankShootStopEvent Create(BoltConnection connection, Bolt.ReliabilityModes reliability)
 	{
-		return Create((byte)GlobalTargets.OnlySelf, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 	
 	public static TankShootStopEvent Create()
@@ -530,13 +530,13 @@ public class GameModeUpdateEvent : Bolt.Event
 	[global::System.Obsolete("This method is obsolete, use 'Create' instead")]
 	public static GameModeUpdateEvent Raise(BoltConnection connection)
 	{
-		return Create((byte)GlobalTargets.OnlySelf, connection, ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, ReliabilityModes.ReliableOrdered);
 	}
 	
 	[global::System.Obsolete("This method is obsolete, use 'Create' instead")]
 	public static GameModeUpdateEvent Raise(BoltConnection connection, Bolt.ReliabilityModes reliability)
 	{
-		return Create((byte)GlobalTargets.OnlySelf, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 	
 	[global::System.Obsolete("This method is obsolete, use 'Create' instead")]
@@ -600,12 +600,12 @@ public class GameModeUpdateEvent : Bolt.Event
 	
 	public static GameModeUpdateEvent Create(BoltConnection connection)
 	{
-		return Create((byte)GlobalTargets.OnlySelf, connection, ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, ReliabilityModes.ReliableOrdered);
 	}
 	
 	public static GameModeUpdateEvent Create(BoltConnection connection, Bolt.ReliabilityModes reliability)
 	{
-		return Create((byte)GlobalTargets.OnlySelf, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 	
 	public static GameModeUpdateEvent Create()
@@ -761,13 +761,13 @@ public class PreloadThemeEvent : Bolt.Event
 	[global::System.Obsolete("This method is obsolete, use 'Create' instead")]
 	public static PreloadThemeEvent Raise(BoltConnection connection)
 	{
-		return Create((byte)GlobalTargets.OnlySelf, connection, ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, ReliabilityModes.ReliableOrdered);
 	}
 	
 	[global::System.Obsolete("This method is obsolete, use 'Create' instead")]
 	public static PreloadThemeEvent Raise(BoltConnection connection, Bolt.ReliabilityModes reliability)
 	{
-		return Create((byte)GlobalTargets.OnlySelf, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 	
 	[global::System.Obsolete("This method is obsolete, use 'Create' instead")]
@@ -803,12 +803,12 @@ public class PreloadThemeEvent : Bolt.Event
 	
 	public static PreloadThemeEvent Create(BoltConnection connection)
 	{
-		return Create((byte)GlobalTargets.OnlySelf, connection, ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, ReliabilityModes.ReliableOrdered);
 	}
 	
 	public static PreloadThemeEvent Create(BoltConnection connection, Bolt.ReliabilityModes reliability)
 	{
-		return Create((byte)GlobalTargets.OnlySelf, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 	
 	public static PreloadThemeEvent Create()
