@@ -132,15 +132,15 @@ public class DestroyWallResponse : Bolt.Event {
 	}
 	
 	/// <summary>
-	/// A single connection is addressed by pairing it with the OnlyServer target byte. It defaults
+	/// A single connection is addressed by pairing it with the specific-connection target byte. It defaults
 	/// to ReliableOrdered, unlike the entity path.
 	/// </summary>
 	public static DestroyWallResponse Create(BoltConnection connection) {
-		return Create((byte)Bolt.GlobalTargets.OnlyServer, connection, Bolt.ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, Bolt.ReliabilityModes.ReliableOrdered);
 	}
 	
 	public static DestroyWallResponse Create(BoltConnection connection, Bolt.ReliabilityModes reliability) {
-		return Create((byte)Bolt.GlobalTargets.OnlyServer, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 	
 	/// <summary>
@@ -323,11 +323,11 @@ public class PlayerRespawnResponse : Bolt.Event {
 	}
 	
 	public static PlayerRespawnResponse Create(BoltConnection connection) {
-		return Create((byte)Bolt.GlobalTargets.OnlyServer, connection, Bolt.ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, Bolt.ReliabilityModes.ReliableOrdered);
 	}
 	
 	public static PlayerRespawnResponse Create(BoltConnection connection, Bolt.ReliabilityModes reliability) {
-		return Create((byte)Bolt.GlobalTargets.OnlyServer, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 	
 	public static PlayerRespawnResponse Create() {
@@ -571,11 +571,11 @@ public class ShootArrowResponse : Bolt.Event {
 	}
 	
 	public static ShootArrowResponse Create(BoltConnection connection) {
-		return Create((byte)Bolt.GlobalTargets.OnlyServer, connection, Bolt.ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, Bolt.ReliabilityModes.ReliableOrdered);
 	}
 	
 	public static ShootArrowResponse Create(BoltConnection connection, Bolt.ReliabilityModes reliability) {
-		return Create((byte)Bolt.GlobalTargets.OnlyServer, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 	
 	public static ShootArrowResponse Create() {
@@ -848,15 +848,15 @@ public class TriggerSoundFXNotification : Bolt.Event {
 	}
 	
 	/// <summary>
-	/// A single connection is addressed with the OnlyServer target byte plus the connection, and
+	/// A single connection is addressed with the specific-connection target byte plus the connection, and
 	/// defaults to ReliableOrdered.
 	/// </summary>
 	public static TriggerSoundFXNotification Create(BoltConnection connection) {
-		return Create((byte)Bolt.GlobalTargets.OnlyServer, connection, Bolt.ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, Bolt.ReliabilityModes.ReliableOrdered);
 	}
 	
 	public static TriggerSoundFXNotification Create(BoltConnection connection, Bolt.ReliabilityModes reliability) {
-		return Create((byte)Bolt.GlobalTargets.OnlyServer, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 	
 	public static TriggerSoundFXNotification Create() {
