@@ -97,14 +97,14 @@ public class playerInCave : global::Bolt.Event
 
 	[global::System.ObsoleteAttribute("This method is obsolete, use 'Create' instead")]	public static playerInCave Raise(BoltConnection connection)
 	{
-		// With a connection, the byte target is OnlyServer plus that connection, and the choice of
+		// With a connection, the byte target is the specific-connection code plus that connection, and the choice of
 		// recipient comes from the connection.
-		return Create((byte)GlobalTargets.OnlyServer, connection, global::Bolt.ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, global::Bolt.ReliabilityModes.ReliableOrdered);
 	}
 	
 	[global::System.ObsoleteAttribute("This method is obsolete, use 'Create' instead")]	public static playerInCave Raise(BoltConnection connection, global::Bolt.ReliabilityModes reliability)
 	{
-		return Create((byte)GlobalTargets.OnlyServer, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 
 	[global::System.ObsoleteAttribute("This method is obsolete, use 'Create' instead")]	public static playerInCave Raise()
@@ -162,12 +162,12 @@ public class playerInCave : global::Bolt.Event
 
 	public static playerInCave Create(BoltConnection connection)
 	{
-		return Create((byte)GlobalTargets.OnlyServer, connection, global::Bolt.ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, global::Bolt.ReliabilityModes.ReliableOrdered);
 	}
 	
 	public static playerInCave Create(BoltConnection connection, global::Bolt.ReliabilityModes reliability)
 	{
-		return Create((byte)GlobalTargets.OnlyServer, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 
 	public static playerInCave Create()
