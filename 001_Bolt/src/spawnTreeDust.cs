@@ -98,12 +98,12 @@ public class spawnTreeDust : global::Bolt.Event
 
 	[global::System.ObsoleteAttribute("This method is obsolete, use 'Create' instead")]	public static spawnTreeDust Raise(BoltConnection connection)
 	{
-		return Create((byte)GlobalTargets.OnlyServer, connection, global::Bolt.ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, global::Bolt.ReliabilityModes.ReliableOrdered);
 	}
 	
 	[global::System.ObsoleteAttribute("This method is obsolete, use 'Create' instead")]	public static spawnTreeDust Raise(BoltConnection connection, global::Bolt.ReliabilityModes reliability)
 	{
-		return Create((byte)GlobalTargets.OnlyServer, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 
 	[global::System.ObsoleteAttribute("This method is obsolete, use 'Create' instead")]	public static spawnTreeDust Raise()
@@ -155,12 +155,12 @@ public class spawnTreeDust : global::Bolt.Event
 
 	public static spawnTreeDust Create(BoltConnection connection)
 	{
-		return Create((byte)GlobalTargets.OnlyServer, connection, global::Bolt.ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, global::Bolt.ReliabilityModes.ReliableOrdered);
 	}
 	
 	public static spawnTreeDust Create(BoltConnection connection, global::Bolt.ReliabilityModes reliability)
 	{
-		return Create((byte)GlobalTargets.OnlyServer, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 
 	public static spawnTreeDust Create()
