@@ -98,12 +98,12 @@ public class syncAnimalState : global::Bolt.Event
 
 	[global::System.ObsoleteAttribute("This method is obsolete, use 'Create' instead")]	public static syncAnimalState Raise(BoltConnection connection)
 	{
-		return Create((byte)GlobalTargets.OnlyServer, connection, global::Bolt.ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, global::Bolt.ReliabilityModes.ReliableOrdered);
 	}
 	
 	[global::System.ObsoleteAttribute("This method is obsolete, use 'Create' instead")]	public static syncAnimalState Raise(BoltConnection connection, global::Bolt.ReliabilityModes reliability)
 	{
-		return Create((byte)GlobalTargets.OnlyServer, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 
 	[global::System.ObsoleteAttribute("This method is obsolete, use 'Create' instead")]	public static syncAnimalState Raise()
@@ -163,12 +163,12 @@ public class syncAnimalState : global::Bolt.Event
 	/// </summary>
 	public static syncAnimalState Create(BoltConnection connection)
 	{
-		return Create((byte)GlobalTargets.OnlyServer, connection, global::Bolt.ReliabilityModes.ReliableOrdered);
+		return Create((byte)10, connection, global::Bolt.ReliabilityModes.ReliableOrdered);
 	}
 	
 	public static syncAnimalState Create(BoltConnection connection, global::Bolt.ReliabilityModes reliability)
 	{
-		return Create((byte)GlobalTargets.OnlyServer, connection, reliability);
+		return Create((byte)10, connection, reliability);
 	}
 
 	public static syncAnimalState Create()
