@@ -193,6 +193,15 @@ namespace Bolt.Tests.BoltUser
             Assert.Equal((0, 0, 1), (global.Aims, peer.Outgoing.Count, other.Outgoing.Count));
         }
 
+        [Fact]
+        public void ZoneForAReconnectedPlayerGoesOnlyToThatPlayer()
+        {
+            BoltConnection reconnected = new BoltConnection("reconnected");
+            BoltInternal.BoltCore.connections.Add(reconnected);
+            OnServerSetBRZoneForReconnectedPlayer.Create(reconnected).Send();
+            Assert.Equal((0, 1), (peer.Outgoing.Count, reconnected.Outgoing.Count));
+        }
+
         [Theory]
         [InlineData(true, EntityTargets.Everyone, 1, 1)]
         [InlineData(true, EntityTargets.EveryoneExceptOwner, 0, 1)]
