@@ -159,9 +159,7 @@ internal class MultiThrowerProjectileState : Bolt.NetworkState, IMultiThrowerPro
 		set {
 			BoltEntity entity = base.Storage.Values[OffsetStorage + 4].Entity;
 			base.Storage.Values[OffsetStorage + 4].Entity = value;
-			// Only the truthiness of the old and new entity is compared, so swapping one live
-			// entity for another live one raises no change notification.
-			if (Bolt.NetworkValue.Diff((bool)entity, (bool)value)) {
+			if (Bolt.NetworkValue.Diff(entity, value)) {
 				base.Storage.PropertyChanged(OffsetProperties + 2);
 			}
 		}
