@@ -181,7 +181,7 @@ internal class WeaponRackState : NetworkState, IWeaponRackState, IBuildingDestru
         {
             BoltEntity oldValue = Storage.Values[OffsetStorage].Entity;
             Storage.Values[OffsetStorage].Entity = value;
-            if (NetworkValue.Diff((bool) oldValue, (bool) value))
+            if (NetworkValue.Diff(oldValue, value))
             {
                 Storage.PropertyChanged(OffsetProperties);
             }
@@ -538,7 +538,7 @@ internal class TripWireState : NetworkState, ITripWireState, IBuildingState, IHi
         {
             BoltEntity oldValue = Storage.Values[OffsetStorage].Entity;
             Storage.Values[OffsetStorage].Entity = value;
-            if (NetworkValue.Diff((bool) oldValue, (bool) value))
+            if (NetworkValue.Diff(oldValue, value))
             {
                 Storage.PropertyChanged(OffsetProperties);
             }
@@ -642,7 +642,7 @@ internal class BridgeState : NetworkState, IBridgeState, IConstructionState, IHi
         {
             BoltEntity oldValue = Storage.Values[OffsetStorage].Entity;
             Storage.Values[OffsetStorage].Entity = value;
-            if (NetworkValue.Diff((bool) oldValue, (bool) value))
+            if (NetworkValue.Diff(oldValue, value))
             {
                 Storage.PropertyChanged(OffsetProperties);
             }
