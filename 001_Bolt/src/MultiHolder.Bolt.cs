@@ -21,7 +21,7 @@ internal class MultiHolderState : NetworkState, IMultiHolderState {
         set {
             var prev = Storage.Values[OffsetStorage + 0].Entity;
             Storage.Values[OffsetStorage + 0].Entity = value;
-            if (NetworkValue.Diff((bool)prev, (bool)value))
+            if (NetworkValue.Diff(prev, value))
                 Storage.PropertyChanged(OffsetProperties + 0);
         }
     }
@@ -197,7 +197,7 @@ internal class MultiHolderState : NetworkState, IMultiHolderState {
         set {
             var prev = Storage.Values[OffsetStorage + 16].Entity;
             Storage.Values[OffsetStorage + 16].Entity = value;
-            if (NetworkValue.Diff((bool)prev, (bool)value))
+            if (NetworkValue.Diff(prev, value))
                 Storage.PropertyChanged(OffsetProperties + 14);
         }
     }
@@ -207,7 +207,7 @@ internal class MultiHolderState : NetworkState, IMultiHolderState {
         set {
             var prev = Storage.Values[OffsetStorage + 17].Entity;
             Storage.Values[OffsetStorage + 17].Entity = value;
-            if (NetworkValue.Diff((bool)prev, (bool)value))
+            if (NetworkValue.Diff(prev, value))
                 Storage.PropertyChanged(OffsetProperties + 15);
         }
     }
@@ -227,7 +227,7 @@ internal class MultiHolderState : NetworkState, IMultiHolderState {
         set {
             var prev = Storage.Values[OffsetStorage + 19].Entity;
             Storage.Values[OffsetStorage + 19].Entity = value;
-            if (NetworkValue.Diff((bool)prev, (bool)value))
+            if (NetworkValue.Diff(prev, value))
                 Storage.PropertyChanged(OffsetProperties + 17);
         }
     }
@@ -237,7 +237,7 @@ internal class MultiHolderState : NetworkState, IMultiHolderState {
         set {
             var prev = Storage.Values[OffsetStorage + 20].Entity;
             Storage.Values[OffsetStorage + 20].Entity = value;
-            if (NetworkValue.Diff((bool)prev, (bool)value))
+            if (NetworkValue.Diff(prev, value))
                 Storage.PropertyChanged(OffsetProperties + 18);
         }
     }
@@ -247,7 +247,7 @@ internal class MultiHolderState : NetworkState, IMultiHolderState {
         set {
             var prev = Storage.Values[OffsetStorage + 21].Entity;
             Storage.Values[OffsetStorage + 21].Entity = value;
-            if (NetworkValue.Diff((bool)prev, (bool)value))
+            if (NetworkValue.Diff(prev, value))
                 Storage.PropertyChanged(OffsetProperties + 19);
         }
     }
@@ -267,7 +267,7 @@ internal class MultiHolderState : NetworkState, IMultiHolderState {
         set {
             var prev = Storage.Values[OffsetStorage + 23].Entity;
             Storage.Values[OffsetStorage + 23].Entity = value;
-            if (NetworkValue.Diff((bool)prev, (bool)value))
+            if (NetworkValue.Diff(prev, value))
                 Storage.PropertyChanged(OffsetProperties + 21);
         }
     }
