@@ -25,7 +25,7 @@ namespace Bolt
             {
                 BoltEntity old_value = this.Storage.Values[OffsetStorage].Entity;
                 this.Storage.Values[OffsetStorage].Entity = value;
-                if (NetworkValue.Diff((bool)(UnityEngine.Object)old_value, (bool)(UnityEngine.Object)value))
+                if (NetworkValue.Diff(old_value, value))
                     this.Storage.PropertyChanged(OffsetProperties);
             }
         }
