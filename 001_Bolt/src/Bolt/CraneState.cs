@@ -16,10 +16,6 @@ namespace Bolt
         {
         }
 
-        /// <summary>
-        /// Only whether an entity is set counts as a change, so replacing one live entity with
-        /// another is not reported.
-        /// </summary>
         public BoltEntity ParentHack
         {
             get
@@ -30,7 +26,7 @@ namespace Bolt
             {
                 BoltEntity old_value = this.Storage.Values[OffsetStorage].Entity;
                 this.Storage.Values[OffsetStorage].Entity = value;
-                if (NetworkValue.Diff((bool)(UnityEngine.Object)old_value, (bool)(UnityEngine.Object)value))
+                if (NetworkValue.Diff(old_value, value))
                     this.Storage.PropertyChanged(OffsetProperties);
             }
         }
@@ -214,10 +210,6 @@ namespace Bolt
             }
         }
 
-        /// <summary>
-        /// As with ParentHack, only a change between a set and an unset entity marks this property
-        /// dirty.
-        /// </summary>
         public BoltEntity GrabbedBy
         {
             get
@@ -228,7 +220,7 @@ namespace Bolt
             {
                 BoltEntity old_value = this.Storage.Values[OffsetStorage + 11].Entity;
                 this.Storage.Values[OffsetStorage + 11].Entity = value;
-                if (NetworkValue.Diff((bool)(UnityEngine.Object)old_value, (bool)(UnityEngine.Object)value))
+                if (NetworkValue.Diff(old_value, value))
                     this.Storage.PropertyChanged(OffsetProperties + 11);
             }
         }
