@@ -15,10 +15,6 @@ namespace Bolt
         {
         }
 
-        /// <summary>
-        /// Only whether an entity is set counts as a change, because the Diff compares the Unity
-        /// bool conversions, so swapping one live entity for another raises no PropertyChanged.
-        /// </summary>
         public BoltEntity ParentHack
         {
             get
@@ -29,9 +25,7 @@ namespace Bolt
             {
                 BoltEntity old_value = this.Storage.Values[OffsetStorage].Entity;
                 this.Storage.Values[OffsetStorage].Entity = value;
-                // A destroyed entity converts to false just like null, so replacing a destroyed
-                // entity with null is not reported.
-                if (NetworkValue.Diff((bool)(UnityEngine.Object)old_value, (bool)(UnityEngine.Object)value))
+                if (NetworkValue.Diff(old_value, value))
                     this.Storage.PropertyChanged(OffsetProperties);
             }
         }
