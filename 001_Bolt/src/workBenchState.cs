@@ -23,9 +23,7 @@ internal class workBenchState
 			BoltEntity val = Storage.Values[OffsetStorage + 0].Entity;
 			Storage.Values[OffsetStorage + 0].Entity = value;
 
-			// Compares as UnityEngine.Object, so the Unity equality rules decide whether the
-			// entity changed.
-			if (NetworkValue.Diff ((UnityEngine.Object) val, value))
+			if (NetworkValue.Diff (val, value))
 			{
 				Storage.PropertyChanged (OffsetProperties + 0);
 			}
