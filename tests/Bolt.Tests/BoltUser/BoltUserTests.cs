@@ -169,6 +169,19 @@ namespace Bolt.Tests.BoltUser
             Assert.Equal(2, changes);
         }
 
+        [Fact]
+        public void ReplacingAnEntityWithAnotherMarksTheChange()
+        {
+            IShopState state = BoltNetwork.Instantiate(typeof(IShopState)).GetState<IShopState>();
+            BoltEntity first = BoltNetwork.Instantiate(typeof(ISharedDropState)), second = BoltNetwork.Instantiate(typeof(ISharedDropState));
+            int changes = 0;
+            state.AddCallback("Buyable", () => changes++);
+            state.Buyable = first;
+            state.Buyable = second;
+            state.Buyable = second;
+            Assert.Equal((second, 2), (state.Buyable, changes));
+        }
+
         [Theory]
         [InlineData(true, GlobalTargets.Everyone, 1, 1)]
         [InlineData(true, GlobalTargets.Others, 0, 1)]
