@@ -118,7 +118,7 @@ public sealed class HFAGHFBECEEGDCE : pb::IMessage<HFAGHFBECEEGDCE>
       if (other.AABGAFDBEDEDACC != 0) {
         AABGAFDBEDEDACC = other.AABGAFDBEDEDACC;
       }
-      userInfo.Add(other.userInfo);
+      userInfo.MergeFrom(other.userInfo);
     }
 
     [DebuggerNonUserCodeAttribute]
