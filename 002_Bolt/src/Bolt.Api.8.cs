@@ -239,7 +239,7 @@ public sealed partial class NodeState : pb::IMessage<NodeState>
             Status = other.Status;
         }
         // Entries are added one by one from other's map into this one.
-        _nextStates.Add(other._nextStates);
+        _nextStates.MergeFrom(other._nextStates);
         if (other._restorePoint != null) {
             if (_restorePoint == null) {
                 RestorePoint = new global::StateReference();
