@@ -366,7 +366,7 @@ namespace Bolt.Api {
         RequestInfo = other.RequestInfo;
       }
       // Entries from other are added to this map without clearing the entries already present.
-      attributes_.Add(other.attributes_);
+      attributes_.MergeFrom(other.attributes_);
       if (other.details_ != null) {
         if (details_ == null) {
           Details = new global::ADGEBEHHHCFGCCG();
