@@ -276,7 +276,7 @@ namespace Bolt.Api {
         FHEEGDFDAFCBCDD = other.FHEEGDFDAFCBCDD;
       }
       // Entries from other are added to this map. The keys and values are not copied.
-      maxPlayersPerTeam.Add(other.maxPlayersPerTeam);
+      maxPlayersPerTeam.MergeFrom(other.maxPlayersPerTeam);
       if (other.FGFDGDCEDECBGHB != null) {
         if (FGFDGDCEDECBGHB == null) {
           FGFDGDCEDECBGHB = new global::Bolt.Api.DHHFDFBBADDCGBC();
