@@ -99,7 +99,7 @@ public sealed partial class ABFBEDDECGGAFHF : pb::IMessage<ABFBEDDECGGAFHF> {
         return;
       }
       // Entries from other are added to this map; a null other changes nothing.
-      field1_.Add(other.field1_);
+      field1_.MergeFrom(other.field1_);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
