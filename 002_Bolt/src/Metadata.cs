@@ -218,7 +218,7 @@ using scg = global::System.Collections.Generic;
       if (other.PrototypesInFile != 0L) {
         PrototypesInFile = other.PrototypesInFile;
       }
-      options_.Add(other.options_);
+      options_.MergeFrom(other.options_);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
