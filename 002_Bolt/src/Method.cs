@@ -220,11 +220,11 @@ using scg = global::System.Collections.Generic;
       if (other.IgnoreIndex != false) {
         IgnoreIndex = other.IgnoreIndex;
       }
-      arguments_.Add(other.arguments_);
+      arguments_.MergeFrom(other.arguments_);
       // Lists are appended, not replaced. Merging two methods with one result each leaves two.
       results_.Add(other.results_);
       callbackResults_.Add(other.callbackResults_);
-      options_.Add(other.options_);
+      options_.MergeFrom(other.options_);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
