@@ -259,7 +259,6 @@ public sealed class DAFGBCBDGEHEBDD : pb::IMessage<DAFGBCBDGEHEBDD> {
         result.AFDEFDFGGCADBFF = AFDEFDFGGCADBFF?.Clone();
         result.CDCDEGDDEABAGBD = CDCDEGDDEABAGBD;
         result.CDHDDHCGGAGHEBE = CDHDDHCGGAGHEBE;
-        // This reads the backing field because the property has no getter.
         result.ACDGEHCDDEEAGBA = acdgehcddeeagba_?.Clone();
         result.FEHADEGEDBECACB = FEHADEGEDBECACB?.Clone();
         return result;
@@ -316,7 +315,7 @@ public sealed class DAFGBCBDGEHEBDD : pb::IMessage<DAFGBCBDGEHEBDD> {
     private DHGGFGCEADEDGFH acdgehcddeeagba_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public DHGGFGCEADEDGFH ACDGEHCDDEEAGBA {
-        // This property has only a setter, so code in this class reads acdgehcddeeagba_ directly.
+        get { return acdgehcddeeagba_; }
         set {
             acdgehcddeeagba_ = value;
         }
