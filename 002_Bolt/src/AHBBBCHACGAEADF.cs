@@ -25,10 +25,8 @@ public sealed partial class AHBBBCHACGAEADF : pb::IMessage<AHBBBCHACGAEADF>
     }
     public const int FFGFAAGHDHDBDHC = 1;
     private HDCGDDDHDEAGEEB DCNGFFIBANL;
-    /// <summary>
-    /// The setter is the only public access to the stored value here.
-    /// </summary>
     public HDCGDDDHDEAGEEB HABDHFCFEAADEBD {
+        get { return DCNGFFIBANL; }
         set { DCNGFFIBANL = value; }
     }
     public override bool Equals(object other)
