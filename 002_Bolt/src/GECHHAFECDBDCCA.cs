@@ -26,10 +26,8 @@ public sealed partial class GECHHAFECDBDCCA : pb::IMessage<GECHHAFECDBDCCA>
     }
     public const int FFGFAAGHDHDBDHC = 1;
     private HDCGDDDHDEAGEEB DCNGFFIBANL;
-    /// <summary>
-    /// This is a write-only entry point for the stored enum value and has no getter.
-    /// </summary>
     public HDCGDDDHDEAGEEB HABDHFCFEAADEBD {
+        get { return DCNGFFIBANL; }
         set { DCNGFFIBANL = value; }
     }
     public override bool Equals(object other)
