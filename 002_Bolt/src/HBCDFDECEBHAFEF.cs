@@ -41,6 +41,7 @@ public sealed partial class HBCDFDECEBHAFEF : pb::IMessage<HBCDFDECEBHAFEF>
     private AEGDGGHGAACDGDB active_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public AEGDGGHGAACDGDB Active {
+      get { return active_; }
       set { active_ = value; }
     }
 
