@@ -68,6 +68,7 @@ public sealed partial class HDCHFFEBACGADGH : pb::IMessage<HDCHFFEBACGADGH>
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public global::HAAABAFBHGGDCBA DDFABBBHCECCABC {
+    get { return state_; }
     set {
       state_ = value;
     }
