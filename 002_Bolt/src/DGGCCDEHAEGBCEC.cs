@@ -106,6 +106,7 @@ public sealed class DGGCCDEHAEGBCEC : pb::IMessage<DGGCCDEHAEGBCEC> {
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public DEAAAHGABADCCCH HEEABHGAAEBDAEH {
+    get { return field2_; }
     set {
       // Null is accepted here and means absent, so the field is then left out of the output.
       field2_ = value;
@@ -158,6 +159,7 @@ public sealed class DGGCCDEHAEGBCEC : pb::IMessage<DGGCCDEHAEGBCEC> {
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public HFDFCACDCBDDDDG DHDBGEGDDHABFDF {
+    get { return field9_; }
     set {
       field9_ = value;
     }
