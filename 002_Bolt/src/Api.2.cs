@@ -127,7 +127,8 @@ public sealed partial class ApiInfoList : pb::IMessage<ApiInfoList>
   public ApiInfoList Clone()
   {
     ApiInfoList message = new ApiInfoList();
-    message.MergeFrom(this);
+    message.infos_.Add(this.infos_.Clone());
+    message.loginSession_ = loginSession_;
     return message;
   }
 
