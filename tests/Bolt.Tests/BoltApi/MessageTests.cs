@@ -85,6 +85,27 @@ namespace Bolt.Tests.BoltApi
 		}
 
 		[Fact]
+		public void MergeTakesTheOtherValueForASharedMapKey()
+		{
+			ReplayHeader header = new ReplayHeader();
+			header.SceneVersion["lobby"] = 1;
+			ReplayHeader newer = new ReplayHeader { MapId = 3 };
+			newer.SceneVersion["lobby"] = 2;
+			newer.SceneVersion["arena"] = 5;
+			header.MergeFrom(newer);
+			Assert.Equal(2, header.SceneVersion["lobby"]);
+			Assert.Equal(5, header.SceneVersion["arena"]);
+			Assert.Equal(3, header.MapId);
+
+			CSMonsterPkg monster = new CSMonsterPkg();
+			monster.UserData["owner"] = new CBFCFCGFDCFEBHD();
+			CSMonsterPkg update = new CSMonsterPkg { ActorId = "boss" };
+			update.UserData["owner"] = new CBFCFCGFDCFEBHD();
+			monster.MergeFrom(update);
+			Assert.Equal("boss", monster.ActorId);
+		}
+
+		[Fact]
 		public void TruncatedBufferThrows()
 		{
 			byte[] bytes = Session().ToByteArray();
