@@ -106,6 +106,16 @@ namespace Bolt.Tests.BoltApi
 		}
 
 		[Fact]
+		public void ParseSkipsAnUnknownField()
+		{
+			// field 1 "a", then a field 3 "xyz" that the message does not know, then field 2 true
+			byte[] bytes = { 10, 1, (byte)'a', 26, 3, (byte)'x', (byte)'y', (byte)'z', 16, 1 };
+			CABCGAFADCHDEHA parsed = CABCGAFADCHDEHA.GDHGGAACBBFCEHE.ParseFrom(bytes);
+			Assert.Equal("a", parsed.CEAABHCCBECAFDD);
+			Assert.True(parsed.AEHDAHGCHADHFAB);
+		}
+
+		[Fact]
 		public void TruncatedBufferThrows()
 		{
 			byte[] bytes = Session().ToByteArray();
