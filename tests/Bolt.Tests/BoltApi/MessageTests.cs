@@ -116,6 +116,21 @@ namespace Bolt.Tests.BoltApi
 		}
 
 		[Fact]
+		public void CloneOwnsItsNestedMessages()
+		{
+			ListEntriesResponse list = new ListEntriesResponse();
+			list.BECBAAHEHCCGHAA.Add(new Entry { FCDHGEFFAFBBDGE = "sword" });
+			ListEntriesResponse listCopy = list.Clone();
+			listCopy.BECBAAHEHCCGHAA[0].FCDHGEFFAFBBDGE = "shield";
+			Assert.Equal("sword", list.BECBAAHEHCCGHAA[0].FCDHGEFFAFBBDGE);
+
+			LogInRsp reply = new LogInRsp { LoginRes = new LoginResult() };
+			LogInRsp replyCopy = reply.Clone();
+			replyCopy.LoginRes.MergeFrom(new Entry { ACHAHCHAGDFHBAE = 5 }.ToByteArray());
+			Assert.NotEqual(reply, replyCopy);
+		}
+
+		[Fact]
 		public void TruncatedBufferThrows()
 		{
 			byte[] bytes = Session().ToByteArray();
