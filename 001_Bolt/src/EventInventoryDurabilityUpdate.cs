@@ -62,7 +62,7 @@ public class EventInventoryDurabilityUpdate : Bolt.Event
         if (BoltCore.isServer == false)
             throw new BoltException("You are not the server of, you can not raise this event");
 
-        EventInventoryDurabilityUpdate evnt = Factory.NewEvent(EventInventoryDurabilityUpdate_Meta.Instance.TypeKey) as EventInventoryDurabilityUpdate;
+        EventInventoryDurabilityUpdate evnt = Factory.NewEvent(((Bolt.IFactory)EventInventoryDurabilityUpdate_Meta.Instance).TypeKey) as EventInventoryDurabilityUpdate;
         evnt.Targets = targets;
         evnt.TargetConnection = connection;
         evnt.Reliability = reliability;
@@ -84,13 +84,13 @@ public class EventInventoryDurabilityUpdate : Bolt.Event
     [Obsolete("This method is obsolete, use 'Create' instead")]
     public static EventInventoryDurabilityUpdate Raise(BoltConnection connection)
     {
-        return EventInventoryDurabilityUpdate.Create((byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.ReliableOrdered);
+        return EventInventoryDurabilityUpdate.Create((byte)10, connection, ReliabilityModes.ReliableOrdered);
     }
 
     [Obsolete("This method is obsolete, use 'Create' instead")]
     public static EventInventoryDurabilityUpdate Raise(BoltConnection connection, ReliabilityModes reliability)
     {
-        return EventInventoryDurabilityUpdate.Create((byte)GlobalTargets.OnlyServer, connection, reliability);
+        return EventInventoryDurabilityUpdate.Create((byte)10, connection, reliability);
     }
 
     [Obsolete("This method is obsolete, use 'Create' instead")]
@@ -113,7 +113,7 @@ public class EventInventoryDurabilityUpdate : Bolt.Event
         if (BoltCore.isServer == false)
             throw new BoltException("You are not the server of, you can not raise this event");
 
-        EventInventoryDurabilityUpdate evnt = Factory.NewEvent(EventInventoryDurabilityUpdate_Meta.Instance.TypeKey) as EventInventoryDurabilityUpdate;
+        EventInventoryDurabilityUpdate evnt = Factory.NewEvent(((Bolt.IFactory)EventInventoryDurabilityUpdate_Meta.Instance).TypeKey) as EventInventoryDurabilityUpdate;
         evnt.Targets = targets;
         evnt.TargetConnection = connection;
         evnt.Reliability = reliability;
@@ -131,16 +131,16 @@ public class EventInventoryDurabilityUpdate : Bolt.Event
     }
 
     /// <summary>
-    /// Passing a connection sets Targets to OnlyServer with that connection as the destination.
+    /// Passing a connection sets Targets to the specific-connection code with that connection as the destination.
     /// </summary>
     public static EventInventoryDurabilityUpdate Create(BoltConnection connection)
     {
-        return EventInventoryDurabilityUpdate.Create((byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.ReliableOrdered);
+        return EventInventoryDurabilityUpdate.Create((byte)10, connection, ReliabilityModes.ReliableOrdered);
     }
 
     public static EventInventoryDurabilityUpdate Create(BoltConnection connection, ReliabilityModes reliability)
     {
-        return EventInventoryDurabilityUpdate.Create((byte)GlobalTargets.OnlyServer, connection, reliability);
+        return EventInventoryDurabilityUpdate.Create((byte)10, connection, reliability);
     }
 
     public static EventInventoryDurabilityUpdate Create()

@@ -42,7 +42,7 @@ public class EventTeleporterStoneAnswer : Bolt.Event
         if (BoltCore.isServer == false)
             throw new BoltException("You are not the server of, you can not raise this event");
 
-        EventTeleporterStoneAnswer evnt = Factory.NewEvent(EventTeleporterStoneAnswer_Meta.Instance.TypeKey) as EventTeleporterStoneAnswer;
+        EventTeleporterStoneAnswer evnt = Factory.NewEvent(((Bolt.IFactory)EventTeleporterStoneAnswer_Meta.Instance).TypeKey) as EventTeleporterStoneAnswer;
         evnt.Targets = targets;
         evnt.TargetConnection = connection;
         evnt.Reliability = reliability;
@@ -64,13 +64,13 @@ public class EventTeleporterStoneAnswer : Bolt.Event
     [Obsolete("This method is obsolete, use 'Create' instead")]
     public static EventTeleporterStoneAnswer Raise(BoltConnection connection)
     {
-        return EventTeleporterStoneAnswer.Create((byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.ReliableOrdered);
+        return EventTeleporterStoneAnswer.Create((byte)10, connection, ReliabilityModes.ReliableOrdered);
     }
 
     [Obsolete("This method is obsolete, use 'Create' instead")]
     public static EventTeleporterStoneAnswer Raise(BoltConnection connection, ReliabilityModes reliability)
     {
-        return EventTeleporterStoneAnswer.Create((byte)GlobalTargets.OnlyServer, connection, reliability);
+        return EventTeleporterStoneAnswer.Create((byte)10, connection, reliability);
     }
 
     [Obsolete("This method is obsolete, use 'Create' instead")]
@@ -93,7 +93,7 @@ public class EventTeleporterStoneAnswer : Bolt.Event
         if (BoltCore.isServer == false)
             throw new BoltException("You are not the server of, you can not raise this event");
 
-        EventTeleporterStoneAnswer evnt = Factory.NewEvent(EventTeleporterStoneAnswer_Meta.Instance.TypeKey) as EventTeleporterStoneAnswer;
+        EventTeleporterStoneAnswer evnt = Factory.NewEvent(((Bolt.IFactory)EventTeleporterStoneAnswer_Meta.Instance).TypeKey) as EventTeleporterStoneAnswer;
         evnt.Targets = targets;
         evnt.TargetConnection = connection;
         evnt.Reliability = reliability;
@@ -111,17 +111,17 @@ public class EventTeleporterStoneAnswer : Bolt.Event
     }
 
     /// <summary>
-    /// Passing a connection sets Targets to OnlyServer and directs the event at that connection,
+    /// Passing a connection sets Targets to the specific-connection code and directs the event at that connection,
     /// for example answering the player who asked.
     /// </summary>
     public static EventTeleporterStoneAnswer Create(BoltConnection connection)
     {
-        return EventTeleporterStoneAnswer.Create((byte)GlobalTargets.OnlyServer, connection, ReliabilityModes.ReliableOrdered);
+        return EventTeleporterStoneAnswer.Create((byte)10, connection, ReliabilityModes.ReliableOrdered);
     }
 
     public static EventTeleporterStoneAnswer Create(BoltConnection connection, ReliabilityModes reliability)
     {
-        return EventTeleporterStoneAnswer.Create((byte)GlobalTargets.OnlyServer, connection, reliability);
+        return EventTeleporterStoneAnswer.Create((byte)10, connection, reliability);
     }
 
     /// <summary>

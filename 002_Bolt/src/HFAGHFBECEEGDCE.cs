@@ -28,7 +28,7 @@ public sealed class HFAGHFBECEEGDCE : pb::IMessage<HFAGHFBECEEGDCE>
       HFAGHFBECEEGDCE clone;
       clone = new HFAGHFBECEEGDCE();
       clone.AABGAFDBEDEDACC = AABGAFDBEDEDACC;
-      clone.userInfo.Add(ACBECBACGCEDGFH);
+      clone.userInfo.Add(ACBECBACGCEDGFH.Clone());
       return clone;
     }
 
@@ -118,7 +118,7 @@ public sealed class HFAGHFBECEEGDCE : pb::IMessage<HFAGHFBECEEGDCE>
       if (other.AABGAFDBEDEDACC != 0) {
         AABGAFDBEDEDACC = other.AABGAFDBEDEDACC;
       }
-      userInfo.Add(other.userInfo);
+      userInfo.MergeFrom(other.userInfo);
     }
 
     [DebuggerNonUserCodeAttribute]

@@ -85,6 +85,52 @@ namespace Bolt.Tests.BoltApi
 		}
 
 		[Fact]
+		public void MergeTakesTheOtherValueForASharedMapKey()
+		{
+			ReplayHeader header = new ReplayHeader();
+			header.SceneVersion["lobby"] = 1;
+			ReplayHeader newer = new ReplayHeader { MapId = 3 };
+			newer.SceneVersion["lobby"] = 2;
+			newer.SceneVersion["arena"] = 5;
+			header.MergeFrom(newer);
+			Assert.Equal(2, header.SceneVersion["lobby"]);
+			Assert.Equal(5, header.SceneVersion["arena"]);
+			Assert.Equal(3, header.MapId);
+
+			CSMonsterPkg monster = new CSMonsterPkg();
+			monster.UserData["owner"] = new CBFCFCGFDCFEBHD();
+			CSMonsterPkg update = new CSMonsterPkg { ActorId = "boss" };
+			update.UserData["owner"] = new CBFCFCGFDCFEBHD();
+			monster.MergeFrom(update);
+			Assert.Equal("boss", monster.ActorId);
+		}
+
+		[Fact]
+		public void ParseSkipsAnUnknownField()
+		{
+			// field 1 "a", then a field 3 "xyz" that the message does not know, then field 2 true
+			byte[] bytes = { 10, 1, (byte)'a', 26, 3, (byte)'x', (byte)'y', (byte)'z', 16, 1 };
+			CABCGAFADCHDEHA parsed = CABCGAFADCHDEHA.GDHGGAACBBFCEHE.ParseFrom(bytes);
+			Assert.Equal("a", parsed.CEAABHCCBECAFDD);
+			Assert.True(parsed.AEHDAHGCHADHFAB);
+		}
+
+		[Fact]
+		public void CloneOwnsItsNestedMessages()
+		{
+			ListEntriesResponse list = new ListEntriesResponse();
+			list.BECBAAHEHCCGHAA.Add(new Entry { FCDHGEFFAFBBDGE = "sword" });
+			ListEntriesResponse listCopy = list.Clone();
+			listCopy.BECBAAHEHCCGHAA[0].FCDHGEFFAFBBDGE = "shield";
+			Assert.Equal("sword", list.BECBAAHEHCCGHAA[0].FCDHGEFFAFBBDGE);
+
+			LogInRsp reply = new LogInRsp { LoginRes = new LoginResult() };
+			LogInRsp replyCopy = reply.Clone();
+			replyCopy.LoginRes.MergeFrom(new Entry { ACHAHCHAGDFHBAE = 5 }.ToByteArray());
+			Assert.NotEqual(reply, replyCopy);
+		}
+
+		[Fact]
 		public void TruncatedBufferThrows()
 		{
 			byte[] bytes = Session().ToByteArray();

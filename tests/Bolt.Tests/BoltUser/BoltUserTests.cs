@@ -169,6 +169,19 @@ namespace Bolt.Tests.BoltUser
             Assert.Equal(2, changes);
         }
 
+        [Fact]
+        public void ReplacingAnEntityWithAnotherMarksTheChange()
+        {
+            IShopState state = BoltNetwork.Instantiate(typeof(IShopState)).GetState<IShopState>();
+            BoltEntity first = BoltNetwork.Instantiate(typeof(ISharedDropState)), second = BoltNetwork.Instantiate(typeof(ISharedDropState));
+            int changes = 0;
+            state.AddCallback("Buyable", () => changes++);
+            state.Buyable = first;
+            state.Buyable = second;
+            state.Buyable = second;
+            Assert.Equal((second, 2), (state.Buyable, changes));
+        }
+
         [Theory]
         [InlineData(true, GlobalTargets.Everyone, 1, 1)]
         [InlineData(true, GlobalTargets.Others, 0, 1)]
@@ -191,6 +204,15 @@ namespace Bolt.Tests.BoltUser
             BoltInternal.BoltCore.connections.Add(other);
             AimEvent.Create(other, ReliabilityModes.Unreliable).Send();
             Assert.Equal((0, 0, 1), (global.Aims, peer.Outgoing.Count, other.Outgoing.Count));
+        }
+
+        [Fact]
+        public void ZoneForAReconnectedPlayerGoesOnlyToThatPlayer()
+        {
+            BoltConnection reconnected = new BoltConnection("reconnected");
+            BoltInternal.BoltCore.connections.Add(reconnected);
+            OnServerSetBRZoneForReconnectedPlayer.Create(reconnected).Send();
+            Assert.Equal((0, 1), (peer.Outgoing.Count, reconnected.Outgoing.Count));
         }
 
         [Theory]
