@@ -1,4 +1,4 @@
-// Example of Bolt.Api: builds, serializes, parses, merges, clones and compares its messages (J7); RunRemote (Remote.cs) does the remote calls and events (J8, J9).
+// Example of Bolt.Api: builds, serializes, parses, merges, clones and compares its messages; RunRemote (Remote.cs) does the remote calls and events.
 using System;
 using Google.Protobuf;
 
@@ -6,7 +6,7 @@ public static partial class Program
 {
 	public static void Main()
 	{
-		// J7: build, serialize, parse, merge, clone and compare the first commit's messages.
+		// Build, serialize, parse, merge, clone and compare the first commit's messages.
 		Entry entry = new Entry { FCDHGEFFAFBBDGE = "sword", ACHAHCHAGDFHBAE = 3, CFEECBFFDAEDHBC = "rare", AABCABEHFEFCCHB = "shop", HGFEHGDBAHGDGEH = 1500 };
 		byte[] entryBytes = entry.ToByteArray();
 		Entry entryBack = Entry.Parser.ParseFrom(entryBytes);

@@ -6,7 +6,7 @@ using BoltBackend;
 public static partial class Program
 {
 	/// <summary>
-	/// J8, J9: the host starts the backend, creates a client on a connection to it, calls a remote method and
+	/// The host starts the backend, creates a client on a connection to it, calls a remote method and
 	/// registers a listener for the events the backend pushes.
 	/// </summary>
 	static void RunRemote()

@@ -1,4 +1,4 @@
-// J5: the legacy 0.x code. The server packs an update of a car it owns and a PlaceFirework event for the client's
+// The legacy 0.x code. The server packs an update of a car it owns and a PlaceFirework event for the client's
 // connection; the client reads them into the car's proxy and runs its receivers.
 using System;
 using UdpKit;

@@ -1,6 +1,6 @@
 // Example of bolt.user: plays the host's part (the core's start-up, role, frame and a client connection) and runs
-// jobs J1-J4 with the first commit's classes; J5 (the legacy 0.x code) runs in RunLegacy. Optional arguments: the
-// rarity and the alert time to write (defaults 40 and 12.5).
+// its states, events, commands and scene and asset tables with the first commit's classes; the legacy 0.x code runs
+// in RunLegacy. Optional arguments: the rarity and the alert time to write (defaults 40 and 12.5).
 using System;
 using System.Globalization;
 using Bolt;
@@ -20,7 +20,7 @@ public static partial class Program
         BoltConnection client = new BoltConnection("client-1");
         BoltInternal.BoltCore.connections.Add(client);
 
-        // J1: an owned entity's state stores, clamps, marks changes, fires callbacks and triggers; a proxy refuses writes.
+        // An owned entity's state stores, clamps, marks changes, fires callbacks and triggers; a proxy refuses writes.
         BoltEntity drop = BoltNetwork.Instantiate(typeof(ISharedDropState));
         ISharedDropState state = drop.GetState<ISharedDropState>();
         int rarityChanges = 0, collected = 0;
@@ -36,7 +36,7 @@ public static partial class Program
         remote.Rarity = 7;
         Console.WriteLine("J1 proxy: Rarity={0} after a write of 7 by a non-owner", remote.Rarity);
 
-        // J2: a global event from the server to everyone, and an entity event to everyone who has the entity.
+        // A global event from the server to everyone, and an entity event to everyone who has the entity.
         new GameObject("listeners").AddComponent<AlertPrinter>();
         drop.gameObject.AddComponent<AimPrinter>();
         DropAlertEvent alert = DropAlertEvent.Create(GlobalTargets.Everyone, ReliabilityModes.ReliableOrdered);
@@ -48,7 +48,7 @@ public static partial class Program
         aim.Send();
         Console.WriteLine("J2 queued for {0}: {1}", client, string.Join(", ", client.Outgoing));
 
-        // J3: a command's input, queued on the entity, and the result its simulation writes.
+        // A command's input, queued on the entity, and the result its simulation writes.
         ISelectorCommandInput input = SelectorCommand.Create();
         input.Confirm = true;
         input.TimeStamp = BoltNetwork.frame;
@@ -58,7 +58,7 @@ public static partial class Program
         Console.WriteLine("J3 command: Input.Confirm={0} Input.TimeStamp={1} Result.TimeStamp={2}",
             command.Input.Confirm, command.Input.TimeStamp, command.Result.TimeStamp);
 
-        // J4: the scene table, filled as the host's scene list would, and the asset name table.
+        // The scene table, filled as the host's scene list would, and the asset name table.
         BoltScenes.nameLookup["Arena"] = 3;
         BoltScenes.indexLookup[3] = "Arena";
         int arena = BoltInternal.BoltScenes_Internal.GetSceneIndex("Arena");

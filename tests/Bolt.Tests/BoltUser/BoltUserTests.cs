@@ -1,4 +1,4 @@
-// Tests of bolt.user's jobs J1-J4 through the first commit's classes, on the core stand-in, and of the rules they rest on.
+// Tests of bolt.user's states, events, commands and scene and asset tables through the first commit's classes, on the core stand-in, and of the rules they rest on.
 using System;
 using System.IO;
 using System.Linq;
@@ -63,7 +63,7 @@ namespace Bolt.Tests.BoltUser
         }
 
         [Fact]
-        public void J1_OwnedStateStoresMarksAndFires()
+        public void OwnedStateStoresMarksAndFires()
         {
             ISharedDropState state = BoltNetwork.Instantiate(typeof(ISharedDropState)).GetState<ISharedDropState>();
             int changes = 0, collected = 0;
@@ -78,7 +78,7 @@ namespace Bolt.Tests.BoltUser
         }
 
         [Fact]
-        public void J2_GlobalEventReachesListenersAndPeers()
+        public void GlobalEventReachesListenersAndPeers()
         {
             DropAlertEvent alert = DropAlertEvent.Create(GlobalTargets.Everyone);
             alert.Radius = 4f;
@@ -90,7 +90,7 @@ namespace Bolt.Tests.BoltUser
         }
 
         [Fact]
-        public void J3_CommandInputAndResultRoundTrip()
+        public void CommandInputAndResultRoundTrip()
         {
             BoltEntity entity = BoltNetwork.Instantiate(typeof(ISharedDropState));
             ISelectorCommandInput input = SelectorCommand.Create();
@@ -106,14 +106,14 @@ namespace Bolt.Tests.BoltUser
         }
 
         [Fact]
-        public void J4_AssetNamesCombine()
+        public void AssetNamesCombine()
         {
             Assert.Equal("TankState.TankTransform", BoltAssets.Combine(BoltAssets.TankState.ToString(), BoltAssets.TankState.TankTransform));
             Assert.Equal("EntityState.PerlinSeeds[].x", BoltAssets.Combine(BoltAssets.EntityState.ToString(), BoltAssets.EntityState.PerlinSeeds, "x"));
         }
 
         [Fact]
-        public void J4_SceneTableLooksUpBothWaysAndRefusesUnknownNames()
+        public void SceneTableLooksUpBothWaysAndRefusesUnknownNames()
         {
             BoltScenes.nameLookup["Arena"] = 3;
             BoltScenes.indexLookup[3] = "Arena";

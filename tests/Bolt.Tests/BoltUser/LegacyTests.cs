@@ -6,7 +6,7 @@ using Xunit;
 
 namespace BoltUser.Tests
 {
-    /// <summary>J5: the legacy 0.x events, states and commands of bolt.user on the 0.x core of stubs/Bolt.</summary>
+    /// <summary>The legacy 0.x events, states and commands of bolt.user on the 0.x core of stubs/Bolt.</summary>
     [Collection("BoltCore")]
     public class LegacyTests
     {
@@ -34,7 +34,7 @@ namespace BoltUser.Tests
         static BoltEvent Event<T>(BoltEntity entity = null) where T : class, IBoltEvent { return (BoltEvent)(object)BoltEvent.Create<T>(entity); }
 
         [Fact]
-        public void J5_CarStateAndFireworkGoFromServerToClient()
+        public void CarStateAndFireworkGoFromServerToClient()
         {
             BoltEntity car = BoltFactories.Instantiate(typeof(ICarState));
             ICarState state = (ICarState)car.boltState;
