@@ -31,9 +31,9 @@ internal class PlayerBodyState_Meta : NetworkState_Meta, ISerializerFactory, IFa
     // Each state meta uses its own TypeId (26, 27, 28, 29, 32, 33, 34 in this file). A duplicate
     // would make two state types indistinguishable.
     TypeId = new TypeId(26);
-    // The transform takes storage slots 0 to 2, Size takes 3, and IsBodyReconnected takes 4, so 6
-    // slots covers the highest index. Each Settings_Offsets call below must stay consistent with
-    // this count.
+    // The transform takes storage slots 0 to 2, the interpolated Size takes 3 and 4, and
+    // IsBodyReconnected takes 5, so 6 slots covers the highest index. Each Settings_Offsets call
+    // below must stay consistent with this count.
     CountStorage = 6;
     CountObjects = 1;
     CountProperties = 3;

@@ -17,8 +17,8 @@ public class Event_ContainerDamage : Bolt.Event
 		get { return this.Storage.Values[OffsetStorage + 0].Float0; }
 		set
 		{
-			// Setter range is [0, 8] while the wire settings in the meta allow 0 to 10 at 0.1
-			// steps, so values above 8 never reach the encoder.
+			// Setter range is [0, 8], what the meta's 7 bits hold at 0.1 steps (its 10 is the scale,
+			// 1 / 0.1), so values above 8 never reach the encoder.
 			if (value < 0f || value > 8f)
 			{
 				BoltLog.Warn("Property 'Damage' is being set to a value larger than the compression settings, it will be clamped to [+0f, +8f]");
