@@ -457,7 +457,7 @@ public sealed partial class RecordEntry : pb::IMessage<RecordEntry> {
     if (ReferenceEquals(other, this)) {
       return true;
     }
-    // Equality and hashing for this type rest on Value alone.
+    if (!object.Equals(Kind, other.Kind)) return false;
     if (Value != other.Value) return false;
     return true;
   }
@@ -465,6 +465,7 @@ public sealed partial class RecordEntry : pb::IMessage<RecordEntry> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public override int GetHashCode() {
     int hash = 1;
+    if (kind_ != null) hash ^= Kind.GetHashCode();
     if (Value.Length != 0) hash ^= Value.GetHashCode();
     return hash;
   }
@@ -476,6 +477,10 @@ public sealed partial class RecordEntry : pb::IMessage<RecordEntry> {
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public void WriteTo(pb::CodedOutputStream output) {
+    if (kind_ != null) {
+      output.WriteRawTag(10);
+      output.WriteMessage(Kind);
+    }
     if (Value.Length != 0) {
       // 18 is (2 << 3) | 2. Value is written only when non-empty, as with the text fields above.
       output.WriteRawTag(18);
@@ -486,6 +491,9 @@ public sealed partial class RecordEntry : pb::IMessage<RecordEntry> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public int CalculateSize() {
     int size = 0;
+    if (kind_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Kind);
+    }
     if (Value.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(Value);
     }
@@ -497,6 +505,12 @@ public sealed partial class RecordEntry : pb::IMessage<RecordEntry> {
     if (other == null) {
       return;
     }
+    if (other.kind_ != null) {
+      if (kind_ == null) {
+        Kind = new global::DFACBDCGHDHCCFB();
+      }
+      Kind.MergeFrom(other.Kind);
+    }
     if (other.Value.Length != 0) {
       Value = other.Value;
     }
@@ -505,12 +519,19 @@ public sealed partial class RecordEntry : pb::IMessage<RecordEntry> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public void MergeFrom(pb::CodedInputStream input) {
     uint tag;
-    // Parsing stops when ReadTag returns 0. Only tag 18 is read, and every other tag is skipped.
+    // Parsing stops when ReadTag returns 0. Tags 10 and 18 are read, and every other tag is skipped.
     while ((tag = input.ReadTag()) != 0) {
       switch(tag) {
         default:
           input.SkipLastField();
           break;
+        case 10: {
+          if (kind_ == null) {
+            Kind = new global::DFACBDCGHDHCCFB();
+          }
+          input.ReadMessage(Kind);
+          break;
+        }
         case 18: {
           Value = input.ReadString();
           break;

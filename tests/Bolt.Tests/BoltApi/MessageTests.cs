@@ -56,6 +56,11 @@ namespace Bolt.Tests.BoltApi
 			Assert.Equal(entryBytes, back.MatchIDGenerator.ToByteArray());
 			Assert.Equal(1500, Entry.Parser.ParseFrom(back.MatchIDGenerator.ToByteArray()).HGFEHGDBAHGDGEH);
 			Assert.Equal(session.MatchIDGenerator, back.MatchIDGenerator.Clone());
+
+			RecordEntry record = new RecordEntry { Kind = DFACBDCGHDHCCFB.Parser.ParseFrom(entryBytes), Value = "v" };
+			RecordEntry recordBack = RecordEntry.Parser.ParseFrom(record.ToByteArray());
+			Assert.Equal(entryBytes, recordBack.Kind.ToByteArray());
+			Assert.Equal(record, recordBack);
 		}
 
 		[Fact]
