@@ -27,9 +27,9 @@ public class InitializePlayerDataCustomization : Event {
 	public int playerColor {
 		get { return (int) Storage.Values[OffsetStorage + 1].Int0; }
 		set {
-			// Out-of-range colours are clamped, not rejected. The ceiling 16777215 is 2^24 - 1, so
-			// -5 is stored as 0 and 20000000 as 16777215.
-			value = UnityEngine.Mathf.Clamp((int) value, 0, 16777215);
+			// Out-of-range colours are clamped, not rejected, to the 0 to 31 that the 5-bit
+			// compression carries, so -5 is stored as 0 and 40 as 31.
+			value = UnityEngine.Mathf.Clamp((int) value, 0, 31);
 			var prev = Storage.Values[OffsetStorage + 1].Int0;
 			// Slot 1 must match Settings_Offsets(1, 1) for "playerColor" in InitMeta.
 			Storage.Values[OffsetStorage + 1].Int0 = value;
