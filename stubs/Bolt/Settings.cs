@@ -15,10 +15,6 @@ namespace Bolt
         {
             return new PropertyFloatCompressionSettings { BitsRequired = bits, Shift = shift, Pack = pack, Read = read, Enabled = true };
         }
-        public static PropertyFloatCompressionSettings Create(float shift, float pack, float read)
-        {
-            return new PropertyFloatCompressionSettings { BitsRequired = 32, Shift = shift, Pack = pack, Read = read, Enabled = true };
-        }
     }
 
     public struct PropertyIntCompressionSettings
